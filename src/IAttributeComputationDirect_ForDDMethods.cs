@@ -1,5 +1,6 @@
 using Types;
 using DeviceDriver.Types;
+using CAttrValue = global::Types.IAttributeValueBase;
 
 namespace DeviceDriver.AttributeComputation {
     /// <summary>

@@ -586,7 +586,7 @@ namespace DeviceDriver.Types {
 		}
 
 		public int GetMinimumAttributeId(ushort ItemNo) {
-			CDeviceDriver.Assert(ItemNo <= ItemCount, "ItemNo out of Range");
+			CDeviceDriver.Assert(ItemNo < ItemCount, "ItemNo out of Range");
 			// The minimum id for an item is at FirstItem + ItemNo, so with FirstItem 10, item 2
 			// reads index 12. The entry is returned as the numeric value of the eAttributeIdx
 			// member, which is the attribute id itself. The same attribute id occurs at many
@@ -595,7 +595,7 @@ namespace DeviceDriver.Types {
 			return (int)allRanges[(int)FirstItem + ItemNo];
 		}
 		public int GetMaximumAttributeId(ushort ItemNo) {
-			CDeviceDriver.Assert(ItemNo <= ItemCount, "ItemNo out of Range");
+			CDeviceDriver.Assert(ItemNo < ItemCount, "ItemNo out of Range");
 			// The maximum ids of a range come directly after all of its minimum ids, so the index
 			// skips ItemCount entries before adding ItemNo. For example, with FirstItem at 10 and
 			// ItemCount 3, the minimums sit at 10, 11 and 12 and the maximums at 13, 14 and 15, so
