@@ -11,13 +11,8 @@ namespace DeviceDriver.AttributeComputation
     /// edited. Each handler reads device parameters for one online/offline index, writes Locked or
     /// Unlocked into the attribute, clears the computing flag and then notifies observers.
     /// </summary>
-    public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Source of every parameter value the handlers read. Each handler passes the same idx to
-        /// every read, so one decision never mixes online and offline data.
-        /// </summary>
-        private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Handling for QUICKSETUPTRANSMDAT. The rule is ((DATASETSTATE == 0 or (WRITE_LOCK == 1

@@ -11,7 +11,6 @@ namespace DeviceDriver.AttributeComputation
 {
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    CProducerConsumer m_DeviceInteraction;
 
 
     /// <summary>

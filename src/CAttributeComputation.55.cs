@@ -6,6 +6,8 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using Types;
+using eAttributeFlags = global::Types.tAttributeFlags;
+using eParamFlags = global::Types.tParamFlags;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -76,13 +78,7 @@ namespace DeviceDriver.AttributeComputation
         #endregion
         #region Data
 
-        private static readonly ILog log;
-        private static readonly bool isDebugEnabled;
         private static int m_Instances;
-        private static readonly eParamIdx[] RequiredForCompute;
-        private static readonly eAttributeIdx[] DependendAttributes;
-        private static readonly tDependendAttributes[] ParamDependendAttributes;
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Instances are numbered in construction order from a static counter, so the first
@@ -100,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
 
         public int GetInstanceNo() { return m_InstanceNo; }
 
-        public void StartAttributeComputation(CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+        public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
         {
             if (isDebugEnabled) log.Debug("StartAttributeComputation(" + pDevInteraction + ", " + pDebuggerLayer + ", " + pSDKModule + ")");
             // StopAttributeComputation resets m_DeviceInteraction to null, so this check rejects

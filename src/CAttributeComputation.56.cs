@@ -15,21 +15,419 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly Types.tAttribute_const[/*eAttributeIdx.maxAttribute*/] Attribute_const;
-
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-        /// <summary>
-        /// This is read once when the type is initialized, so a debug level changed later does not
-        /// switch these traces on or off.
-        /// </summary>
-        static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
         // this list must be sorted!!, as it is binary searched
-        private static readonly DeviceDriver.Types.eParamIdx[/*][0 ... length-1]*/] RequiredForCompute;
+        private static readonly DeviceDriver.Types.eParamIdx[/*][0 ... length-1]*/] RequiredForCompute =
+        {
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR,
+        };
         // this list must be sorted!!, as it is binary searched
-        private static readonly DeviceDriver.Types.eAttributeIdx[/*length*/] DependendAttributes;
+        private static readonly DeviceDriver.Types.eAttributeIdx[/*length*/] DependendAttributes =
+        {
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+        };
         // this list must be sorted!!, as it is binary searched
-        private static readonly DeviceDriver.Types.tDependendAttributes[/*length*/] ParamDependendAttributes;
+        private static readonly DeviceDriver.Types.tDependendAttributes[/*length*/] ParamDependendAttributes =
+        {
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_LOCAL1_SIMULATION
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM6_BLOCK_ERR
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM11_DEV_TYPE
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM17_FEATURES
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(0, 0), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(1, 0), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(1, 0), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(1, 1), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(2, 1), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(2, 2), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM20_HMITST
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM13_TOTSUM1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM14_TOTUNIT1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM18_TOTRST1
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM19_TOTSUM2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM20_TOTUNIT2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM24_TOTRST2
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM25_TOTSUM3
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM26_TOTUNIT3
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM29_TOTRST3
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(3, 2), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(3, 3), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(4, 3), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(4, 6), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(7, 6), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
+            new DeviceDriver.Types.tDependendAttributes(7, 6), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
+            new DeviceDriver.Types.tDependendAttributes(7, 6), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
+            new DeviceDriver.Types.tDependendAttributes(7, 6), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
+            new DeviceDriver.Types.tDependendAttributes(7, 6), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
+            new DeviceDriver.Types.tDependendAttributes(7, 6), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
+        };
 
         #region Delegation
         protected void StatusFlagsUpdate(DeviceDriver.Types.eParamIdx param,

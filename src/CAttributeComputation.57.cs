@@ -14,7 +14,7 @@ namespace DeviceDriver.AttributeComputation
 
 	using CommunicationObject;
 
-    using Types;
+    using global::Types;
 
 
 public 
@@ -440,7 +440,7 @@ CComputeThread
         m_AttributeComputation         = AttributeComputation;
         // Same object as m_AttributeComputation, used through its CProducerConsumer side for the
         // request events and the Consume_ calls.
-        m_AttributeComputationConsProd = AttributeComputation;
+        m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;
         m_DebuggerLayer                = DebuggerLayer;
         m_ComputationQueue = CompQueue;
 

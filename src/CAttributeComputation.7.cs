@@ -8,12 +8,11 @@ namespace DeviceDriver.AttributeComputation
     /// <summary>
     /// A class that handles the computations of all attributes to ensure physical limits.
     /// </summary>
-    public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
         /// The DI
         /// </summary>
-        private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Does the computation for <code>attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2</code> according to the computation library.

@@ -18,10 +18,6 @@ using global::Types;
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
 
   #region Fields
-  private static readonly ILog log;
-  private static readonly bool isDebugEnabled;
-  private static readonly eParamIdx[] RequiredForCompute;
-  internal static readonly tAttribute_const[] Attribute_const;
   #endregion Fields
 
   #region private (StartCompute) functions

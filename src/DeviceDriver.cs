@@ -12,7 +12,7 @@ namespace DeviceDriver.AttributeComputation
 
 	using COMMUNICATIONOBJECT;
 
-    using Types;
+    using global::Types;
 
 
 /// <summary>
@@ -50,7 +50,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
 
     public
     void
-    StartAttributeComputation(CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+    StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
     {
         m_AttributeComputation.StartAttributeComputation(pDevInteraction, pDebuggerLayer, pSDKModule);
     }

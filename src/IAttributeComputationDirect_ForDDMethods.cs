@@ -33,5 +33,9 @@ namespace DeviceDriver.AttributeComputation {
         /// Overload addressed by parameter index instead of attribute index.
         /// </summary>
         CAttrValue AttributeGetValue(eParamIdx pidx, global::Types.eOnOfflineIdx idx);
+
+        ISDKModule_ForDDMethods SDKModule { get; }
+        DeviceDriver.DeviceInteraction.IDeviceInteractionProdCons_ForDDMethods DeviceInteraction { get; }
+        IAttributeValueBase TriggerObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, out tAttributeFlags attrflags, out tParamFlags paramflags);
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
+using FieldDevice;
 using log4net;
 
 namespace DeviceDriver {
@@ -18,6 +20,53 @@ namespace DeviceDriver {
 			NormalRunningMode,
 			MethodExecutionMode,
 			IdentCheckMode
+		}
+
+		private readonly CSDKModule m_SDKModule;
+		private readonly DeviceDriver.AttributeComputation.CProducerConsumer m_AttributeComputation;
+		private readonly DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
+		private readonly CDelayedAttributeComputation m_DelayedAttributeComputation;
+
+		/// <summary>
+		/// Creates the driver's parts for the device: the attribute computation, the device
+		/// interaction over the device, the module and the queued front that the frame
+		/// application calls.
+		/// </summary>
+		public CDeviceDriver(CFieldDevice device, string DTMInstanceID) {
+			m_SDKModule = new CSDKModule(DTMInstanceID);
+			m_AttributeComputation = new DeviceDriver.AttributeComputation.CProducerConsumer();
+			m_DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer(device, m_AttributeComputation);
+			m_DelayedAttributeComputation = new CDelayedAttributeComputation(m_AttributeComputation, m_SDKModule);
+			m_SDKModule.DelayedAttributeComputation = m_DelayedAttributeComputation;
+		}
+
+		/// <summary>
+		/// What the frame application calls once the driver is started.
+		/// </summary>
+		public IAttributeComputationProdCons_ForDeviceDriver AttributeComputation {
+			get { return m_DelayedAttributeComputation; }
+		}
+
+		public CSDKModule SDKModule {
+			get { return m_SDKModule; }
+		}
+
+		/// <summary>
+		/// Starts the attribute computation with the device interaction and the module; a second
+		/// start is refused by the computation.
+		/// </summary>
+		public void Start() {
+			m_DelayedAttributeComputation.StartAttributeComputation(m_DeviceInteraction, null, m_SDKModule);
+		}
+
+		/// <summary>
+		/// Stops in the reverse order: the module goes offline, then the computation and the device
+		/// interaction stop.
+		/// </summary>
+		public void Stop() {
+			m_SDKModule.RequestOnlineState(false);
+			m_DelayedAttributeComputation.StopAttributeComputation();
+			m_DeviceInteraction.Stop();
 		}
 
 		internal static void Assert(bool condition, string message) {

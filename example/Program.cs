@@ -1,0 +1,65 @@
+// The frame application's part, and no more: starts the driver over the stand-in device and
+// carries out one request per line of standard input, printing every observer callback.
+//
+//   observe ATTRIBUTE online|offline
+//   write ATTRIBUTE online|offline VALUE
+//   sleep MILLISECONDS
+//   stop
+//
+// ATTRIBUTE is a name of eAttributeIdx, e.g. attrIdx_DisplayTB_0_PARAM12_HMISTATELOCKING__ParamValueAttr.
+using System;
+using DeviceDriver;
+using DeviceDriver.Types;
+using FieldDevice;
+using Types;
+
+namespace DeviceDriver.Example {
+	internal static class Program {
+		private static readonly object Output = new object();
+
+		private static int Main() {
+			CDeviceDriver driver = new CDeviceDriver(new CFieldDevice(), "example");
+			driver.Start();
+			Console.WriteLine("started");
+			string line;
+			while ((line = Console.ReadLine()) != null) {
+				string[] word = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+				if (word.Length == 0 || word[0].StartsWith("#"))
+					continue;
+				try {
+					if (word[0] == "stop")
+						break;
+					if (word[0] == "sleep") {
+						System.Threading.Thread.Sleep(int.Parse(word[1]));
+						continue;
+					}
+					eAttributeIdx attr = (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), word[1]);
+					eOnOfflineIdx idx = word[2] == "online" ? eOnOfflineIdx.online : eOnOfflineIdx.offline;
+					if (word[0] == "observe")
+						driver.AttributeComputation.StartObserve(attr, idx, Observer(word[1]));
+					else if (word[0] == "write")
+						driver.AttributeComputation.SetValue(attr, idx, word[3], null);
+					else
+						Print("unknown request: " + line);
+				}
+				catch (Exception e) {
+					Print("refused: " + line + ": " + e.Message);
+				}
+			}
+			driver.Stop();
+			Console.WriteLine("stopped");
+			return 0;
+		}
+
+		private static tObserverCallBack Observer(string name) {
+			return delegate(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx idx) {
+				Print(string.Format("{0} {1} value={2} flags=0x{3:X} paramflags=0x{4:X}",
+					name, idx == eOnOfflineIdx.online ? "online" : "offline", value, (int)attrflags, (int)paramflags));
+			};
+		}
+
+		private static void Print(string text) {
+			lock (Output) Console.WriteLine(text);
+		}
+	}
+}

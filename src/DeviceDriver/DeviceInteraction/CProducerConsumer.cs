@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Threading;
+using DeviceDriver.AttributeComputation;
+using DeviceDriver.Types;
+using FieldDevice;
+using global::Types;
+
+namespace DeviceDriver.DeviceInteraction {
+	/// <summary>
+	/// The device side of the driver. It holds every parameter's value for the offline and the
+	/// online data set and the parameter's flags. The offline data set lives here; the online one
+	/// is read from and written to the device, on this class's own thread. Every change is reported
+	/// to the attribute computation, so that the attributes depending on it are recomputed.
+	///
+	/// OfflAvailable and OnlAvailable are set while a data set's value is not loaded; the attribute
+	/// computation counts a parameter as available for its dependants when the flag is cleared.
+	/// </summary>
+	public class CProducerConsumer : IDeviceInteractionProdCons_ForDDMethods {
+		private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CProducerConsumer));
+
+		/// <summary>
+		/// An online value older than this is reported as outdated.
+		/// </summary>
+		private static readonly TimeSpan RefreshTime = TimeSpan.FromSeconds(10);
+
+		private readonly CFieldDevice m_Device;
+		private readonly DeviceDriver.AttributeComputation.CProducerConsumer m_AttributeComputation;
+		private readonly IParamValue[,] m_Values = new IParamValue[(int)eParamIdx.numParamIdx, (int)eOnOfflineIdx.numDatasetNotOverlapping];
+		private readonly int[,] m_Required = new int[(int)eParamIdx.numParamIdx, (int)eOnOfflineIdx.numDatasetNotOverlapping];
+		private readonly tParamFlags[] m_Flags = new tParamFlags[(int)eParamIdx.numParamIdx];
+		private readonly DateTime[] m_LastRead = new DateTime[(int)eParamIdx.numParamIdx];
+		private readonly object m_Lock = new object();
+
+		private readonly Queue<ThreadStart> m_Orders = new Queue<ThreadStart>();
+		private readonly Thread m_Thread;
+		private int m_Pending;
+		private bool m_Stop;
+
+		/// <summary>
+		/// Compared with 1 by the unit and refresh relations: while a refresh of that kind runs,
+		/// they keep the values they would otherwise discard.
+		/// </summary>
+		public int RefreshMode;
+		/// <summary>
+		/// True while a download or upload runs.
+		/// </summary>
+		public bool UpDownloadActive;
+
+		/// <summary>
+		/// Every parameter starts with the value its value attribute declares, in both data sets,
+		/// and as not loaded.
+		/// </summary>
+		public CProducerConsumer(CFieldDevice device, DeviceDriver.AttributeComputation.CProducerConsumer attributeComputation) {
+			m_Device = device;
+			m_AttributeComputation = attributeComputation;
+			for (eParamIdx param = 0; param < eParamIdx.numParamIdx; param++) {
+				CAttributeValueBase init = CAttributeComputation.Attribute_const[(int)param.ToValueAttr()].initvalue;
+				for (eOnOfflineIdx idx = eOnOfflineIdx.offline; idx < eOnOfflineIdx.numDatasetNotOverlapping; idx++)
+					m_Values[(int)param, (int)idx] = (IParamValue)init.Clone();
+				m_Flags[(int)param] = tParamFlags.OfflAvailable | tParamFlags.OnlAvailable;
+			}
+			m_Thread = new Thread(Run);
+			m_Thread.Name = "DevDrvr.DeviceInteraction";
+			m_Thread.IsBackground = true;
+			m_Thread.Start();
+		}
+
+		public DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons {
+			get { return m_AttributeComputation; }
+		}
+
+		#region the thread
+		private void Run() {
+			for (;;) {
+				ThreadStart order;
+				lock (m_Orders) {
+					while (m_Orders.Count == 0 && !m_Stop)
+						Monitor.Wait(m_Orders);
+					if (m_Stop)
+						return;
+					order = m_Orders.Dequeue();
+				}
+				try {
+					order();
+				}
+				catch (Exception e) {
+					log.Error("device interaction order failed", e);
+				}
+				Interlocked.Decrement(ref m_Pending);
+			}
+		}
+
+		private void Order(ThreadStart order) {
+			lock (m_Orders) {
+				Interlocked.Increment(ref m_Pending);
+				m_Orders.Enqueue(order);
+				Monitor.Pulse(m_Orders);
+			}
+		}
+
+		/// <summary>
+		/// True when no order waits or runs.
+		/// </summary>
+		public bool IsThreadEmpty {
+			get { return Interlocked.CompareExchange(ref m_Pending, 0, 0) == 0; }
+		}
+
+		/// <summary>
+		/// Ends the thread; orders still waiting are dropped.
+		/// </summary>
+		public void Stop() {
+			lock (m_Orders) {
+				m_Stop = true;
+				Monitor.Pulse(m_Orders);
+			}
+			m_Thread.Join();
+		}
+		#endregion
+
+		#region values and flags
+		public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx) {
+			return m_Values[(int)param, (int)idx];
+		}
+
+		public tParamFlags DevParameterGetFlags(eParamIdx param) {
+			lock (m_Lock) return m_Flags[(int)param];
+		}
+
+		public void DevParameterSetFlags(eParamIdx param, tParamFlags flags) {
+			ChangeFlags(param, flags, true);
+		}
+
+		public void DevParameterDelFlags(eParamIdx param, tParamFlags flags) {
+			ChangeFlags(param, flags, false);
+		}
+
+		/// <summary>
+		/// Sets or clears the flags and reports the change for both data sets; each data set looks
+		/// at its own availability flag.
+		/// </summary>
+		private void ChangeFlags(eParamIdx param, tParamFlags flags, bool isSet) {
+			tParamFlags old;
+			lock (m_Lock) {
+				old = m_Flags[(int)param];
+				m_Flags[(int)param] = isSet ? old | flags : old & ~flags;
+				if (m_Flags[(int)param] == old)
+					return;
+			}
+			m_AttributeComputation.StatusFlagsUpdate(param, eOnOfflineIdx.offline, old, flags, isSet);
+			m_AttributeComputation.StatusFlagsUpdate(param, eOnOfflineIdx.online, old, flags, isSet);
+		}
+
+		private static tParamFlags NotLoadedFlag(eOnOfflineIdx idx) {
+			return idx == eOnOfflineIdx.online ? tParamFlags.OnlAvailable : tParamFlags.OfflAvailable;
+		}
+
+		/// <summary>
+		/// Loads the value of the data set: the online one from the device, the offline one is here
+		/// already. Then the parameter counts as loaded and the change is reported.
+		/// </summary>
+		private void Load(eParamIdx param, eOnOfflineIdx idx) {
+			if (idx == eOnOfflineIdx.online) {
+				IParamValue value = m_Values[(int)param, (int)idx];
+				int index = 0;
+				value.SetValueBytes(m_Device.Read((int)param, value.GetValueBytes().Length), ref index);
+				m_LastRead[(int)param] = DateTime.UtcNow;
+			}
+			Loaded(param, idx);
+		}
+
+		private void Loaded(eParamIdx param, eOnOfflineIdx idx) {
+			ChangeFlags(param, NotLoadedFlag(idx), false);
+			DevParameterValueUpdate(param, idx);
+		}
+
+		/// <summary>
+		/// Reports a changed value: its dependants are recomputed and its observers told.
+		/// </summary>
+		public void DevParameterValueUpdate(eParamIdx param, eOnOfflineIdx idx) {
+			m_AttributeComputation.ValueUpdate(param, idx);
+			m_AttributeComputation.StatusUpdate(param, idx);
+		}
+
+		/// <summary>
+		/// Orders a fresh load of the value.
+		/// </summary>
+		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx idx) {
+			Order(delegate { Load(param, idx); });
+		}
+
+		/// <summary>
+		/// The value is wanted: the first request loads it.
+		/// </summary>
+		public void AddRequired(eParamIdx param, eOnOfflineIdx idx) {
+			lock (m_Lock) {
+				if (++m_Required[(int)param, (int)idx] > 1)
+					return;
+			}
+			DevParameterUpdate(param, idx);
+		}
+
+		public void DelRequired(eParamIdx param, eOnOfflineIdx idx) {
+			lock (m_Lock) m_Required[(int)param, (int)idx]--;
+		}
+
+		/// <summary>
+		/// The value no longer holds: it counts as not loaded, and is loaded again while it is
+		/// wanted.
+		/// </summary>
+		public void Destroy(eParamIdx param, eOnOfflineIdx idx) {
+			Order(delegate {
+				ChangeFlags(param, NotLoadedFlag(idx), true);
+				bool required;
+				lock (m_Lock) required = m_Required[(int)param, (int)idx] > 0;
+				if (required)
+					Load(param, idx);
+			});
+		}
+
+		/// <summary>
+		/// Takes the new value, writes it to the device for the online data set, and reports it.
+		/// </summary>
+		public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, tSetValueCallBack callback) {
+			Order(delegate {
+				IParamValue paramValue = m_Values[(int)param, (int)idx];
+				paramValue.SetValueAnyType(value);
+				if (idx == eOnOfflineIdx.online) {
+					m_Device.Write((int)param, paramValue.GetValueBytes());
+					m_LastRead[(int)param] = DateTime.UtcNow;
+				}
+				Loaded(param, idx);
+				if (callback != null)
+					callback(param, idx);
+			});
+		}
+
+		public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value) {
+			SetValue(param, idx, value, null);
+		}
+
+		/// <summary>
+		/// True when the online value was last read longer ago than the refresh time.
+		/// </summary>
+		public bool IsOverRefreshTimeAnyThread(eParamIdx param) {
+			return DateTime.UtcNow - m_LastRead[(int)param] > RefreshTime;
+		}
+		#endregion
+
+		/// <summary>
+		/// Reads the device's object dictionary; 0 when it was read.
+		/// </summary>
+		public UInt32 ReadObjectDictionary(out string message) {
+			message = "object dictionary: " + m_Device.ReadObjectDictionary() + " objects";
+			return 0;
+		}
+
+		#region edit actions
+		public eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx param) {
+			return eAttributeIdx.noAttribute;
+		}
+
+		public eAttributeIdx DevParameterGetPostEditActionsIdx(eParamIdx param) {
+			return eAttributeIdx.noAttribute;
+		}
+		#endregion
+
+		public void TraceOut_ParamFlags(tParamFlags flags, eOnOfflineIdx idx, ref StringBuilder line) {
+			line.Append(flags);
+			if ((flags & NotLoadedFlag(idx)) != 0)
+				line.Append(" not loaded");
+		}
+	}
+}
