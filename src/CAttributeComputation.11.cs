@@ -4,6 +4,10 @@ using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
+using eEnum1 = System.Byte;
+using eBitEnum1 = System.Byte;
+using Handling_Param = global::Types.eHandling;
+using AttrFlag = global::Types.tAttributeFlags;
 
 //IAttributeComputationDirect_ForDDMethods: UPDATE AT
 namespace DeviceDriver.AttributeComputation

@@ -9,6 +9,7 @@ using DeviceDriver.DeviceInteraction;
 using DeviceDriver.ParameterSupervision;
 
 using ConsoleWriter;
+using eEnum1 = System.Byte;
 
 #endregion
 

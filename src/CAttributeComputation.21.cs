@@ -1,42 +1,15 @@
 using Types;
 using CMN_DD;
 
-using eIdxLogging=DeviceDriver.Types.eIdxLogging;
 using eAttributeIdx=DeviceDriver.Types.eAttributeIdx;
 using eParamIdx=DeviceDriver.Types.eParamIdx;
 using CAttrValueEnum1=DeviceDriver.Types.CAttrValueEnum1;
-using CAttrValueNumber32U=DeviceDriver.Types.CAttrValueNumber32U;
-using CAttrValueString=DeviceDriver.Types.CAttrValueString;
-using CAttrValueChar=DeviceDriver.Types.CAttrValueChar;
 using CAttrValueBitEnum2=DeviceDriver.Types.CAttrValueBitEnum2;
 using CAttrValueBitEnum1=DeviceDriver.Types.CAttrValueBitEnum1;
 using CAttrValueEnum2=DeviceDriver.Types.CAttrValueEnum2;
-using CAttrValueVendor=DeviceDriver.Types.CAttrValueVendor;
 using CAttrValueBoolean=DeviceDriver.Types.CAttrValueBoolean;
 using CAttrValueHandling=DeviceDriver.Types.CAttrValueHandling;
-using CAttrValueBitEnum4=DeviceDriver.Types.CAttrValueBitEnum4;
-using CAttrValueBitEnum3=DeviceDriver.Types.CAttrValueBitEnum3;
-using CAttrValueFP=DeviceDriver.Types.CAttrValueFP;
-using CAttrValueDouble=DeviceDriver.Types.CAttrValueDouble;
-using CAttrValueInt32=DeviceDriver.Types.CAttrValueInt32;
-using CAttrValueRevision=DeviceDriver.Types.CAttrValueRevision;
-using tAttribute=DeviceDriver.Types.tAttribute;
-using tAttributeFP=DeviceDriver.Types.tAttributeFP;
-using tAttributeVendor=DeviceDriver.Types.tAttributeVendor;
-using tAttributeEnum=DeviceDriver.Types.tAttributeEnum;
-using tAttributeBitEnum=DeviceDriver.Types.tAttributeBitEnum;
-using tAttributeNumber32U=DeviceDriver.Types.tAttributeNumber32U;
-using tAttributeBoolean=DeviceDriver.Types.tAttributeBoolean;
-using tAttributeFloat=DeviceDriver.Types.tAttributeFloat;
-using tAttributeDisplayFormat=DeviceDriver.Types.tAttributeDisplayFormat;
-using tAttributeString=DeviceDriver.Types.tAttributeString;
-using tAttributeInt32=DeviceDriver.Types.tAttributeInt32;
-using tAttributeHandling=DeviceDriver.Types.tAttributeHandling;
-using tAttributeChar=DeviceDriver.Types.tAttributeChar;
-using tAttributeDouble=DeviceDriver.Types.tAttributeDouble;
-using tAttributeRevision=DeviceDriver.Types.tAttributeRevision;
 using CWDebugger;
-using tBit96=DeviceDriver.Types.tBit96;
 
 using global::DIagS;
 

@@ -9,6 +9,7 @@ using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Constraints;
 using DeviceDriver.MethodComputation;
 using DeviceDriver.Types;
+using tAFValues = global::Types.tAttributeFlags;
 
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
@@ -31,9 +32,9 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        // The valid flag is cleared only after the new boolean has been stored. Observers that
-        // react to the change then see a value that still needs revalidating, and never a stale
-        // one that is marked valid.
+        // The valid flag (the Dirty flag) is cleared only after the new boolean has been stored.
+        // Observers that react to the change then see the value just computed marked up to date,
+        // and never a stale one.
         me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
         // Observers are notified last, once both the value and the flags are final, so a listener
         // that reads the attribute gets the result just computed.

@@ -5,8 +5,6 @@ namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-        private static readonly ILog log = LogManager.GetLogger(
-              System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
 
 

@@ -2,20 +2,12 @@ using System;
 using Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
+using eRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Shared logger for all attribute computations in this class.
-        /// </summary>
-        private static readonly log4net.ILog log;
-        /// <summary>
-        /// Per-attribute constant table indexed by the eAttributeIdx value; its StartCompute entry
-        /// may be null.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
       #region "Attribute StartCompute and ResetCompute functions"
 

@@ -9,7 +9,6 @@ namespace DeviceDriver.AttributeComputation {
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
         
-        internal static readonly Types.tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Unit relation for the volume flow unit selection. Recomputes the unit attribute, then

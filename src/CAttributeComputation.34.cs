@@ -7,7 +7,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
         /// <summary>
         /// Keeps the cached flow-speed unit in step with the device unit parameter and updates the
         /// values measured in that unit. Online with no upload or download running, each related

@@ -14,11 +14,6 @@ namespace DeviceDriver.AttributeComputation
 	{
 		#region privateAttributes
 
-        /// <summary>
-        /// This table is indexed by the numeric value of eAttributeIdx and supplies each
-        /// attribute's StartCompute delegate, which may be null.
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 		#endregion
 
 		#region methods

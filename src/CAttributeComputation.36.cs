@@ -5,11 +5,11 @@ namespace DeviceDriver.AttributeComputation
     using DeviceDriver.Types;
     using System;
     using System.Runtime.CompilerServices;
+    using eRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
     using global::Types;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Table of attribute constants indexed by casting an eAttributeIdx to int; an entry's

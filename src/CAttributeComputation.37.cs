@@ -14,14 +14,10 @@ namespace DeviceDriver.AttributeComputation
 	using ERR_HANDLE;
 	using CWTimer;
 	using DevClientServer;
+	using eRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 	public partial class  CAttributeComputation : IAttributeComputationDirect_ForDDMethods 
 	{
-		/// <summary>
-		/// Constant per-attribute table indexed by (Int32)eAttributeIdx. Its StartCompute entries
-		/// may be null.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Recomputes the output unit of analog input block 2 from its unit index. When the unit

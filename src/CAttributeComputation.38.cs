@@ -6,6 +6,7 @@ using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
+using eRefreshMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 
 namespace DeviceDriver.AttributeComputation
@@ -15,7 +16,6 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		internal static readonly tAttribute_const[] Attribute_const;
 		
 		/// <summary>
 		/// Resolves the unit that the units index parameter selects and writes its string id into

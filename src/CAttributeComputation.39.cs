@@ -15,6 +15,7 @@ using FF_VariableIdTable;
 using CondVarValueAttributes;
 using FF_StructureIdTable;
 using VariableConditional;
+using eDeviceInteractionMode = DeviceDriver.DeviceInteraction.CProducerConsumer.eRefreshMode;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -25,7 +26,6 @@ public partial class CAttributeComputation:
 	* <summary> Strcuture including all static information about an Attribute
 	* </summary>
 	*/
-	internal static readonly tAttribute_const[] Attribute_const;
 	/// <summary>
 	/// Start computation of the output unit attribute of analog input block 5. The unit is resolved
 	/// from OUT_SCALE units index; if it changed, thirteen out-scale related values (output, scale

@@ -6,10 +6,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// This table is indexed by attribute id. An entry's StartCompute may be null.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Looks up the unit selected by OUT_SCALE3_UNITS_INDEX of analog_input_block_6 through the
@@ -112,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
                     // Online, the dependent parameters are destroyed instead of converted, so they
                     // are read again from the device. This is skipped when RefreshMode is
                     // eOnlineRefreshAll.
-                    if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceInteraction.eRefreshModes.eOnlineRefreshAll)
+                    if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.DeviceInteraction.eRefreshModes.eOnlineRefreshAll)
                     {
                         me.m_DeviceInteraction.Destroy((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -280,7 +276,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // The parameters destroyed here are the same ones that are rescaled in the
                     // offline branch. A value added to one branch belongs in the other as well.
-                    if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceInteraction.eRefreshModes.eOnlineRefreshAll)
+                    if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.DeviceInteraction.eRefreshModes.eOnlineRefreshAll)
                     {
                         me.m_DeviceInteraction.Destroy((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100, idx);

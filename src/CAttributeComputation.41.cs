@@ -5,11 +5,6 @@ namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Indexed by (int)eAttributeIdx. An entry's StartCompute may be null, so callers check it
-		/// before invoking.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Handles a change of the measured-value unit attribute. The _cond call stores the newly

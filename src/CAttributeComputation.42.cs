@@ -11,12 +11,6 @@ namespace DeviceDriver.AttributeComputation
 		public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
 		{
 		#region fields
-			/// <summary>
-			/// Per-attribute table indexed by the integer value of an eAttributeIdx. A null
-			/// StartCompute entry means the attribute has nothing to compute, so callers test for
-			/// null before invoking it, as the condition methods do.
-			/// </summary>
-			internal static readonly tAttribute_const[] Attribute_const;
 		#endregion fields
 			/// <summary>
 			/// Looks up the unit code selected by the OUT_SCALE3 units index and stores it in attr.
@@ -115,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
 							}
 						}
 						else
-						if (me.m_DeviceInteraction.RefreshMode != CProducerConsumer.tRefreshMode.eForceRefresh) 
+						if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.tRefreshMode.eForceRefresh) 
 						{ //if we refresh the device to change the unit do not destroy
 							// Online the values are not converted but destroyed for this idx, so
 							// none of them stays held in the unit it was scaled for.
@@ -204,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
 							}
 						}
 						else
-						if (me.m_DeviceInteraction.RefreshMode != CProducerConsumer.tRefreshMode.eForceRefresh) 
+						if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.tRefreshMode.eForceRefresh) 
 						{ //if we refresh the device to change the unit do not destroy
 							me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx);
 							me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100, idx);

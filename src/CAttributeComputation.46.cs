@@ -6,7 +6,6 @@ using DeviceDriver.Types;
 using CWBaseDefinitions.AxLogIGet;
 using CWBaseDefinitions.AxHcfCWReturnValues;
 using CWBaseDefinitions.TTagIdentifyFlags;
-using CColors = DeviceDriver.Types.CColors;
 using DeviceDriver.Basic.DataConversion;
 
 

@@ -6,6 +6,7 @@ using Framework.Peripherals;
 using SDK.FFPROTOCOLLib;
 
 using Types;
+using AttributeFlags = global::Types.tAttributeFlags;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Device;
@@ -41,7 +42,7 @@ namespace DeviceDriver.AttributeComputation
                 if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
         		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)1 );
                 //__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
                 	// Channel 2 entries are only considered when the channel 2 instantiation value
                 	// equals 1. Otherwise they keep the cleared state from the reset above,
@@ -63,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
 	            		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)1 );
 	            //__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
                 	// Channel 2 counterpart of entry 4, under the same instantiation check.
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
@@ -77,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
 	            		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)1 );
                 	//__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
                 	// Channel 2 entry of the third triple.
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
@@ -92,7 +93,7 @@ namespace DeviceDriver.AttributeComputation
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value != 0 )
                 		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)10,(ushort)10,(tListItemFlags)1 );
         	//__DDC_IsInstantiate
-            if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+            if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
             {
                 	// Channel 2 part of the looser rule. It still requires the instantiation value
                 	// 1 from the enclosing check.
@@ -103,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
                 if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
 		        	((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)12,(ushort)12,(tListItemFlags)1 );
                 //__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
                 	// Channel 2 entry of the fourth triple.
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
@@ -117,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
 	            		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)15,(ushort)15,(tListItemFlags)1 );
                 //__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
                 	// Channel 2 entry of the fifth triple.
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
@@ -131,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value != 0 )
                 		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)18,(ushort)18,(tListItemFlags)1 );
             //__DDC_IsInstantiate
-            if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+            if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value != 0 )
                 		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)19,(ushort)19,(tListItemFlags)1 );
                 // Entries 20 to 22 each depend only on their own totalizer assignment being
@@ -149,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
                 	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
 	            		((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)23,(ushort)23,(tListItemFlags)1 );
                 //__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
              	   	// Channel 2 entry of the sixth triple.
              	   	if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value >= 1 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value <= 5 || ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2 , idx ) ) ) . value ==6 && ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
@@ -163,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
                 if ( ( ( CAttrValueEnum1 )( me.m_DeviceInteraction . DevParameterGetValue ( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING , idx ) ) ) . value==2)
 					((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)26,(ushort)26,(tListItemFlags)1 );
                 //__DDC_IsInstantiate
-                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) . value ) == 1)
+                if ((( CAttrValueEnum1 ) ( me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx ) ) ) . value == 1)
                 {
     				// Entry 27 requires channel 2 to be instantiated and the lock state to be 2.
     				// Given lock state 2, the mode test reduces to mode 1..6. For example, channel

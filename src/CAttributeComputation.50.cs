@@ -15,6 +15,7 @@ using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.AttributeComputation
 {
+    using Types = global::Types;
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
 

@@ -1,5 +1,6 @@
 using Attribute;
 using Types;
+using static global::Types.tListItemFlags;
 using DeviceDriver.Types;
 using DeviceDriver.Device;
 using DeviceDriver.DeviceInteraction;

@@ -2,7 +2,7 @@ using Types;
 using DD = DeviceDriver;
 using DD_Tools = DeviceDriver.Tools;
 using DE = DeviceDriver.Exceptions;
-using DI = DeviceDriver.Interfaces;
+using DI = DeviceDriver.AttributeComputation;
 using DT = DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,4 +1,3 @@
-using AttrConst = DeviceDriver.Types.SAttrVarConst.VarConstValues;
 using Communication;
 using Ext = DeviceDriver.AttributeExtensions;
 using DeviceDriver.AttributeExtensions;

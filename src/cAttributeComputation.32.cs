@@ -6,12 +6,12 @@ using DeviceDriver.CalculationCharacteristic;
 using DeviceDriver.DynamicSpecificationIdTable;
 using CwbAttributeStore;
 using Types;
+using StartComputeOrValidityCheck = DeviceDriver.AttributeComputation.tStartCompute;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly tAttribute_const[] Attribute_const;
 
         #region StartCompute_attrIdx_UdmCh1TB_0_UNIT3_SYSUNITNOMINALDIAMETER_UNITRELUDMCH1TB_cil_unit_relation_attr
         /// <summary>

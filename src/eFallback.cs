@@ -168,6 +168,8 @@ namespace DeviceDriver.Globals {
 }
 namespace DeviceDriver.Helper {
 }
+namespace DeviceDriver.Interfaces {
+}
 namespace DeviceDriver.Helpers {
 }
 namespace DeviceDriver.HostHandler {
@@ -195,6 +197,8 @@ namespace DeviceDriver.Scheduler {
 namespace DeviceDriver.Scheduler.v4_1 {
 }
 namespace DeviceDriver.Scope {
+}
+namespace DeviceDriver.Support {
 }
 namespace DeviceDriver.SDKGetPut {
 }

@@ -13,7 +13,7 @@ namespace DeviceDriver.AttributeIdTable {
 	/// addressed by its item id) has one attribute per kind: see eSSLoIndex and eTLOItemIdx for the
 	/// kinds.
 	/// </summary>
-	public static class CAttributeIdTable {
+	public static partial class CAttributeIdTable {
 		/// <summary>
 		/// The value attribute of the named parameter, or noAttribute.
 		/// </summary>

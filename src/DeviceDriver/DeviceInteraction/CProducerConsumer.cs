@@ -17,7 +17,7 @@ namespace DeviceDriver.DeviceInteraction {
 	/// OfflAvailable and OnlAvailable are set while a data set's value is not loaded; the attribute
 	/// computation counts a parameter as available for its dependants when the flag is cleared.
 	/// </summary>
-	public class CProducerConsumer : IDeviceInteractionProdCons_ForDDMethods {
+	public partial class CProducerConsumer : IDeviceInteractionProdCons_ForDDMethods {
 		private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CProducerConsumer));
 
 		/// <summary>
@@ -31,6 +31,11 @@ namespace DeviceDriver.DeviceInteraction {
 		private readonly int[,] m_Required = new int[(int)eParamIdx.numParamIdx, (int)eOnOfflineIdx.numDatasetNotOverlapping];
 		private readonly tParamFlags[] m_Flags = new tParamFlags[(int)eParamIdx.numParamIdx];
 		private readonly DateTime[] m_LastRead = new DateTime[(int)eParamIdx.numParamIdx];
+		/// <summary>
+		/// The bytes last read from or written to the device per parameter; before that, the
+		/// online value's initial bytes.
+		/// </summary>
+		private readonly byte[][] m_DeviceBytes = new byte[(int)eParamIdx.numParamIdx][];
 		private readonly object m_Lock = new object();
 
 		private readonly Queue<ThreadStart> m_Orders = new Queue<ThreadStart>();
@@ -43,6 +48,21 @@ namespace DeviceDriver.DeviceInteraction {
 		/// they keep the values they would otherwise discard.
 		/// </summary>
 		public int RefreshMode;
+
+		/// <summary>
+		/// The refresh mode that the relations compare RefreshMode with, under the names their
+		/// files give it.
+		/// </summary>
+		public static class eRefreshMode {
+			public const int LocalRefresh = 1;
+			public const int OnCyclicRefresh = LocalRefresh, Write = LocalRefresh, RefreshModeDevice = LocalRefresh, rmAtt = LocalRefresh, DeviceAttribute = LocalRefresh;
+		}
+		public static class tRefreshMode {
+			public const int eForceRefresh = eRefreshMode.LocalRefresh;
+		}
+		public static class DdRefreshMode {
+			public const int old_DdRefreshMode = eRefreshMode.LocalRefresh;
+		}
 		/// <summary>
 		/// True while a download or upload runs.
 		/// </summary>
@@ -60,6 +80,7 @@ namespace DeviceDriver.DeviceInteraction {
 				for (eOnOfflineIdx idx = eOnOfflineIdx.offline; idx < eOnOfflineIdx.numDatasetNotOverlapping; idx++)
 					m_Values[(int)param, (int)idx] = (IParamValue)init.Clone();
 				m_Flags[(int)param] = tParamFlags.OfflAvailable | tParamFlags.OnlAvailable;
+				m_DeviceBytes[(int)param] = m_Values[(int)param, (int)eOnOfflineIdx.online].GetValueBytes();
 			}
 			m_Thread = new Thread(Run);
 			m_Thread.Name = "DevDrvr.DeviceInteraction";
@@ -163,11 +184,17 @@ namespace DeviceDriver.DeviceInteraction {
 		private void Load(eParamIdx param, eOnOfflineIdx idx) {
 			if (idx == eOnOfflineIdx.online) {
 				IParamValue value = m_Values[(int)param, (int)idx];
+				byte[] bytes = m_Device.Read((int)param, value.GetValueBytes().Length);
 				int index = 0;
-				value.SetValueBytes(m_Device.Read((int)param, value.GetValueBytes().Length), ref index);
-				m_LastRead[(int)param] = DateTime.UtcNow;
+				value.SetValueBytes(bytes, ref index);
+				Exchanged(param, bytes);
 			}
 			Loaded(param, idx);
+		}
+
+		private void Exchanged(eParamIdx param, byte[] bytes) {
+			m_DeviceBytes[(int)param] = bytes;
+			m_LastRead[(int)param] = DateTime.UtcNow;
 		}
 
 		private void Loaded(eParamIdx param, eOnOfflineIdx idx) {
@@ -184,10 +211,31 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		/// <summary>
-		/// Orders a fresh load of the value.
+		/// Orders the value and the device in line: an online value that was changed here since
+		/// the device last gave or took it (copied in by a download) is written to the device;
+		/// otherwise the value is loaded afresh. The change is judged when the order is given.
 		/// </summary>
 		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx idx) {
-			Order(delegate { Load(param, idx); });
+			byte[] bytes = m_Values[(int)param, (int)idx].GetValueBytes();
+			bool changed = idx == eOnOfflineIdx.online && !Equals(bytes, m_DeviceBytes[(int)param]);
+			Order(delegate {
+				if (changed) {
+					m_Device.Write((int)param, bytes);
+					Exchanged(param, bytes);
+					Loaded(param, idx);
+				}
+				else
+					Load(param, idx);
+			});
+		}
+
+		private static bool Equals(byte[] a, byte[] b) {
+			if (a.Length != b.Length)
+				return false;
+			for (int i = 0; i < a.Length; i++)
+				if (a[i] != b[i])
+					return false;
+			return true;
 		}
 
 		/// <summary>
@@ -227,8 +275,9 @@ namespace DeviceDriver.DeviceInteraction {
 				IParamValue paramValue = m_Values[(int)param, (int)idx];
 				paramValue.SetValueAnyType(value);
 				if (idx == eOnOfflineIdx.online) {
-					m_Device.Write((int)param, paramValue.GetValueBytes());
-					m_LastRead[(int)param] = DateTime.UtcNow;
+					byte[] bytes = paramValue.GetValueBytes();
+					m_Device.Write((int)param, bytes);
+					Exchanged(param, bytes);
 				}
 				Loaded(param, idx);
 				if (callback != null)

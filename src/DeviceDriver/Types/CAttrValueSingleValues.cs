@@ -32,8 +32,11 @@ namespace DeviceDriver.Types {
 			return value;
 		}
 
+		/// <summary>
+		/// An enumeration value is given as its number: its names are spellings of each other.
+		/// </summary>
 		public string GetValueString() {
-			return Convert.ToString(value, CultureInfo.InvariantCulture);
+			return Convert.ToString(Number(value), CultureInfo.InvariantCulture);
 		}
 
 		public void SetValueAnyType(object newValue) {

@@ -1,0 +1,16 @@
+namespace DeviceDriver.AttributeComputation {
+	/// <summary>
+	/// Values of __DDC_addons parameters that CAttributeComputation.13.cs names in the lock rule.
+	/// </summary>
+	internal static class DDC_addons {
+		/// <summary>
+		/// Values of LOCAL4 (__DDC__DATASETSTATE).
+		/// </summary>
+		internal enum eLOCAL4 : byte {
+			/// <summary>
+			/// DATASETSTATE 0.
+			/// </summary>
+			eDatasetValid = 0,
+		}
+	}
+}

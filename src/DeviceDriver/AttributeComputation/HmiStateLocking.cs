@@ -1,0 +1,12 @@
+namespace DeviceDriver.AttributeComputation {
+	/// <summary>
+	/// The value of HMISTATELOCKING that CAttributeComputation.11.cs names in the lock rule; it
+	/// writes the other locking state, 1, as a literal.
+	/// </summary>
+	internal enum HmiStateLocking : byte {
+		/// <summary>
+		/// HMISTATELOCKING 2, the second of the two locking states.
+		/// </summary>
+		Service = 2,
+	}
+}
