@@ -44,10 +44,12 @@ namespace DeviceDriver.Tests {
 		}
 
 		[Fact]
-		public void StartComputesTheOfflineAttributesOnce() {
-			BlockingCollection<string> list = Observe(eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated, eOnOfflineIdx.offline);
-			Assert.True(list.TryTake(out string value, TimeSpan.FromSeconds(10)));
-			Assert.Equal(typeof(CAttrValueEnumList).FullName, value);
+		public void StartComputesTheOfflineAttributes() {
+			// Not yet computable, the attribute is told at once as the start left it: computed,
+			// where its initial value is False.
+			BlockingCollection<string> valid = Observe(eAttributeIdx.attrIdx_DTMObjects_0_METHOD8_set_Access_Mode_cil_validity_attr, eOnOfflineIdx.offline);
+			Assert.True(valid.TryTake(out string first, TimeSpan.FromSeconds(10)));
+			Assert.Equal("True", first);
 		}
 	}
 }

@@ -44,10 +44,22 @@ namespace DeviceDriver.Tests {
 		/// Waits for the value to be told, skipping the others told before it.
 		/// </summary>
 		internal static void WaitFor(BlockingCollection<string> seen, string value) {
+			WaitFor(seen, got => got == value, value);
+		}
+
+		internal static string WaitFor(BlockingCollection<string> seen, Func<string, bool> wanted, string what) {
 			string got;
 			do
-				Assert.True(seen.TryTake(out got, TimeSpan.FromSeconds(10)), "not told " + value);
-			while (got != value);
+				Assert.True(seen.TryTake(out got, TimeSpan.FromSeconds(10)), "not told " + what);
+			while (!wanted(got));
+			return got;
+		}
+
+		/// <summary>
+		/// The flags of a list item, from a list value told as text.
+		/// </summary>
+		internal static int Item(string list, int item) {
+			return int.Parse(list.Split(' ')[item]);
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace DeviceDriver.Types
   /// allEnumerators_const. The window starts at FirstItem, and each item has its own availability
   /// flags in myFlags.
   /// </summary>
-  public class CAttrValueEnumList : CAttrValueListValueBase, IAttrValueEnumList
+  public partial class CAttrValueEnumList : CAttrValueListValueBase, IAttrValueEnumList
   {
     /// <summary>
     /// Flat table shared by every list. Each item takes tEnumerator_const_num_elems (3) consecutive

@@ -46,6 +46,13 @@ namespace DeviceDriver.Types {
 		}
 
 		/// <summary>
+		/// The flags of the items in order, such as "1 0 1" for a list offering items 0 and 2.
+		/// </summary>
+		public override string ToString() {
+			return string.Join(" ", Array.ConvertAll(myFlags, f => ((int)f).ToString()));
+		}
+
+		/// <summary>
 		/// Sets the given flags on the items FromItemNo to ToItemNo, both included.
 		/// </summary>
 		public void SetItem_Flags(ushort FromItemNo, ushort ToItemNo, tListItemFlags flags) {
