@@ -1818,6 +1818,45 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,
             DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,
             DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM26_TOTUNIT3,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL,
         };
         // this list must be sorted!!, as it is binary searched
         private static readonly DeviceDriver.Types.eAttributeIdx[/*length*/] DependendAttributes =
@@ -1830,6 +1869,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL5_DEV_TYPE_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
@@ -2153,9 +2193,16 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM33_PROCPARAPIPENOMINALSIZE1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM19_MEASVARSIGNALSTRENGTH_cil_validity_attr,
@@ -2199,9 +2246,15 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU103_MeasValuesGroup_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU172_SensorGroupCh1_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM19_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr,
@@ -2301,6 +2354,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU110_SupervisionMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU112_SupervisionSysGroupCh2_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr,
@@ -2347,12 +2401,19 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM33_PROCPARAPIPENOMINALSIZE2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM19_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr,
@@ -2427,11 +2488,18 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU112_SupervisionSysGroupCh2_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU177_SensorGroupCh2_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM18_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr,
@@ -2496,6 +2564,11 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM38_PROCPARALOWFLOWCUTHYST2_cil_validity_attr,
@@ -2909,6 +2982,8 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU183_DTM_LOCK_MENU_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_validity_attr,
@@ -2939,6 +3014,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM29_TOTRST3_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM31_TOTALLFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_enumerated,
@@ -2951,6 +3027,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU38_Tot1Group_Menu_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU136_Tot1Group_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_enumerated,
@@ -2963,6 +3040,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU39_Tot2Group_Menu_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU137_Tot2Group_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_enumerated,
@@ -3633,386 +3711,386 @@ namespace DeviceDriver.AttributeComputation
             new DeviceDriver.Types.tDependendAttributes(5, 5), //idxParam___resource_block_2_0_PARAM6_BLOCK_ERR
             new DeviceDriver.Types.tDependendAttributes(6, 6), //idxParam___resource_block_2_0_PARAM11_DEV_TYPE
             new DeviceDriver.Types.tDependendAttributes(7, 7), //idxParam___resource_block_2_0_PARAM17_FEATURES
-            new DeviceDriver.Types.tDependendAttributes(8, 7), //idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
-            new DeviceDriver.Types.tDependendAttributes(8, 283), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
-            new DeviceDriver.Types.tDependendAttributes(284, 284), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
-            new DeviceDriver.Types.tDependendAttributes(285, 284), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(285, 327), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(328, 330), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(331, 330), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(331, 331), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
-            new DeviceDriver.Types.tDependendAttributes(332, 332), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
-            new DeviceDriver.Types.tDependendAttributes(333, 332), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(333, 332), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(333, 332), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
-            new DeviceDriver.Types.tDependendAttributes(333, 332), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
-            new DeviceDriver.Types.tDependendAttributes(333, 332), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(333, 333), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(334, 376), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
-            new DeviceDriver.Types.tDependendAttributes(377, 376), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
-            new DeviceDriver.Types.tDependendAttributes(377, 378), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(379, 378), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(379, 379), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
-            new DeviceDriver.Types.tDependendAttributes(380, 379), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
-            new DeviceDriver.Types.tDependendAttributes(380, 478), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(479, 478), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(479, 521), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(522, 524), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(525, 524), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(525, 527), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
-            new DeviceDriver.Types.tDependendAttributes(528, 528), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
-            new DeviceDriver.Types.tDependendAttributes(529, 528), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(529, 528), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(529, 528), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
-            new DeviceDriver.Types.tDependendAttributes(529, 528), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
-            new DeviceDriver.Types.tDependendAttributes(529, 528), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(529, 530), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(531, 530), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(531, 604), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
-            new DeviceDriver.Types.tDependendAttributes(605, 605), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
-            new DeviceDriver.Types.tDependendAttributes(606, 608), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(609, 608), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(609, 609), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
-            new DeviceDriver.Types.tDependendAttributes(610, 609), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
-            new DeviceDriver.Types.tDependendAttributes(610, 609), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(610, 670), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(671, 673), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(674, 673), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(674, 674), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
-            new DeviceDriver.Types.tDependendAttributes(675, 677), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(678, 677), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(678, 687), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
-            new DeviceDriver.Types.tDependendAttributes(688, 717), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
-            new DeviceDriver.Types.tDependendAttributes(718, 717), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(718, 730), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(731, 733), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(734, 733), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(734, 754), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(755, 757), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(758, 1084), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
-            new DeviceDriver.Types.tDependendAttributes(1085, 1084), //idxParam_DisplayTB_0_PARAM20_HMITST
-            new DeviceDriver.Types.tDependendAttributes(1085, 1086), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
-            new DeviceDriver.Types.tDependendAttributes(1087, 1086), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
-            new DeviceDriver.Types.tDependendAttributes(1087, 1088), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
-            new DeviceDriver.Types.tDependendAttributes(1089, 1088), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
-            new DeviceDriver.Types.tDependendAttributes(1089, 1091), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
-            new DeviceDriver.Types.tDependendAttributes(1092, 1091), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
-            new DeviceDriver.Types.tDependendAttributes(1092, 1094), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
-            new DeviceDriver.Types.tDependendAttributes(1095, 1094), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
-            new DeviceDriver.Types.tDependendAttributes(1095, 1097), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
-            new DeviceDriver.Types.tDependendAttributes(1098, 1097), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
-            new DeviceDriver.Types.tDependendAttributes(1098, 1100), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
-            new DeviceDriver.Types.tDependendAttributes(1101, 1100), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
-            new DeviceDriver.Types.tDependendAttributes(1101, 1100), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1101, 1101), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1102, 1101), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1102, 1116), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1117, 1116), //idxParam_TotTB_0_PARAM13_TOTSUM1
-            new DeviceDriver.Types.tDependendAttributes(1117, 1116), //idxParam_TotTB_0_PARAM14_TOTUNIT1
-            new DeviceDriver.Types.tDependendAttributes(1117, 1128), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
-            new DeviceDriver.Types.tDependendAttributes(1129, 1128), //idxParam_TotTB_0_PARAM18_TOTRST1
-            new DeviceDriver.Types.tDependendAttributes(1129, 1128), //idxParam_TotTB_0_PARAM19_TOTSUM2
-            new DeviceDriver.Types.tDependendAttributes(1129, 1128), //idxParam_TotTB_0_PARAM20_TOTUNIT2
-            new DeviceDriver.Types.tDependendAttributes(1129, 1140), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
-            new DeviceDriver.Types.tDependendAttributes(1141, 1140), //idxParam_TotTB_0_PARAM24_TOTRST2
-            new DeviceDriver.Types.tDependendAttributes(1141, 1140), //idxParam_TotTB_0_PARAM25_TOTSUM3
-            new DeviceDriver.Types.tDependendAttributes(1141, 1140), //idxParam_TotTB_0_PARAM26_TOTUNIT3
-            new DeviceDriver.Types.tDependendAttributes(1141, 1152), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
-            new DeviceDriver.Types.tDependendAttributes(1153, 1152), //idxParam_TotTB_0_PARAM29_TOTRST3
-            new DeviceDriver.Types.tDependendAttributes(1153, 1154), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
-            new DeviceDriver.Types.tDependendAttributes(1155, 1157), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(1158, 1157), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1158, 1165), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1166, 1167), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1168, 1167), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1168, 1175), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1176, 1175), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1176, 1183), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1184, 1184), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1185, 1184), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1185, 1192), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1193, 1195), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1196, 1195), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1196, 1203), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1204, 1206), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1207, 1214), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1215, 1217), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1218, 1217), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1218, 1225), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1226, 1228), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1229, 1228), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1229, 1236), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1237, 1239), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1240, 1239), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1240, 1250), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1251, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1253), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1254, 1255), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(1256, 1255), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1256, 1257), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1258, 1260), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1261, 1513), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
-            new DeviceDriver.Types.tDependendAttributes(1514, 1515), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
-            new DeviceDriver.Types.tDependendAttributes(1516, 1517), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
-            new DeviceDriver.Types.tDependendAttributes(1518, 1517), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
-            new DeviceDriver.Types.tDependendAttributes(1518, 1799), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
-            new DeviceDriver.Types.tDependendAttributes(1800, 1799), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
+            new DeviceDriver.Types.tDependendAttributes(8, 8), //idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
+            new DeviceDriver.Types.tDependendAttributes(9, 284), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
+            new DeviceDriver.Types.tDependendAttributes(285, 285), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
+            new DeviceDriver.Types.tDependendAttributes(286, 285), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(286, 328), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(329, 331), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(332, 331), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(332, 333), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(334, 335), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(336, 336), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(337, 337), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(338, 338), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(339, 339), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
+            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
+            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(340, 340), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
+            new DeviceDriver.Types.tDependendAttributes(341, 340), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(341, 340), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(341, 340), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(341, 341), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(342, 385), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(386, 386), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
+            new DeviceDriver.Types.tDependendAttributes(387, 389), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
+            new DeviceDriver.Types.tDependendAttributes(390, 390), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(391, 392), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
+            new DeviceDriver.Types.tDependendAttributes(393, 393), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
+            new DeviceDriver.Types.tDependendAttributes(394, 493), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(494, 493), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(494, 536), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(537, 539), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(540, 539), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
+            new DeviceDriver.Types.tDependendAttributes(540, 541), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(542, 541), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(542, 541), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(542, 543), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(544, 544), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(545, 545), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(546, 548), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(549, 549), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
+            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
+            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(550, 551), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
+            new DeviceDriver.Types.tDependendAttributes(552, 551), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(552, 551), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(552, 551), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(552, 552), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(553, 628), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(629, 630), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
+            new DeviceDriver.Types.tDependendAttributes(631, 634), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
+            new DeviceDriver.Types.tDependendAttributes(635, 635), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(636, 637), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
+            new DeviceDriver.Types.tDependendAttributes(638, 638), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
+            new DeviceDriver.Types.tDependendAttributes(639, 638), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(639, 699), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(700, 702), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(703, 702), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
+            new DeviceDriver.Types.tDependendAttributes(703, 703), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(704, 703), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(704, 703), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(704, 704), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(705, 705), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
+            new DeviceDriver.Types.tDependendAttributes(706, 706), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(707, 707), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(708, 708), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(709, 711), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(712, 721), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(722, 751), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(752, 751), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(752, 764), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(765, 767), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(768, 767), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(768, 788), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(789, 791), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(792, 1118), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
+            new DeviceDriver.Types.tDependendAttributes(1119, 1118), //idxParam_DisplayTB_0_PARAM20_HMITST
+            new DeviceDriver.Types.tDependendAttributes(1119, 1121), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
+            new DeviceDriver.Types.tDependendAttributes(1122, 1122), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
+            new DeviceDriver.Types.tDependendAttributes(1123, 1124), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(1125, 1124), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(1125, 1127), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
+            new DeviceDriver.Types.tDependendAttributes(1128, 1127), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
+            new DeviceDriver.Types.tDependendAttributes(1128, 1130), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
+            new DeviceDriver.Types.tDependendAttributes(1131, 1130), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
+            new DeviceDriver.Types.tDependendAttributes(1131, 1133), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
+            new DeviceDriver.Types.tDependendAttributes(1134, 1133), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
+            new DeviceDriver.Types.tDependendAttributes(1134, 1136), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(1137, 1136), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(1137, 1136), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1137, 1137), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1138, 1137), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1138, 1152), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1153, 1152), //idxParam_TotTB_0_PARAM13_TOTSUM1
+            new DeviceDriver.Types.tDependendAttributes(1153, 1153), //idxParam_TotTB_0_PARAM14_TOTUNIT1
+            new DeviceDriver.Types.tDependendAttributes(1154, 1165), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
+            new DeviceDriver.Types.tDependendAttributes(1166, 1165), //idxParam_TotTB_0_PARAM18_TOTRST1
+            new DeviceDriver.Types.tDependendAttributes(1166, 1165), //idxParam_TotTB_0_PARAM19_TOTSUM2
+            new DeviceDriver.Types.tDependendAttributes(1166, 1166), //idxParam_TotTB_0_PARAM20_TOTUNIT2
+            new DeviceDriver.Types.tDependendAttributes(1167, 1178), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
+            new DeviceDriver.Types.tDependendAttributes(1179, 1178), //idxParam_TotTB_0_PARAM24_TOTRST2
+            new DeviceDriver.Types.tDependendAttributes(1179, 1178), //idxParam_TotTB_0_PARAM25_TOTSUM3
+            new DeviceDriver.Types.tDependendAttributes(1179, 1179), //idxParam_TotTB_0_PARAM26_TOTUNIT3
+            new DeviceDriver.Types.tDependendAttributes(1180, 1191), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
+            new DeviceDriver.Types.tDependendAttributes(1192, 1191), //idxParam_TotTB_0_PARAM29_TOTRST3
+            new DeviceDriver.Types.tDependendAttributes(1192, 1193), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
+            new DeviceDriver.Types.tDependendAttributes(1194, 1196), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(1197, 1196), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1197, 1204), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1205, 1206), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1207, 1214), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1215, 1222), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1223, 1223), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1224, 1231), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1232, 1234), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1235, 1242), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1243, 1245), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1246, 1253), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1254, 1256), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1257, 1264), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1265, 1267), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1268, 1275), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1276, 1278), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1279, 1289), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1290, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1293, 1294), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(1295, 1294), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1295, 1296), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1297, 1299), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1300, 1552), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
+            new DeviceDriver.Types.tDependendAttributes(1553, 1554), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
+            new DeviceDriver.Types.tDependendAttributes(1555, 1556), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
+            new DeviceDriver.Types.tDependendAttributes(1557, 1556), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
+            new DeviceDriver.Types.tDependendAttributes(1557, 1838), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
         };
 
         #region Delegation

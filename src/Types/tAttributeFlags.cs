@@ -46,9 +46,10 @@ namespace Types
         /// </summary>
         inComputationQueue = 0x0010,
         /// <summary>
-        /// The attribute has no computation. Such attributes must never be queued.
+        /// The attribute has no computation. Such attributes must never be queued; their value is
+        /// valid from the start, so the flag includes Valid and a new observer is told at once.
         /// </summary>
-        constant = 0x0020,
+        constant = 0x0020 | Valid,
         /// <summary>
         /// The attribute is a start-up attribute: a parameter value that needs no other values.
         /// </summary>
