@@ -4091,6 +4091,12 @@ namespace DeviceDriver.AttributeComputation
             new DeviceDriver.Types.tDependendAttributes(1557, 1556), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
             new DeviceDriver.Types.tDependendAttributes(1557, 1838), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
             new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum
+            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum
         };
 
         #region Delegation

@@ -13,5 +13,9 @@ namespace DeviceDriver.DeviceInteraction {
 		void Destroy(eParamIdx param, eOnOfflineIdx idx);
 		void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, DeviceDriver.AttributeComputation.tSetValueCallBack callback);
 		DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons { get; }
+		tParamType DevParameterGetValueType(eParamIdx param);
+		string DevParameterGetName(eParamIdx param);
+		short DevParameterGetTLOId(eParamIdx param);
+		uint DevParameterGetResponsecode(eParamIdx param);
 	}
 }

@@ -101,12 +101,6 @@ namespace DeviceDriver.Types {
 		}
 	}
 
-	public class CAttrValueEnum1 : CAttrValueSingleValueBase<byte>, IAttrValueEnum1, IAttrValueUnsignedInteger1 {
-		public byte GetValue() { return value; }
-	}
-	public class CAttrValueEnum2 : CAttrValueSingleValueBase<ushort> { }
-	public class CAttrValueBitEnum1 : CAttrValueSingleValueBase<byte> { }
-	public class CAttrValueBitEnum2 : CAttrValueSingleValueBase<ushort> { }
 	public class CAttrValueBoolean : CAttrValueSingleValueBase<bool> { }
 	public class CAttrValueHandling : CAttrValueSingleValueBase<eHandling> { }
 
@@ -127,6 +121,14 @@ namespace DeviceDriver.Types {
 		public byte GetValue() { return value; }
 	}
 	public class CAttrValueUnsignedInteger2 : CAttrValueSingleValueBase<ushort> { }
+
+	/// <summary>
+	/// An enumeration or bit enumeration is an unsigned integer of its size.
+	/// </summary>
+	public class CAttrValueEnum1 : CAttrValueUnsignedInteger1, IAttrValueEnum1 { }
+	public class CAttrValueEnum2 : CAttrValueUnsignedInteger2 { }
+	public class CAttrValueBitEnum1 : CAttrValueUnsignedInteger1 { }
+	public class CAttrValueBitEnum2 : CAttrValueUnsignedInteger2 { }
 	public class CAttrValueUnsignedInteger3 : CAttrValueSingleValueBase<uint> { }
 	public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase<uint> { }
 	public class CAttrValueSignedInteger1 : CAttrValueSingleValueBase<sbyte> { }

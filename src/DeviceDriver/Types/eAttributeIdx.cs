@@ -28,7 +28,7 @@ namespace DeviceDriver.Types
         // --------------------------------------------------------------------------------------
         // value attributes: same number as their parameter (eParamIdx), one per parameter;
         // CAttributeIdx.IsValueAttrIdx is true exactly for this range
-        // 0..386 (387)
+        // 0..392 (393)
         // --------------------------------------------------------------------------------------
         // resource block
         attrIdx___resource_block_2_0_LOCAL1_SIMULATION__ParamValueAttr = 0,
@@ -436,6 +436,12 @@ namespace DeviceDriver.Types
         // DDC add-ons
         attrIdx___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED__ParamValueAttr = 384,
         attrIdx___DDC_addons_0_LOCAL4___DDC__DATASETSTATE__ParamValueAttr = 385,
+        attrIdx___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum__ParamValueAttr = 387,
+        attrIdx___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum__ParamValueAttr = 388,
+        attrIdx___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum__ParamValueAttr = 389,
+        attrIdx___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements__ParamValueAttr = 390,
+        attrIdx___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum__ParamValueAttr = 391,
+        attrIdx___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr = 392,
         attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult__ParamValueAttr = 386,
 
         // --------------------------------------------------------------------------------------

@@ -477,6 +477,12 @@ namespace DeviceDriver.Types
         /// </summary>
         idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED = 384,
         idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE = 385,
+        idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum = 387,
+        idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum = 388,
+        idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum = 389,
+        idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements = 390,
+        idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum = 391,
+        idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum = 392,
         /// <summary>
         /// Looked up by name ("__DDC_ADDONS.0.__DDC__GETODRESULT") in TriggerGetOD.
         /// </summary>
@@ -485,6 +491,6 @@ namespace DeviceDriver.Types
         /// <summary>
         /// Number of parameters (aliases not counted); one past the highest parameter index.
         /// </summary>
-        numParamIdx = 387,
+        numParamIdx = 393,
     }
 }

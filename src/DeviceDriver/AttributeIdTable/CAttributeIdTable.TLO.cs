@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using DeviceDriver.Types;
+
+namespace DeviceDriver.AttributeIdTable {
+	/// <summary>
+	/// The value attributes of the DD items that the DD methods address by item id
+	/// (DeviceDriver.DDMethods.CDDMethod, mapItemXMember2Param). Only items whose parameter is in
+	/// eParamIdx are listed; an item that is missing has no value attribute (noAttribute).
+	/// </summary>
+	public static partial class CAttributeIdTable {
+		/// <summary>
+		/// Runs after the field initializers of every part of the class, so the dictionaries exist.
+		/// </summary>
+		static CAttributeIdTable() {
+			foreach (KeyValuePair<int, eParamIdx> item in ValueItems)
+				TLOAttributes.Add(new KeyValuePair<int, int>(item.Key, (int)eSSLoIndex.Value), CAttributeIdx.ParamIdx2ValueAttrIdx(item.Value));
+		}
+
+		/// <summary>
+		/// Item id and parameter. The DD item name follows where it differs from the parameter's.
+		/// </summary>
+		private static readonly KeyValuePair<int, eParamIdx>[] ValueItems = {
+			// resource block
+			new KeyValuePair<int, eParamIdx>(544, eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION),
+			new KeyValuePair<int, eParamIdx>(553, eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR),
+			new KeyValuePair<int, eParamIdx>(572, eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE),
+			new KeyValuePair<int, eParamIdx>(596, eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK),              // HARDWARE_LOCK_STATE
+			// transducer block channel 1
+			new KeyValuePair<int, eParamIdx>(670, eParamIdx.idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING),                  // PRESSURE_ACCESS
+			new KeyValuePair<int, eParamIdx>(672, eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW),                   // FLOW_VOLUME_UNIT
+			new KeyValuePair<int, eParamIdx>(676, eParamIdx.idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED),                 // FLOW_SPEED_UNIT
+			new KeyValuePair<int, eParamIdx>(679, eParamIdx.idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93),          // CIN_VIS_UNIT
+			new KeyValuePair<int, eParamIdx>(680, eParamIdx.idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER),           // FLOW_DIAMETER_UNIT
+			new KeyValuePair<int, eParamIdx>(711, eParamIdx.idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT),   // TEMP_UNIT
+			new KeyValuePair<int, eParamIdx>(720, eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1),        // FILTER_TYPE_CH1
+			// transducer block channel 2
+			new KeyValuePair<int, eParamIdx>(783, eParamIdx.idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW),                   // FLOW_VOLUME_UNIT_UDM
+			new KeyValuePair<int, eParamIdx>(787, eParamIdx.idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED),                 // FLOW_SPEED_UNIT_UDM
+			new KeyValuePair<int, eParamIdx>(790, eParamIdx.idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93),          // CIN_VIS_UNIT_UDM
+			new KeyValuePair<int, eParamIdx>(791, eParamIdx.idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER),           // FLOW_DIAMETER_UNIT_UDM
+			new KeyValuePair<int, eParamIdx>(822, eParamIdx.idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT),   // TEMP_UNIT_UDM
+			new KeyValuePair<int, eParamIdx>(831, eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2),        // FILTER_TYPE_CH2
+			// transducer block inline
+			new KeyValuePair<int, eParamIdx>(896, eParamIdx.idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW),                   // FLOW_VOLUME_UNITS_SEL
+			new KeyValuePair<int, eParamIdx>(900, eParamIdx.idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED),                 // FLOW_SPEED_UNITS_SEL
+			new KeyValuePair<int, eParamIdx>(901, eParamIdx.idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE),               // TEMP_UNIT_SEL
+			new KeyValuePair<int, eParamIdx>(902, eParamIdx.idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93),          // CIN_VIS_UNITS_SEL
+			new KeyValuePair<int, eParamIdx>(903, eParamIdx.idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER),           // FLOW_DIAMETER_UNITS_SEL
+			// transducer blocks service and display
+			new KeyValuePair<int, eParamIdx>(1002, eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING),                 // TEMP_ACCESS
+			new KeyValuePair<int, eParamIdx>(1067, eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING),                // ACCESS_STATUS
+			// DTM objects
+			new KeyValuePair<int, eParamIdx>(2175, eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE),                // UDM_DOWNLOAD_STATE
+			new KeyValuePair<int, eParamIdx>(2177, eParamIdx.idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1),                   // IS_INLINE_CH1
+			new KeyValuePair<int, eParamIdx>(2178, eParamIdx.idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2),                   // IS_INLINE_CH2
+		};
+
+		/// <summary>
+		/// The top-level object whose attribute of the given kind attr is, or 0 (no item has id 0).
+		/// An attribute that several items share (the HMI state locking) gives one of them.
+		/// </summary>
+		internal static int GetTLOId(eAttributeIdx attr, int kind) {
+			foreach (KeyValuePair<KeyValuePair<int, int>, eAttributeIdx> entry in TLOAttributes)
+				if (entry.Key.Value == kind && entry.Value == attr)
+					return entry.Key.Key;
+			return 0;
+		}
+	}
+}
