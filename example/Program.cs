@@ -3,6 +3,7 @@
 //
 //   observe ATTRIBUTE online|offline
 //   write ATTRIBUTE online|offline VALUE
+//   method ATTRIBUTE online|offline       runs the DD method of a method definition attribute
 //   sleep MILLISECONDS
 //   stop
 //
@@ -19,6 +20,7 @@ namespace DeviceDriver.Example {
 
 		private static int Main() {
 			CDeviceDriver driver = new CDeviceDriver(new CFieldDevice(), "example");
+			driver.SDKModule.MessageToUser += delegate(string text) { Print("message: " + text); };
 			driver.Start();
 			Console.WriteLine("started");
 			string line;
@@ -39,6 +41,8 @@ namespace DeviceDriver.Example {
 						driver.AttributeComputation.StartObserve(attr, idx, Observer(word[1]));
 					else if (word[0] == "write")
 						driver.AttributeComputation.SetValue(attr, idx, word[3], null);
+					else if (word[0] == "method")
+						driver.AttributeComputation.TriggerMethodExecute(attr, idx, true, true, Finished(word[1]));
 					else
 						Print("unknown request: " + line);
 				}
@@ -56,6 +60,10 @@ namespace DeviceDriver.Example {
 				Print(string.Format("{0} {1} value={2} flags=0x{3:X} paramflags=0x{4:X}",
 					name, idx == eOnOfflineIdx.online ? "online" : "offline", value, (int)attrflags, (int)paramflags));
 			};
+		}
+
+		private static tMethodExecCallBack Finished(string name) {
+			return delegate(eMethodExecStatus status) { Print(name + " " + (status == eMethodExecStatus.cMETHOD_FINISHED ? "finished" : status.ToString())); };
 		}
 
 		private static void Print(string text) {

@@ -18,6 +18,406 @@ namespace DeviceDriver.AttributeComputation
         // this list must be sorted!!, as it is binary searched
         private static readonly DeviceDriver.Types.eParamIdx[/*][0 ... length-1]*/] RequiredForCompute =
         {
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM20_HMITST,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM18_TOTRST1,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM19_TOTSUM2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM24_TOTRST2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM25_TOTSUM3,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM26_TOTUNIT3,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM29_TOTRST3,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM8_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM17_LOW_CUT,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM26_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM28_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM30_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM32_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE,
             DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL,
             DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
             DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
@@ -1861,15 +2261,24 @@ namespace DeviceDriver.AttributeComputation
         // this list must be sorted!!, as it is binary searched
         private static readonly DeviceDriver.Types.eAttributeIdx[/*length*/] DependendAttributes =
         {
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_LOCAL1_SIMULATION__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM6_BLOCK_ERR__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM11_DEV_TYPE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL5_DEV_TYPE_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM17_FEATURES__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM31_MAX_NOTIFY__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM34_WRITE_LOCK__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
@@ -2146,7 +2555,10 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM18_CHANNEL_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM26_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM15_HMILANGUAGE_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr,
@@ -2190,19 +2602,44 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL1_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM33_PROCPARAPIPENOMINALSIZE1_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM19_MEASVARSIGNALSTRENGTH_cil_validity_attr,
@@ -2247,14 +2684,27 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU172_SensorGroupCh1_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM19_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr,
@@ -2355,6 +2805,8 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU112_SupervisionSysGroupCh2_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr,
@@ -2398,22 +2850,47 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM33_PROCPARAPIPENOMINALSIZE2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM19_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr,
@@ -2490,16 +2967,30 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU177_SensorGroupCh2_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM18_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr,
@@ -2561,18 +3052,46 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM83_SENSSONICPARAZEROPOINT2_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARACORRFACTOR1_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARACORRFACTOR2_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM38_PROCPARALOWFLOWCUTHYST2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM40_PROCPARAPRESSSHOCKSUPRESSION2_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM13_MEASVARSIGNALSTRENGTH_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG_cil_validity_attr,
@@ -2583,6 +3102,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM76_SENSSONICPARASENSORCONFIG1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM82_SENSSONICPARAZEROPOINT1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM74_SENSSONICPARASENSORTYPE1_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM14_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG_cil_validity_attr,
@@ -2613,6 +3133,8 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM79_SENSSONICPARASENSORCABLE2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM83_SENSSONICPARAZEROPOINT2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM75_SENSSONICPARASENSORTYPE2_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_handling_attr,
@@ -2626,9 +3148,12 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM36_SERVICESONICGAINAMP2_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM37_SERVICESONICSTATEAMP2_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM15_HMILANGUAGE_cil_handling_attr,
@@ -2650,9 +3175,11 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM12_HMISTATELOCKING__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
@@ -2980,25 +3507,42 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU148_FFParaBlock1_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU158_FF_PID_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU183_DTM_LOCK_MENU_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM20_HMITST__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM27_HMIASSIGNLINEADD__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM15_TOTASSIGN1_cil_handling_attr,
@@ -3014,7 +3558,10 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM29_TOTRST3_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM31_TOTALLFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM15_TOTASSIGN1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_enumerated,
@@ -3027,7 +3574,11 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU38_Tot1Group_Menu_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU136_Tot1Group_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM18_TOTRST1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM20_TOTUNIT2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM21_TOTASSIGN2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_enumerated,
@@ -3040,7 +3591,11 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU39_Tot2Group_Menu_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU137_Tot2Group_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM24_TOTRST2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM26_TOTUNIT3__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM27_TOTASSIGN3__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_enumerated,
@@ -3053,11 +3608,16 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU40_Tot3Group_Menu_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU138_Tot3Group_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM29_TOTRST3__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM16_TOTASSIGNGASGROUP_1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_LOCAL0__DDC_IsInstantiate__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU185_DTM_SIMULATION_FUNCTIONBLOCKS_MENU_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU188_DTM_IOBlock_MENU_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU149_FF_FunctionBlocks_Menu_OFFLINE_cil_menu_items_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM15_CHANNEL_cil_handling_attr,
@@ -3066,8 +3626,30 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM15_CHANNEL_cil_handling_attr,
@@ -3076,6 +3658,27 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM15_CHANNEL_cil_handling_attr,
@@ -3084,7 +3687,29 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM15_CHANNEL_cil_handling_attr,
@@ -3093,9 +3718,31 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM15_CHANNEL_cil_handling_attr,
@@ -3104,9 +3751,31 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM15_CHANNEL_cil_handling_attr,
@@ -3115,9 +3784,31 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM15_CHANNEL_cil_handling_attr,
@@ -3126,9 +3817,31 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM15_CHANNEL_cil_handling_attr,
@@ -3137,9 +3850,31 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM8_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM17_LOW_CUT__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM26_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM28_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM30_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM32_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX_cil_handling_attr,
@@ -3151,16 +3886,63 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM51_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM53_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_LOCAL0__DDC_IsInstantiate__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU185_DTM_SIMULATION_FUNCTIONBLOCKS_MENU_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU188_DTM_IOBlock_MENU_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM18_CHANNEL_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM26_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
@@ -3414,10 +4196,14 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM18_CHANNEL_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_PARAM26_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL3_IS_INLINECH1__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL4_IS_INLINECH2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2_enumerated,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL4___DDC__DATASETSTATE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
@@ -3700,403 +4486,424 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitnominaldiameter_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_METHOD12_post_edit_sysunittemperature_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_METHOD13_post_edit_sysunitcinviscosity_P93_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM10_MANUFAC_ID__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_PARAM12_DEV_REV__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM11_HMIACCESSCODE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE__ParamValueAttr,
         };
         // this list must be sorted!!, as it is binary searched
         private static readonly DeviceDriver.Types.tDependendAttributes[/*length*/] ParamDependendAttributes =
         {
-            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_LOCAL1_SIMULATION
-            new DeviceDriver.Types.tDependendAttributes(0, -1), //idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(0, 1), //idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(2, 4), //idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(5, 5), //idxParam___resource_block_2_0_PARAM6_BLOCK_ERR
-            new DeviceDriver.Types.tDependendAttributes(6, 6), //idxParam___resource_block_2_0_PARAM11_DEV_TYPE
-            new DeviceDriver.Types.tDependendAttributes(7, 7), //idxParam___resource_block_2_0_PARAM17_FEATURES
-            new DeviceDriver.Types.tDependendAttributes(8, 8), //idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
-            new DeviceDriver.Types.tDependendAttributes(9, 284), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
-            new DeviceDriver.Types.tDependendAttributes(285, 285), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
-            new DeviceDriver.Types.tDependendAttributes(286, 285), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(286, 328), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(329, 331), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(332, 331), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(332, 333), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
-            new DeviceDriver.Types.tDependendAttributes(334, 333), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
-            new DeviceDriver.Types.tDependendAttributes(334, 335), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(336, 336), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(337, 337), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(338, 338), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
-            new DeviceDriver.Types.tDependendAttributes(339, 339), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
-            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
-            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
-            new DeviceDriver.Types.tDependendAttributes(340, 339), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(340, 340), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
-            new DeviceDriver.Types.tDependendAttributes(341, 340), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(341, 340), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(341, 340), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
-            new DeviceDriver.Types.tDependendAttributes(341, 341), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
-            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
-            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
-            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(342, 341), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(342, 385), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
-            new DeviceDriver.Types.tDependendAttributes(386, 386), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
-            new DeviceDriver.Types.tDependendAttributes(387, 389), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
-            new DeviceDriver.Types.tDependendAttributes(390, 390), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(391, 390), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(391, 392), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
-            new DeviceDriver.Types.tDependendAttributes(393, 393), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
-            new DeviceDriver.Types.tDependendAttributes(394, 493), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(494, 493), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(494, 536), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(537, 539), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(540, 539), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
-            new DeviceDriver.Types.tDependendAttributes(540, 541), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(542, 541), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
-            new DeviceDriver.Types.tDependendAttributes(542, 541), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
-            new DeviceDriver.Types.tDependendAttributes(542, 543), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(544, 544), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(545, 545), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(546, 548), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
-            new DeviceDriver.Types.tDependendAttributes(549, 549), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
-            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
-            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
-            new DeviceDriver.Types.tDependendAttributes(550, 549), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(550, 551), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
-            new DeviceDriver.Types.tDependendAttributes(552, 551), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(552, 551), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(552, 551), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
-            new DeviceDriver.Types.tDependendAttributes(552, 552), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
-            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
-            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
-            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(553, 552), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(553, 628), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
-            new DeviceDriver.Types.tDependendAttributes(629, 630), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
-            new DeviceDriver.Types.tDependendAttributes(631, 634), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
-            new DeviceDriver.Types.tDependendAttributes(635, 635), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(636, 635), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(636, 637), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
-            new DeviceDriver.Types.tDependendAttributes(638, 638), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
-            new DeviceDriver.Types.tDependendAttributes(639, 638), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(639, 699), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(700, 702), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(703, 702), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
-            new DeviceDriver.Types.tDependendAttributes(703, 703), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(704, 703), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
-            new DeviceDriver.Types.tDependendAttributes(704, 703), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
-            new DeviceDriver.Types.tDependendAttributes(704, 704), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(705, 705), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
-            new DeviceDriver.Types.tDependendAttributes(706, 706), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(707, 707), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(708, 708), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
-            new DeviceDriver.Types.tDependendAttributes(709, 711), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(712, 711), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(712, 721), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
-            new DeviceDriver.Types.tDependendAttributes(722, 751), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
-            new DeviceDriver.Types.tDependendAttributes(752, 751), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(752, 764), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(765, 767), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(768, 767), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(768, 788), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(789, 791), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(792, 1118), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
-            new DeviceDriver.Types.tDependendAttributes(1119, 1118), //idxParam_DisplayTB_0_PARAM20_HMITST
-            new DeviceDriver.Types.tDependendAttributes(1119, 1121), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
-            new DeviceDriver.Types.tDependendAttributes(1122, 1122), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
-            new DeviceDriver.Types.tDependendAttributes(1123, 1124), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
-            new DeviceDriver.Types.tDependendAttributes(1125, 1124), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
-            new DeviceDriver.Types.tDependendAttributes(1125, 1127), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
-            new DeviceDriver.Types.tDependendAttributes(1128, 1127), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
-            new DeviceDriver.Types.tDependendAttributes(1128, 1130), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
-            new DeviceDriver.Types.tDependendAttributes(1131, 1130), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
-            new DeviceDriver.Types.tDependendAttributes(1131, 1133), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
-            new DeviceDriver.Types.tDependendAttributes(1134, 1133), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
-            new DeviceDriver.Types.tDependendAttributes(1134, 1136), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
-            new DeviceDriver.Types.tDependendAttributes(1137, 1136), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
-            new DeviceDriver.Types.tDependendAttributes(1137, 1136), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1137, 1137), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1138, 1137), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1138, 1152), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1153, 1152), //idxParam_TotTB_0_PARAM13_TOTSUM1
-            new DeviceDriver.Types.tDependendAttributes(1153, 1153), //idxParam_TotTB_0_PARAM14_TOTUNIT1
-            new DeviceDriver.Types.tDependendAttributes(1154, 1165), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
-            new DeviceDriver.Types.tDependendAttributes(1166, 1165), //idxParam_TotTB_0_PARAM18_TOTRST1
-            new DeviceDriver.Types.tDependendAttributes(1166, 1165), //idxParam_TotTB_0_PARAM19_TOTSUM2
-            new DeviceDriver.Types.tDependendAttributes(1166, 1166), //idxParam_TotTB_0_PARAM20_TOTUNIT2
-            new DeviceDriver.Types.tDependendAttributes(1167, 1178), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
-            new DeviceDriver.Types.tDependendAttributes(1179, 1178), //idxParam_TotTB_0_PARAM24_TOTRST2
-            new DeviceDriver.Types.tDependendAttributes(1179, 1178), //idxParam_TotTB_0_PARAM25_TOTSUM3
-            new DeviceDriver.Types.tDependendAttributes(1179, 1179), //idxParam_TotTB_0_PARAM26_TOTUNIT3
-            new DeviceDriver.Types.tDependendAttributes(1180, 1191), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
-            new DeviceDriver.Types.tDependendAttributes(1192, 1191), //idxParam_TotTB_0_PARAM29_TOTRST3
-            new DeviceDriver.Types.tDependendAttributes(1192, 1193), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
-            new DeviceDriver.Types.tDependendAttributes(1194, 1196), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(1197, 1196), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1197, 1204), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1205, 1206), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1207, 1206), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1207, 1214), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1215, 1214), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1215, 1222), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1223, 1223), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1224, 1223), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1224, 1231), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1232, 1234), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1235, 1234), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1235, 1242), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1243, 1245), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1246, 1245), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1246, 1253), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1254, 1256), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1257, 1256), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1257, 1264), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1265, 1267), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1268, 1267), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1268, 1275), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1276, 1278), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1279, 1278), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1279, 1289), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1290, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1292), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1293, 1294), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(1295, 1294), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1295, 1296), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1297, 1299), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1300, 1552), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
-            new DeviceDriver.Types.tDependendAttributes(1553, 1554), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
-            new DeviceDriver.Types.tDependendAttributes(1555, 1556), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
-            new DeviceDriver.Types.tDependendAttributes(1557, 1556), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
-            new DeviceDriver.Types.tDependendAttributes(1557, 1838), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum
-            new DeviceDriver.Types.tDependendAttributes(1839, 1838), //idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum
+            new DeviceDriver.Types.tDependendAttributes(0, 0), //idxParam___resource_block_2_0_LOCAL1_SIMULATION
+            new DeviceDriver.Types.tDependendAttributes(1, 1), //idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(2, 4), //idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(5, 8), //idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(9, 10), //idxParam___resource_block_2_0_PARAM6_BLOCK_ERR
+            new DeviceDriver.Types.tDependendAttributes(11, 12), //idxParam___resource_block_2_0_PARAM11_DEV_TYPE
+            new DeviceDriver.Types.tDependendAttributes(13, 14), //idxParam___resource_block_2_0_PARAM17_FEATURES
+            new DeviceDriver.Types.tDependendAttributes(15, 16), //idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
+            new DeviceDriver.Types.tDependendAttributes(17, 293), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
+            new DeviceDriver.Types.tDependendAttributes(294, 295), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
+            new DeviceDriver.Types.tDependendAttributes(296, 296), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(297, 340), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(341, 344), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(345, 345), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(346, 348), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(349, 349), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(350, 350), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(351, 353), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(354, 355), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(356, 357), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(358, 359), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(360, 361), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
+            new DeviceDriver.Types.tDependendAttributes(362, 362), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(363, 363), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(364, 364), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
+            new DeviceDriver.Types.tDependendAttributes(365, 365), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(366, 366), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(367, 368), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
+            new DeviceDriver.Types.tDependendAttributes(369, 369), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(370, 370), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(371, 371), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(372, 373), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(374, 374), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(375, 375), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(376, 376), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(377, 377), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(378, 422), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(423, 424), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
+            new DeviceDriver.Types.tDependendAttributes(425, 428), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
+            new DeviceDriver.Types.tDependendAttributes(429, 430), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
+            new DeviceDriver.Types.tDependendAttributes(431, 431), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
+            new DeviceDriver.Types.tDependendAttributes(432, 432), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(433, 433), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(434, 434), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(435, 435), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(436, 436), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(437, 437), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(438, 440), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
+            new DeviceDriver.Types.tDependendAttributes(441, 442), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
+            new DeviceDriver.Types.tDependendAttributes(443, 543), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(544, 544), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(545, 588), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(589, 592), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(593, 593), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
+            new DeviceDriver.Types.tDependendAttributes(594, 596), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(597, 597), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(598, 598), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(599, 601), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(602, 603), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(604, 605), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(606, 609), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(610, 611), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
+            new DeviceDriver.Types.tDependendAttributes(612, 612), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(613, 613), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(614, 614), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
+            new DeviceDriver.Types.tDependendAttributes(615, 615), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(616, 616), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(617, 619), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
+            new DeviceDriver.Types.tDependendAttributes(620, 620), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(621, 621), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(622, 622), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(623, 624), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(625, 625), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(626, 626), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(627, 627), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(628, 628), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(629, 705), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(706, 708), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
+            new DeviceDriver.Types.tDependendAttributes(709, 713), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
+            new DeviceDriver.Types.tDependendAttributes(714, 715), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
+            new DeviceDriver.Types.tDependendAttributes(716, 716), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
+            new DeviceDriver.Types.tDependendAttributes(717, 717), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(718, 718), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(719, 719), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(720, 720), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(721, 721), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(722, 722), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(723, 725), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
+            new DeviceDriver.Types.tDependendAttributes(726, 727), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
+            new DeviceDriver.Types.tDependendAttributes(728, 728), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(729, 790), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(791, 794), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(795, 795), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
+            new DeviceDriver.Types.tDependendAttributes(796, 797), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(798, 798), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(799, 799), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(800, 801), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(802, 803), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
+            new DeviceDriver.Types.tDependendAttributes(804, 805), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(806, 807), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(808, 809), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(810, 813), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(814, 814), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
+            new DeviceDriver.Types.tDependendAttributes(815, 815), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
+            new DeviceDriver.Types.tDependendAttributes(816, 816), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(817, 817), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(818, 818), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(819, 819), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(820, 820), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(821, 821), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(822, 822), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(823, 823), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(824, 824), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(825, 825), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(826, 826), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(827, 827), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(828, 828), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(829, 829), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(830, 840), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(841, 871), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(872, 872), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(873, 886), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(887, 890), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(891, 891), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(892, 913), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(914, 917), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(918, 1245), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
+            new DeviceDriver.Types.tDependendAttributes(1246, 1246), //idxParam_DisplayTB_0_PARAM20_HMITST
+            new DeviceDriver.Types.tDependendAttributes(1247, 1250), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
+            new DeviceDriver.Types.tDependendAttributes(1251, 1252), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
+            new DeviceDriver.Types.tDependendAttributes(1253, 1255), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(1256, 1256), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(1257, 1260), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
+            new DeviceDriver.Types.tDependendAttributes(1261, 1261), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
+            new DeviceDriver.Types.tDependendAttributes(1262, 1265), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
+            new DeviceDriver.Types.tDependendAttributes(1266, 1266), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
+            new DeviceDriver.Types.tDependendAttributes(1267, 1270), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
+            new DeviceDriver.Types.tDependendAttributes(1271, 1271), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
+            new DeviceDriver.Types.tDependendAttributes(1272, 1275), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(1276, 1276), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(1277, 1277), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1278, 1279), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1280, 1280), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1281, 1296), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1297, 1297), //idxParam_TotTB_0_PARAM13_TOTSUM1
+            new DeviceDriver.Types.tDependendAttributes(1298, 1299), //idxParam_TotTB_0_PARAM14_TOTUNIT1
+            new DeviceDriver.Types.tDependendAttributes(1300, 1312), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
+            new DeviceDriver.Types.tDependendAttributes(1313, 1313), //idxParam_TotTB_0_PARAM18_TOTRST1
+            new DeviceDriver.Types.tDependendAttributes(1314, 1314), //idxParam_TotTB_0_PARAM19_TOTSUM2
+            new DeviceDriver.Types.tDependendAttributes(1315, 1316), //idxParam_TotTB_0_PARAM20_TOTUNIT2
+            new DeviceDriver.Types.tDependendAttributes(1317, 1329), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
+            new DeviceDriver.Types.tDependendAttributes(1330, 1330), //idxParam_TotTB_0_PARAM24_TOTRST2
+            new DeviceDriver.Types.tDependendAttributes(1331, 1331), //idxParam_TotTB_0_PARAM25_TOTSUM3
+            new DeviceDriver.Types.tDependendAttributes(1332, 1333), //idxParam_TotTB_0_PARAM26_TOTUNIT3
+            new DeviceDriver.Types.tDependendAttributes(1334, 1346), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
+            new DeviceDriver.Types.tDependendAttributes(1347, 1347), //idxParam_TotTB_0_PARAM29_TOTRST3
+            new DeviceDriver.Types.tDependendAttributes(1348, 1350), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
+            new DeviceDriver.Types.tDependendAttributes(1351, 1354), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(1355, 1355), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1356, 1364), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1365, 1367), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1368, 1368), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1369, 1369), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1370, 1370), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1371, 1371), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1372, 1372), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1373, 1373), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1374, 1374), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1375, 1375), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1376, 1376), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1377, 1377), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1378, 1378), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1379, 1379), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1380, 1380), //idxParam___analog_input_block_0_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1381, 1381), //idxParam___analog_input_block_0_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1382, 1382), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1383, 1383), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1384, 1384), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1385, 1385), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1386, 1386), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1387, 1387), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1388, 1396), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1397, 1397), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1398, 1398), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1399, 1399), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1400, 1400), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1401, 1401), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1402, 1402), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1403, 1403), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1404, 1404), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1405, 1405), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1406, 1406), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1407, 1407), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1408, 1408), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1409, 1409), //idxParam___analog_input_block_1_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1410, 1410), //idxParam___analog_input_block_1_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1411, 1411), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1412, 1412), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1413, 1413), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1414, 1414), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1415, 1415), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1416, 1416), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1417, 1425), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1426, 1427), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1428, 1428), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1429, 1429), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1430, 1430), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1431, 1431), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1432, 1432), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1433, 1433), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1434, 1434), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1435, 1435), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1436, 1436), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1437, 1437), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1438, 1438), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1439, 1439), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1440, 1440), //idxParam___analog_input_block_2_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1441, 1441), //idxParam___analog_input_block_2_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1442, 1442), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1443, 1443), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1444, 1444), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1445, 1445), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1446, 1446), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1447, 1447), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1448, 1456), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1457, 1460), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1461, 1461), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1462, 1462), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1463, 1463), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1464, 1464), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1465, 1465), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1466, 1466), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1467, 1467), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1468, 1468), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1469, 1469), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1470, 1470), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1471, 1471), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1472, 1472), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1473, 1473), //idxParam___analog_input_block_3_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1474, 1474), //idxParam___analog_input_block_3_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1475, 1475), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1476, 1476), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1477, 1477), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1478, 1478), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1479, 1479), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1480, 1480), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1481, 1489), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1490, 1493), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1494, 1494), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1495, 1495), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1496, 1496), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1497, 1497), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1498, 1498), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1499, 1499), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1500, 1500), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1501, 1501), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1502, 1502), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1503, 1503), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1504, 1504), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1505, 1505), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1506, 1506), //idxParam___analog_input_block_4_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1507, 1507), //idxParam___analog_input_block_4_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1508, 1508), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1509, 1509), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1510, 1510), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1511, 1511), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1512, 1512), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1513, 1513), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1514, 1522), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1523, 1526), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1527, 1527), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1528, 1528), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1529, 1529), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1530, 1530), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1531, 1531), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1532, 1532), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1533, 1533), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1534, 1534), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1535, 1535), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1536, 1536), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1537, 1537), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1538, 1538), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1539, 1539), //idxParam___analog_input_block_5_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1540, 1540), //idxParam___analog_input_block_5_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1541, 1541), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1542, 1542), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1543, 1543), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1544, 1544), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1545, 1545), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1546, 1546), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1547, 1555), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1556, 1559), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1560, 1560), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1561, 1561), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1562, 1562), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1563, 1563), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1564, 1564), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1565, 1565), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1566, 1566), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1567, 1567), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1568, 1568), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1569, 1569), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1570, 1570), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1571, 1571), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1572, 1572), //idxParam___analog_input_block_6_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1573, 1573), //idxParam___analog_input_block_6_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1574, 1574), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1575, 1575), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1576, 1576), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1577, 1577), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1578, 1578), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1579, 1579), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1580, 1588), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1589, 1592), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1593, 1593), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1594, 1594), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1595, 1595), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1596, 1596), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1597, 1597), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1598, 1598), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1599, 1599), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1600, 1600), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1601, 1601), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1602, 1602), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1603, 1603), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1604, 1604), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1605, 1605), //idxParam___analog_input_block_7_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1606, 1606), //idxParam___analog_input_block_7_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1607, 1607), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1608, 1608), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1609, 1609), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1610, 1610), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1611, 1611), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1612, 1612), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1613, 1624), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1625, 1628), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1629, 1629), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1630, 1630), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1631, 1631), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1632, 1632), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1633, 1633), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1634, 1634), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1635, 1635), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1636, 1636), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1637, 1637), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1638, 1638), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1639, 1639), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1640, 1640), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1641, 1641), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1642, 1642), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1643, 1643), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1644, 1644), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1645, 1645), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1646, 1646), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1647, 1647), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1648, 1648), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1649, 1649), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1650, 1650), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1651, 1651), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1652, 1652), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1653, 1653), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1654, 1654), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1655, 1655), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1656, 1656), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1657, 1657), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1658, 1658), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1659, 1659), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1660, 1660), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1661, 1661), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1662, 1662), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1663, 1663), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1664, 1664), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1665, 1665), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1666, 1666), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1667, 1667), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1668, 1668), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1669, 1669), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1670, 1672), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(1673, 1673), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1674, 1676), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1677, 1680), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1681, 1934), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
+            new DeviceDriver.Types.tDependendAttributes(1935, 1937), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
+            new DeviceDriver.Types.tDependendAttributes(1938, 1940), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
+            new DeviceDriver.Types.tDependendAttributes(1941, 1941), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
+            new DeviceDriver.Types.tDependendAttributes(1942, 2224), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
+            new DeviceDriver.Types.tDependendAttributes(2225, 2225), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
+            new DeviceDriver.Types.tDependendAttributes(2226, 2226), //idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum
+            new DeviceDriver.Types.tDependendAttributes(2227, 2227), //idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum
+            new DeviceDriver.Types.tDependendAttributes(2228, 2228), //idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum
+            new DeviceDriver.Types.tDependendAttributes(2229, 2229), //idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements
+            new DeviceDriver.Types.tDependendAttributes(2230, 2230), //idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum
+            new DeviceDriver.Types.tDependendAttributes(2231, 2231), //idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum
+            new DeviceDriver.Types.tDependendAttributes(2232, 2232), //idxParam___resource_block_2_0_PARAM10_MANUFAC_ID
+            new DeviceDriver.Types.tDependendAttributes(2233, 2233), //idxParam___resource_block_2_0_PARAM12_DEV_REV
+            new DeviceDriver.Types.tDependendAttributes(2234, 2234), //idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE
+            new DeviceDriver.Types.tDependendAttributes(2235, 2235), //idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE
+            new DeviceDriver.Types.tDependendAttributes(2236, 2236), //idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS
+            new DeviceDriver.Types.tDependendAttributes(2237, 2237), //idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult
+            new DeviceDriver.Types.tDependendAttributes(2238, 2238), //idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE
         };
 
         #region Delegation

@@ -1,7 +1,7 @@
 // Stand-in for the field device on the fieldbus: the real driver reaches a two-channel ultrasonic
 // flow meter over the fieldbus. This stand-in only holds each parameter's value bytes, starting
-// from zero, and answers the device interaction's reads and writes, and the read of its object
-// dictionary, whose size is the number of parameters it holds.
+// from zero, and answers the device interaction's reads and writes after its response time, and
+// the read of its object dictionary, whose size is the number of parameters it holds.
 using System;
 using System.Collections.Generic;
 
@@ -10,9 +10,15 @@ namespace FieldDevice {
 		private readonly Dictionary<int, byte[]> m_Parameters = new Dictionary<int, byte[]>();
 
 		/// <summary>
+		/// How long the device takes to answer a read or a write, in milliseconds.
+		/// </summary>
+		public int ResponseTime = 20;
+
+		/// <summary>
 		/// The parameter's bytes; one never written reads as length zero bytes.
 		/// </summary>
 		public byte[] Read(int parameter, int length) {
+			System.Threading.Thread.Sleep(ResponseTime);
 			lock (m_Parameters) {
 				byte[] bytes;
 				if (!m_Parameters.TryGetValue(parameter, out bytes))
@@ -29,6 +35,7 @@ namespace FieldDevice {
 		}
 
 		public void Write(int parameter, byte[] bytes) {
+			System.Threading.Thread.Sleep(ResponseTime);
 			lock (m_Parameters) m_Parameters[parameter] = (byte[])bytes.Clone();
 		}
 	}

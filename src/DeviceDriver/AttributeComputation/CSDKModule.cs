@@ -78,12 +78,21 @@ namespace DeviceDriver.AttributeComputation {
 			return !m_Online;
 		}
 
+		/// <summary>
+		/// The frame application shows what the driver tells the user.
+		/// </summary>
+		public event Action<string> MessageToUser;
+
 		public void ErrorMessage(string text) {
 			log.Error(text);
+			if (MessageToUser != null)
+				MessageToUser(text);
 		}
 
 		public void Acknowledge(string text) {
 			log.Info(text);
+			if (MessageToUser != null)
+				MessageToUser(text);
 		}
 	}
 }

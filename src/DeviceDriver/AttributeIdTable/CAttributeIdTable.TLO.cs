@@ -23,7 +23,9 @@ namespace DeviceDriver.AttributeIdTable {
 			// resource block
 			new KeyValuePair<int, eParamIdx>(544, eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION),
 			new KeyValuePair<int, eParamIdx>(553, eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR),
+			new KeyValuePair<int, eParamIdx>(571, eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID),
 			new KeyValuePair<int, eParamIdx>(572, eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE),
+			new KeyValuePair<int, eParamIdx>(573, eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV),
 			new KeyValuePair<int, eParamIdx>(596, eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK),              // HARDWARE_LOCK_STATE
 			// transducer block channel 1
 			new KeyValuePair<int, eParamIdx>(670, eParamIdx.idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING),                  // PRESSURE_ACCESS
@@ -48,11 +50,18 @@ namespace DeviceDriver.AttributeIdTable {
 			new KeyValuePair<int, eParamIdx>(903, eParamIdx.idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER),           // FLOW_DIAMETER_UNITS_SEL
 			// transducer blocks service and display
 			new KeyValuePair<int, eParamIdx>(1002, eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING),                 // TEMP_ACCESS
+			new KeyValuePair<int, eParamIdx>(1066, eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE),                  // REQUESTED_TIME_FOR_ACCESS
 			new KeyValuePair<int, eParamIdx>(1067, eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING),                // ACCESS_STATUS
+			new KeyValuePair<int, eParamIdx>(1069, eParamIdx.idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE),                 // SET_X_VALUE
 			// DTM objects
 			new KeyValuePair<int, eParamIdx>(2175, eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE),                // UDM_DOWNLOAD_STATE
+			new KeyValuePair<int, eParamIdx>(2176, eParamIdx.idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS),
 			new KeyValuePair<int, eParamIdx>(2177, eParamIdx.idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1),                   // IS_INLINE_CH1
 			new KeyValuePair<int, eParamIdx>(2178, eParamIdx.idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2),                   // IS_INLINE_CH2
+			// DDC add-ons (item 2180 + n is LOCALn)
+			new KeyValuePair<int, eParamIdx>(2217, eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult),     // OVERALLSTATUS
+			new KeyValuePair<int, eParamIdx>(2218, eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult),          // CHECKSTATE
+			new KeyValuePair<int, eParamIdx>(2219, eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE),         // COLLECTED_ERROR_STRINGS
 		};
 
 		/// <summary>

@@ -382,10 +382,9 @@ namespace DeviceDriver.DDMethods
                 out int Attr,
                 out global::Types.eOnOfflineIdx Status)
             {
-                // AutoResetEvent lets only one waiter through per Set. Several callbacks arriving
-                // before a wait still release just one read, so queued entries can lag behind the
-                // signals.
-                this._ReceivedEvent.WaitOne();
+                // AutoResetEvent lets only one waiter through per Set, and several callbacks may
+                // arrive before a wait, so a queued entry is read without waiting.
+                while(this._receivedCallbacks.Count == 0) this._ReceivedEvent.WaitOne();
                 lock(this._receivedCallbacks.SyncRoot)
                 {
                     value = (global::Types.IAttributeValueBase)this._receivedCallbacks.Dequeue();
@@ -404,7 +403,8 @@ namespace DeviceDriver.DDMethods
             {
                 // Returns false on timeout and sets all out values to null or zero, so callers
                 // must check the result before using them.
-                bool waitsuccessful = this._ReceivedEvent.WaitOne(timeOutMsec, false);
+                bool waitsuccessful = true;
+                while(waitsuccessful && this._receivedCallbacks.Count == 0) waitsuccessful = this._ReceivedEvent.WaitOne(timeOutMsec, false);
                 if(waitsuccessful)
                 {
                     lock(this._receivedCallbacks.SyncRoot)

@@ -82,7 +82,7 @@ namespace DeviceDriver.DeviceInteraction {
 				m_Flags[(int)param] = tParamFlags.OfflAvailable | tParamFlags.OnlAvailable;
 				m_DeviceBytes[(int)param] = m_Values[(int)param, (int)eOnOfflineIdx.online].GetValueBytes();
 			}
-			m_Thread = new Thread(Run);
+			m_Thread = new Thread(Serve);
 			m_Thread.Name = "DevDrvr.DeviceInteraction";
 			m_Thread.IsBackground = true;
 			m_Thread.Start();
@@ -93,7 +93,7 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		#region the thread
-		private void Run() {
+		private void Serve() {
 			for (;;) {
 				ThreadStart order;
 				lock (m_Orders) {
@@ -119,6 +119,17 @@ namespace DeviceDriver.DeviceInteraction {
 				m_Orders.Enqueue(order);
 				Monitor.Pulse(m_Orders);
 			}
+		}
+
+		/// <summary>
+		/// The offline data set has no device behind it: its work is done at once, on the caller's
+		/// thread. The online data set's work is ordered to the thread.
+		/// </summary>
+		private void Run(eOnOfflineIdx idx, ThreadStart work) {
+			if (idx == eOnOfflineIdx.online)
+				Order(work);
+			else
+				work();
 		}
 
 		/// <summary>
@@ -179,17 +190,32 @@ namespace DeviceDriver.DeviceInteraction {
 
 		/// <summary>
 		/// Loads the value of the data set: the online one from the device, the offline one is here
-		/// already. Then the parameter counts as loaded and the change is reported.
+		/// already. Then the parameter counts as loaded and the change is reported. While the
+		/// device is asked, RESPONSE_IN is set; VALUE_CHANGE tells that the answer has come.
 		/// </summary>
 		private void Load(eParamIdx param, eOnOfflineIdx idx) {
 			if (idx == eOnOfflineIdx.online) {
+				ChangeFlags(param, tParamFlags.VALUE_CHANGE, false);
+				ChangeFlags(param, tParamFlags.RESPONSE_IN, true);
 				IParamValue value = m_Values[(int)param, (int)idx];
 				byte[] bytes = m_Device.Read((int)param, value.GetValueBytes().Length);
 				int index = 0;
 				value.SetValueBytes(bytes, ref index);
 				Exchanged(param, bytes);
+				ChangeFlags(param, tParamFlags.RESPONSE_IN, false);
+				ChangeFlags(param, tParamFlags.VALUE_CHANGE, true);
 			}
 			Loaded(param, idx);
+		}
+
+		/// <summary>
+		/// Writes the value to the device; SF2_RESP_VALID tells that the device has answered.
+		/// </summary>
+		private void Write(eParamIdx param, byte[] bytes) {
+			ChangeFlags(param, tParamFlags.SF2_RESP_VALID, false);
+			m_Device.Write((int)param, bytes);
+			Exchanged(param, bytes);
+			ChangeFlags(param, tParamFlags.SF2_RESP_VALID, true);
 		}
 
 		private void Exchanged(eParamIdx param, byte[] bytes) {
@@ -203,11 +229,11 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		/// <summary>
-		/// Reports a changed value: its dependants are recomputed and its observers told.
+		/// Reports a changed value: its dependants, its value attribute among them, are recomputed
+		/// and their observers told.
 		/// </summary>
 		public void DevParameterValueUpdate(eParamIdx param, eOnOfflineIdx idx) {
 			m_AttributeComputation.ValueUpdate(param, idx);
-			m_AttributeComputation.StatusUpdate(param, idx);
 		}
 
 		/// <summary>
@@ -218,10 +244,9 @@ namespace DeviceDriver.DeviceInteraction {
 		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx idx) {
 			byte[] bytes = m_Values[(int)param, (int)idx].GetValueBytes();
 			bool changed = idx == eOnOfflineIdx.online && !Equals(bytes, m_DeviceBytes[(int)param]);
-			Order(delegate {
+			Run(idx, delegate {
 				if (changed) {
-					m_Device.Write((int)param, bytes);
-					Exchanged(param, bytes);
+					Write(param, bytes);
 					Loaded(param, idx);
 				}
 				else
@@ -258,7 +283,7 @@ namespace DeviceDriver.DeviceInteraction {
 		/// wanted.
 		/// </summary>
 		public void Destroy(eParamIdx param, eOnOfflineIdx idx) {
-			Order(delegate {
+			Run(idx, delegate {
 				ChangeFlags(param, NotLoadedFlag(idx), true);
 				bool required;
 				lock (m_Lock) required = m_Required[(int)param, (int)idx] > 0;
@@ -271,14 +296,11 @@ namespace DeviceDriver.DeviceInteraction {
 		/// Takes the new value, writes it to the device for the online data set, and reports it.
 		/// </summary>
 		public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, tSetValueCallBack callback) {
-			Order(delegate {
+			Run(idx, delegate {
 				IParamValue paramValue = m_Values[(int)param, (int)idx];
 				paramValue.SetValueAnyType(value);
-				if (idx == eOnOfflineIdx.online) {
-					byte[] bytes = paramValue.GetValueBytes();
-					m_Device.Write((int)param, bytes);
-					Exchanged(param, bytes);
-				}
+				if (idx == eOnOfflineIdx.online)
+					Write(param, paramValue.GetValueBytes());
 				Loaded(param, idx);
 				if (callback != null)
 					callback(param, idx);

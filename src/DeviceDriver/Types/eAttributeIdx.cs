@@ -28,7 +28,7 @@ namespace DeviceDriver.Types
         // --------------------------------------------------------------------------------------
         // value attributes: same number as their parameter (eParamIdx), one per parameter;
         // CAttributeIdx.IsValueAttrIdx is true exactly for this range
-        // 0..392 (393)
+        // 0..399 (400)
         // --------------------------------------------------------------------------------------
         // resource block
         attrIdx___resource_block_2_0_LOCAL1_SIMULATION__ParamValueAttr = 0,
@@ -442,6 +442,13 @@ namespace DeviceDriver.Types
         attrIdx___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements__ParamValueAttr = 390,
         attrIdx___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum__ParamValueAttr = 391,
         attrIdx___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr = 392,
+        attrIdx___resource_block_2_0_PARAM10_MANUFAC_ID__ParamValueAttr = 393,
+        attrIdx___resource_block_2_0_PARAM12_DEV_REV__ParamValueAttr = 394,
+        attrIdx_DisplayTB_0_PARAM11_HMIACCESSCODE__ParamValueAttr = 395,
+        attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE__ParamValueAttr = 396,
+        attrIdx_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS__ParamValueAttr = 397,
+        attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr = 398,
+        attrIdx___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE__ParamValueAttr = 399,
         attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult__ParamValueAttr = 386,
 
         // --------------------------------------------------------------------------------------

@@ -483,6 +483,15 @@ namespace DeviceDriver.Types
         idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements = 390,
         idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum = 391,
         idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum = 392,
+        // the parameters the DD methods address by item id (CAttributeIdTable.TLO.cs) and the
+        // object dictionary message, beside the parameters the computations read
+        idxParam___resource_block_2_0_PARAM10_MANUFAC_ID = 393,
+        idxParam___resource_block_2_0_PARAM12_DEV_REV = 394,
+        idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE = 395,
+        idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE = 396,
+        idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS = 397,
+        idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult = 398,
+        idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE = 399,
         /// <summary>
         /// Looked up by name ("__DDC_ADDONS.0.__DDC__GETODRESULT") in TriggerGetOD.
         /// </summary>
@@ -491,6 +500,6 @@ namespace DeviceDriver.Types
         /// <summary>
         /// Number of parameters (aliases not counted); one past the highest parameter index.
         /// </summary>
-        numParamIdx = 393,
+        numParamIdx = 400,
     }
 }
