@@ -4,6 +4,12 @@
 //   observe ATTRIBUTE online|offline
 //   write ATTRIBUTE online|offline VALUE
 //   method ATTRIBUTE online|offline       runs the DD method of a method definition attribute
+//   enter ATTRIBUTE online|offline        enters the edit scope of a parameter's value attribute
+//   exit ATTRIBUTE online|offline         leaves it
+//   copy offline|online                   copies that data set to the other one
+//   refresh online|offline                reads the data set again
+//   connect                               reads the object dictionary and checks the device
+//   statistics                            logs the statistics, prints the computations waiting
 //   sleep MILLISECONDS
 //   stop
 //
@@ -35,6 +41,22 @@ namespace DeviceDriver.Example {
 						System.Threading.Thread.Sleep(int.Parse(word[1]));
 						continue;
 					}
+					if (word[0] == "connect") {
+						driver.AttributeComputation.TriggerGetOD(Finished("connect"));
+						continue;
+					}
+					if (word[0] == "statistics") {
+						Print("computations waiting: " + driver.Statistics());
+						continue;
+					}
+					if (word[0] == "copy" || word[0] == "refresh") {
+						eOnOfflineIdx dataset = word[1] == "online" ? eOnOfflineIdx.online : eOnOfflineIdx.offline;
+						if (word[0] == "copy")
+							driver.AttributeComputation.CopyDataset(dataset, dataset == eOnOfflineIdx.online ? eOnOfflineIdx.offline : eOnOfflineIdx.online, Finished(line));
+						else
+							driver.AttributeComputation.RefreshDataset(dataset, Finished(line));
+						continue;
+					}
 					eAttributeIdx attr = (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), word[1]);
 					eOnOfflineIdx idx = word[2] == "online" ? eOnOfflineIdx.online : eOnOfflineIdx.offline;
 					if (word[0] == "observe")
@@ -43,6 +65,10 @@ namespace DeviceDriver.Example {
 						driver.AttributeComputation.SetValue(attr, idx, word[3], null);
 					else if (word[0] == "method")
 						driver.AttributeComputation.TriggerMethodExecute(attr, idx, true, true, Finished(word[1]));
+					else if (word[0] == "enter")
+						driver.AttributeComputation.EnterScope(attr, idx, true, Scope(line));
+					else if (word[0] == "exit")
+						driver.AttributeComputation.ExitScope(attr, idx, true, Scope(line));
 					else
 						Print("unknown request: " + line);
 				}
@@ -64,6 +90,10 @@ namespace DeviceDriver.Example {
 
 		private static tMethodExecCallBack Finished(string name) {
 			return delegate(eMethodExecStatus status) { Print(name + " " + (status == eMethodExecStatus.cMETHOD_FINISHED ? "finished" : status.ToString())); };
+		}
+
+		private static tChangeScopeCallback Scope(string request) {
+			return delegate(eChangeScopeStatus status) { Print(request + ": " + status); };
 		}
 
 		private static void Print(string text) {

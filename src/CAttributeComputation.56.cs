@@ -5145,7 +5145,7 @@ namespace DeviceDriver.AttributeComputation
                 ParameterStatusLine.Append(context);
                 ParameterStatusLine.Append(":\t Attribute: ");
                 ParameterStatusLine.Append(Convert.ToString(attr));
-                ParameterStatusLine.Append("("); ParameterStatusLine.Append((OnOffl == global::Types.eOnOfflineIdx.ONLINE) ? "Offl" : "Onl"); ParameterStatusLine.Append("): ");
+                ParameterStatusLine.Append("("); ParameterStatusLine.Append((OnOffl == global::Types.eOnOfflineIdx.ONLINE) ? "Onl" : "Offl"); ParameterStatusLine.Append("): ");
                 ParameterStatusLine.Append("AttributeFlags: {");
                 if ((attrFlags & global::Types.tAttributeFlags.AttrIsObserved) != 0) { ParameterStatusLine.Append("observed :"); ParameterStatusLine.Append(AttributeCountObserver(attr, OnOffl).ToString()); }
                 else { ParameterStatusLine.Append("not_observed"); }

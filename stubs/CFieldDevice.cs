@@ -12,7 +12,7 @@ namespace FieldDevice {
 		/// <summary>
 		/// How long the device takes to answer a read or a write, in milliseconds.
 		/// </summary>
-		public int ResponseTime = 20;
+		public int ResponseTime = 5;
 
 		/// <summary>
 		/// The parameter's bytes; one never written reads as length zero bytes.

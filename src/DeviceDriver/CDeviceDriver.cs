@@ -51,6 +51,18 @@ namespace DeviceDriver {
 			get { return m_SDKModule; }
 		}
 
+		internal DeviceDriver.DeviceInteraction.CProducerConsumer DeviceInteraction {
+			get { return m_DeviceInteraction; }
+		}
+
+		/// <summary>
+		/// Logs the computation's statistics and gives the number of computations waiting.
+		/// </summary>
+		public uint Statistics() {
+			m_AttributeComputation.GetStatistics();
+			return m_AttributeComputation.ComputationQueueLength;
+		}
+
 		/// <summary>
 		/// Starts the attribute computation with the device interaction and the module; a second
 		/// start is refused by the computation.

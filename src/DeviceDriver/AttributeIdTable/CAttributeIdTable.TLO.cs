@@ -14,6 +14,8 @@ namespace DeviceDriver.AttributeIdTable {
 		static CAttributeIdTable() {
 			foreach (KeyValuePair<int, eParamIdx> item in ValueItems)
 				TLOAttributes.Add(new KeyValuePair<int, int>(item.Key, (int)eSSLoIndex.Value), CAttributeIdx.ParamIdx2ValueAttrIdx(item.Value));
+			// the status texts of the ident check's overall status
+			TLOAttributes.Add(new KeyValuePair<int, int>(2217, (int)eSSLoIndex.Status), eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumlist);
 		}
 
 		/// <summary>

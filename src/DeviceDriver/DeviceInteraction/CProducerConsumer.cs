@@ -328,12 +328,26 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		#region edit actions
+		/// <summary>
+		/// No parameter has actions before its edit.
+		/// </summary>
 		public eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx param) {
 			return eAttributeIdx.noAttribute;
 		}
 
+		/// <summary>
+		/// The method run after the parameter's edit, or noAttribute: the inline block's system
+		/// units pass their selection on to both channels.
+		/// </summary>
 		public eAttributeIdx DevParameterGetPostEditActionsIdx(eParamIdx param) {
-			return eAttributeIdx.noAttribute;
+			switch (param) {
+				case eParamIdx.idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED: return eAttributeIdx.attrIdx_DTMObjects_0_METHOD9_post_edit_sysunitflowspeed_cil_method_definition_attr;
+				case eParamIdx.idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW: return eAttributeIdx.attrIdx_DTMObjects_0_METHOD10_post_edit_sysunitvolflow_cil_method_definition_attr;
+				case eParamIdx.idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER: return eAttributeIdx.attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitnominaldiameter_cil_method_definition_attr;
+				case eParamIdx.idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE: return eAttributeIdx.attrIdx_DTMObjects_0_METHOD12_post_edit_sysunittemperature_cil_method_definition_attr;
+				case eParamIdx.idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93: return eAttributeIdx.attrIdx_DTMObjects_0_METHOD13_post_edit_sysunitcinviscosity_P93_cil_method_definition_attr;
+				default: return eAttributeIdx.noAttribute;
+			}
 		}
 		#endregion
 

@@ -1083,6 +1083,12 @@ namespace DeviceDriver.Types
         attrIdx___analog_input_block_0_PARAM24_ALARM_HYS_cil_maximum_value_attr_0 = 1166,
 
         // --------------------------------------------------------------------------------------
+        // status lists: the enumeration list of a top-level object's status texts
+        // (CAttributeIdTable.GetTLOAttributeId(id, eSSLoIndex.Status))
+        // --------------------------------------------------------------------------------------
+        attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumlist = 1200,
+
+        // --------------------------------------------------------------------------------------
         // parameter-list member attributes (_cil_members_attr), one per list of
         // CAttrValueMembers.eMembersFirstIdx in its order. They lie directly before the refresh
         // relations: CAttributeComputation.StartAttributeComputation casts every value from the first
