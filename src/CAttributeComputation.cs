@@ -619,9 +619,9 @@ default:
 break;
 }
 		    // Runs after the write on every path, including the paths where no case matched.
-		    // Clearing Valid marks the attribute for recomputation. Observers are informed only
+		    // Clearing Dirty marks the attribute as computed. Observers are informed only
 		    // after that, so any of them that check the flag see it cleared.
-		    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+		    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		    // Notifies last, once the id and flags are settled, so observers never read a
 		    // half-updated state. This step runs even when the id did not change.
 		    me.AttributeInformObservers(attr, idx);
