@@ -72,6 +72,8 @@ namespace DeviceDriver.Tests {
 			BlockingCollection<string> status = Observe(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr, eOnOfflineIdx.online);
 			BlockingCollection<string> dataSet = Observe(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL4___DDC__DATASETSTATE__ParamValueAttr, eOnOfflineIdx.online);
 			BlockingCollection<string> result = Observe(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult__ParamValueAttr, eOnOfflineIdx.offline);
+			WaitFor(status, "0");
+			WaitFor(dataSet, "0");
 
 			ManualResetEvent finished = new ManualResetEvent(false);
 			Driver.AttributeComputation.TriggerGetOD(Finished(finished));

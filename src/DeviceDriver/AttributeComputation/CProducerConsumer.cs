@@ -147,7 +147,23 @@ namespace DeviceDriver.AttributeComputation {
 		#endregion
 
 		#region from the device interaction
-		private enum eUpdate { Value, Status, StatusFlags }
+		private enum eUpdate { Value, Status, StatusFlags, WorkedOff }
+
+		/// <summary>
+		/// Waits (at most timeout milliseconds) until the compute thread has worked off the updates
+		/// queued so far, with the computations they queued: the marker queued here is released in
+		/// the pass after the one that takes it, and that pass has computed first.
+		/// </summary>
+		internal void WaitUntilWorkedOff(int timeout) {
+			ManualResetEvent workedOff = new ManualResetEvent(false);
+			Enqueue(m_UpdateFromDeviceInteractionQueue, m_UpdateFromDeviceInteractionEvent, eUpdate.WorkedOff, workedOff, null, null, null, null);
+			workedOff.WaitOne(timeout);
+		}
+
+		/// <summary>
+		/// Markers taken in an earlier pass; on the compute thread only.
+		/// </summary>
+		private readonly System.Collections.Generic.List<ManualResetEvent> m_WorkedOff = new System.Collections.Generic.List<ManualResetEvent>();
 
 		public new void ValueUpdate(eParamIdx param, eOnOfflineIdx idx) {
 			Enqueue(m_UpdateFromDeviceInteractionQueue, m_UpdateFromDeviceInteractionEvent, eUpdate.Value, param, idx, null, null, null);
@@ -193,7 +209,15 @@ namespace DeviceDriver.AttributeComputation {
 
 		internal void Consume_UpdateFromDeviceInteraction() {
 			CurrentlyProcessedQueue = CComputeThread.eventArrayIdx.evUpdateFromDeviceInteraction;
+			foreach (ManualResetEvent workedOff in m_WorkedOff)
+				workedOff.Set();
+			m_WorkedOff.Clear();
 			for (object[] r; (r = Dequeue(m_UpdateFromDeviceInteractionQueue, 6)) != null; ) {
+				if ((eUpdate)r[0] == eUpdate.WorkedOff) {
+					m_WorkedOff.Add((ManualResetEvent)r[1]);
+					m_ComputeThread.SignalComputeThread();
+					continue;
+				}
 				eParamIdx param = (eParamIdx)r[1];
 				eOnOfflineIdx idx = (eOnOfflineIdx)r[2];
 				switch ((eUpdate)r[0]) {

@@ -21,6 +21,17 @@ namespace DeviceDriver.DeviceInteraction {
 		private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CProducerConsumer));
 
 		/// <summary>
+		/// How long a read for a method waits, at most, for the observers to be told it is asked.
+		/// </summary>
+		private const int ReadForMethodTimeout = 1000;
+		private readonly bool[] m_ReadForMethod = new bool[(int)eParamIdx.numParamIdx];
+		/// <summary>
+		/// The local parameters (LOCALn) are the driver's own: the device does not hold them, and
+		/// their online value lives here as the offline one does.
+		/// </summary>
+		private readonly bool[] m_Local = new bool[(int)eParamIdx.numParamIdx];
+
+		/// <summary>
 		/// An online value older than this is reported as outdated.
 		/// </summary>
 		private static readonly TimeSpan RefreshTime = TimeSpan.FromSeconds(10);
@@ -81,6 +92,7 @@ namespace DeviceDriver.DeviceInteraction {
 					m_Values[(int)param, (int)idx] = (IParamValue)init.Clone();
 				m_Flags[(int)param] = tParamFlags.OfflAvailable | tParamFlags.OnlAvailable;
 				m_DeviceBytes[(int)param] = m_Values[(int)param, (int)eOnOfflineIdx.online].GetValueBytes();
+				m_Local[(int)param] = System.Text.RegularExpressions.Regex.IsMatch(param.ToString(), "_LOCAL[0-9]+_");
 			}
 			m_Thread = new Thread(Serve);
 			m_Thread.Name = "DevDrvr.DeviceInteraction";
@@ -194,9 +206,18 @@ namespace DeviceDriver.DeviceInteraction {
 		/// device is asked, RESPONSE_IN is set; VALUE_CHANGE tells that the answer has come.
 		/// </summary>
 		private void Load(eParamIdx param, eOnOfflineIdx idx) {
-			if (idx == eOnOfflineIdx.online) {
+			if (idx == eOnOfflineIdx.online && !m_Local[(int)param]) {
 				ChangeFlags(param, tParamFlags.VALUE_CHANGE, false);
 				ChangeFlags(param, tParamFlags.RESPONSE_IN, true);
+				// A method reading the value waits to see it asked: the device is asked only once
+				// the value's observers have been told.
+				bool readForMethod;
+				lock (m_Lock) {
+					readForMethod = m_ReadForMethod[(int)param];
+					m_ReadForMethod[(int)param] = false;
+				}
+				if (readForMethod)
+					m_AttributeComputation.WaitUntilWorkedOff(ReadForMethodTimeout);
 				IParamValue value = m_Values[(int)param, (int)idx];
 				byte[] bytes = m_Device.Read((int)param, value.GetValueBytes().Length);
 				int index = 0;
@@ -243,7 +264,7 @@ namespace DeviceDriver.DeviceInteraction {
 		/// </summary>
 		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx idx) {
 			byte[] bytes = m_Values[(int)param, (int)idx].GetValueBytes();
-			bool changed = idx == eOnOfflineIdx.online && !Equals(bytes, m_DeviceBytes[(int)param]);
+			bool changed = idx == eOnOfflineIdx.online && !m_Local[(int)param] && !Equals(bytes, m_DeviceBytes[(int)param]);
 			Run(idx, delegate {
 				if (changed) {
 					Write(param, bytes);
@@ -293,13 +314,22 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		/// <summary>
+		/// A method destroys a value to read it again, and waits to see the read asked and
+		/// answered: the next load of the value is one for the method.
+		/// </summary>
+		void IDeviceInteractionProdCons_ForDDMethods.Destroy(eParamIdx param, eOnOfflineIdx idx) {
+			lock (m_Lock) m_ReadForMethod[(int)param] = true;
+			Destroy(param, idx);
+		}
+
+		/// <summary>
 		/// Takes the new value, writes it to the device for the online data set, and reports it.
 		/// </summary>
 		public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, tSetValueCallBack callback) {
 			Run(idx, delegate {
 				IParamValue paramValue = m_Values[(int)param, (int)idx];
 				paramValue.SetValueAnyType(value);
-				if (idx == eOnOfflineIdx.online)
+				if (idx == eOnOfflineIdx.online && !m_Local[(int)param])
 					Write(param, paramValue.GetValueBytes());
 				Loaded(param, idx);
 				if (callback != null)
