@@ -267,6 +267,9 @@ namespace DeviceDriver.DeviceInteraction {
 			bool changed = idx == eOnOfflineIdx.online && !m_Local[(int)param] && !Equals(bytes, m_DeviceBytes[(int)param]);
 			Run(idx, delegate {
 				if (changed) {
+					// a read ordered before may have come in between: the value written stands
+					int index = 0;
+					m_Values[(int)param, (int)idx].SetValueBytes(bytes, ref index);
 					Write(param, bytes);
 					Loaded(param, idx);
 				}
