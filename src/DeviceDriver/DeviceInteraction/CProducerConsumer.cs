@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using DeviceDriver.AttributeComputation;
@@ -264,7 +265,7 @@ namespace DeviceDriver.DeviceInteraction {
 		/// </summary>
 		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx idx) {
 			byte[] bytes = m_Values[(int)param, (int)idx].GetValueBytes();
-			bool changed = idx == eOnOfflineIdx.online && !m_Local[(int)param] && !Equals(bytes, m_DeviceBytes[(int)param]);
+			bool changed = idx == eOnOfflineIdx.online && !m_Local[(int)param] && !bytes.SequenceEqual(m_DeviceBytes[(int)param]);
 			Run(idx, delegate {
 				if (changed) {
 					// a read ordered before may have come in between: the value written stands
@@ -276,15 +277,6 @@ namespace DeviceDriver.DeviceInteraction {
 				else
 					Load(param, idx);
 			});
-		}
-
-		private static bool Equals(byte[] a, byte[] b) {
-			if (a.Length != b.Length)
-				return false;
-			for (int i = 0; i < a.Length; i++)
-				if (a[i] != b[i])
-					return false;
-			return true;
 		}
 
 		/// <summary>
