@@ -17,9 +17,7 @@ namespace DeviceDriver.Tests {
 		}
 
 		void RunMethod(eAttributeIdx method, eOnOfflineIdx idx) {
-			ManualResetEvent finished = new ManualResetEvent(false);
-			Driver.AttributeComputation.TriggerMethodExecute(method, idx, false, true, delegate { finished.Set(); });
-			Assert.True(finished.WaitOne(TimeSpan.FromSeconds(20)), "method not finished: " + method);
+			RunToFinish(finished => Driver.AttributeComputation.TriggerMethodExecute(method, idx, false, true, finished));
 		}
 
 		static byte[] Float(float value) {

@@ -13,17 +13,6 @@ namespace DeviceDriver.Tests {
 		const eAttributeIdx HmiLocking = eAttributeIdx.attrIdx_DisplayTB_0_PARAM12_HMISTATELOCKING__ParamValueAttr;
 		const eAttributeIdx WriteLock = eAttributeIdx.attrIdx___resource_block_2_0_PARAM34_WRITE_LOCK__ParamValueAttr;
 
-		static tMethodExecCallBack Finished(ManualResetEvent finished) {
-			return delegate(eMethodExecStatus status) {
-				Assert.Equal(eMethodExecStatus.cMETHOD_FINISHED, status);
-				finished.Set();
-			};
-		}
-
-		void WaitFinished(ManualResetEvent finished) {
-			Assert.True(finished.WaitOne(TimeSpan.FromSeconds(20)), "not finished");
-		}
-
 		[Fact]
 		public void DownloadCopiesOfflineValuesToTheDeviceExceptReadOnlyOnes() {
 			BlockingCollection<string> hmi = Observe(HmiLocking, eOnOfflineIdx.offline);
@@ -32,9 +21,7 @@ namespace DeviceDriver.Tests {
 			WaitFor(hmi, "2");
 			Driver.DeviceInteraction.DevParameterSetFlags(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, tParamFlags.readOnly);
 
-			ManualResetEvent finished = new ManualResetEvent(false);
-			Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.offline, eOnOfflineIdx.online, Finished(finished));
-			WaitFinished(finished);
+			RunToFinish(finished => Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.offline, eOnOfflineIdx.online, finished));
 
 			Assert.Equal(new byte[] { 2 }, Device.Read((int)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, 1));
 			Assert.Equal(new byte[] { 0 }, Device.Read((int)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, 1));
@@ -47,9 +34,7 @@ namespace DeviceDriver.Tests {
 			WaitFor(Observe(HmiLocking, eOnOfflineIdx.online), "3");
 			BlockingCollection<string> offline = Observe(HmiLocking, eOnOfflineIdx.offline);
 
-			ManualResetEvent finished = new ManualResetEvent(false);
-			Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.online, eOnOfflineIdx.offline, Finished(finished));
-			WaitFinished(finished);
+			RunToFinish(finished => Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.online, eOnOfflineIdx.offline, finished));
 			WaitFor(offline, "3");
 			Assert.NotEqual((tParamFlags)0, Driver.DeviceInteraction.DevParameterGetFlags(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING) & tParamFlags.NotForDownload);
 		}
@@ -60,9 +45,7 @@ namespace DeviceDriver.Tests {
 			WaitFor(online, "0");
 			Device.Write((int)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, new byte[] { 1 });
 
-			ManualResetEvent finished = new ManualResetEvent(false);
-			Driver.AttributeComputation.RefreshDataset(eOnOfflineIdx.online, Finished(finished));
-			WaitFinished(finished);
+			RunToFinish(finished => Driver.AttributeComputation.RefreshDataset(eOnOfflineIdx.online, finished));
 			WaitFor(online, "1");
 		}
 		[Fact]
@@ -75,9 +58,7 @@ namespace DeviceDriver.Tests {
 			WaitFor(status, "0");
 			WaitFor(dataSet, "0");
 
-			ManualResetEvent finished = new ManualResetEvent(false);
-			Driver.AttributeComputation.TriggerGetOD(Finished(finished));
-			WaitFinished(finished);
+			RunToFinish(finished => Driver.AttributeComputation.TriggerGetOD(finished));
 			WaitFor(status, "2");
 			WaitFor(dataSet, "1");
 			WaitFor(result, "0");
@@ -86,9 +67,7 @@ namespace DeviceDriver.Tests {
 			Device.Write((int)eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, new byte[] { 0x00, 0x45, 0x2B, 0x48 });
 			Device.Write((int)eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, new byte[] { 0x10, 0x59 });
 			Device.Write((int)eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, new byte[] { 0x03 });
-			finished.Reset();
-			Driver.AttributeComputation.TriggerGetOD(Finished(finished));
-			WaitFinished(finished);
+			RunToFinish(finished => Driver.AttributeComputation.TriggerGetOD(finished));
 			WaitFor(status, "1");
 			Assert.Empty(messages);
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Threading;
 using DeviceDriver.Types;
 using FieldDevice;
 using Types;
@@ -38,6 +39,18 @@ namespace DeviceDriver.Tests {
 
 		internal void Write(eAttributeIdx attr, eOnOfflineIdx idx, object value) {
 			Driver.AttributeComputation.SetValue(attr, idx, value, null);
+		}
+
+		/// <summary>
+		/// Starts a request and waits until its callback reports it finished.
+		/// </summary>
+		internal static void RunToFinish(Action<tMethodExecCallBack> request) {
+			ManualResetEvent finished = new ManualResetEvent(false);
+			request(delegate(eMethodExecStatus status) {
+				Assert.Equal(eMethodExecStatus.cMETHOD_FINISHED, status);
+				finished.Set();
+			});
+			Assert.True(finished.WaitOne(TimeSpan.FromSeconds(20)), "not finished");
 		}
 
 		/// <summary>
