@@ -418,6 +418,64 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS,
             DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult,
             DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM4_ALERT_KEY,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM15_CHANNEL,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM16_L_TYPE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_BLOCK_TAG,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_SET_OOS,
+            DeviceDriver.Types.eParamIdx.idxParam___discrete_output_block_0_SET_OOS,
             DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL,
             DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
             DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
@@ -4500,6 +4558,64 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM4_ALERT_KEY__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM15_CHANNEL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_PARAM16_L_TYPE__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_BLOCK_TAG__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___resource_block_2_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_UdmSrvTB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_0_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_1_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_4_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_5_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_6_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_7_SET_OOS__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx___discrete_output_block_0_SET_OOS__ParamValueAttr,
         };
         // this list must be sorted!!, as it is binary searched
         private static readonly DeviceDriver.Types.tDependendAttributes[/*length*/] ParamDependendAttributes =
@@ -4904,6 +5020,64 @@ namespace DeviceDriver.AttributeComputation
             new DeviceDriver.Types.tDependendAttributes(2236, 2236), //idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS
             new DeviceDriver.Types.tDependendAttributes(2237, 2237), //idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult
             new DeviceDriver.Types.tDependendAttributes(2238, 2238), //idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE
+            new DeviceDriver.Types.tDependendAttributes(2239, 2239), //idxParam___analog_input_block_0_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2240, 2240), //idxParam___analog_input_block_0_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2241, 2241), //idxParam___analog_input_block_0_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2242, 2242), //idxParam___analog_input_block_1_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2243, 2243), //idxParam___analog_input_block_1_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2244, 2244), //idxParam___analog_input_block_1_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2245, 2245), //idxParam___analog_input_block_2_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2246, 2246), //idxParam___analog_input_block_2_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2247, 2247), //idxParam___analog_input_block_2_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2248, 2248), //idxParam___analog_input_block_3_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2249, 2249), //idxParam___analog_input_block_3_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2250, 2250), //idxParam___analog_input_block_3_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2251, 2251), //idxParam___analog_input_block_4_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2252, 2252), //idxParam___analog_input_block_4_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2253, 2253), //idxParam___analog_input_block_4_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2254, 2254), //idxParam___analog_input_block_5_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2255, 2255), //idxParam___analog_input_block_5_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2256, 2256), //idxParam___analog_input_block_5_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2257, 2257), //idxParam___analog_input_block_6_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2258, 2258), //idxParam___analog_input_block_6_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2259, 2259), //idxParam___analog_input_block_6_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2260, 2260), //idxParam___analog_input_block_7_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2261, 2261), //idxParam___analog_input_block_7_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2262, 2262), //idxParam___analog_input_block_7_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2263, 2263), //idxParam___resource_block_2_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2264, 2264), //idxParam_UdmCh1TB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2265, 2265), //idxParam_UdmCh2TB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2266, 2266), //idxParam_UdmInlTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2267, 2267), //idxParam_UdmSrvTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2268, 2268), //idxParam_DisplayTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2269, 2269), //idxParam_VisionTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2270, 2270), //idxParam_TotTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2271, 2271), //idxParam___analog_input_block_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2272, 2272), //idxParam___analog_input_block_1_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2273, 2273), //idxParam___analog_input_block_2_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2274, 2274), //idxParam___analog_input_block_3_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2275, 2275), //idxParam___analog_input_block_4_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2276, 2276), //idxParam___analog_input_block_5_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2277, 2277), //idxParam___analog_input_block_6_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2278, 2278), //idxParam___analog_input_block_7_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2279, 2279), //idxParam___discrete_output_block_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2280, 2280), //idxParam___resource_block_2_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2281, 2281), //idxParam_UdmCh1TB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2282, 2282), //idxParam_UdmCh2TB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2283, 2283), //idxParam_UdmInlTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2284, 2284), //idxParam_UdmSrvTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2285, 2285), //idxParam_DisplayTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2286, 2286), //idxParam_VisionTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2287, 2287), //idxParam_TotTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2288, 2288), //idxParam___analog_input_block_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2289, 2289), //idxParam___analog_input_block_1_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2290, 2290), //idxParam___analog_input_block_2_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2291, 2291), //idxParam___analog_input_block_3_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2292, 2292), //idxParam___analog_input_block_4_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2293, 2293), //idxParam___analog_input_block_5_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2294, 2294), //idxParam___analog_input_block_6_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2295, 2295), //idxParam___analog_input_block_7_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2296, 2296), //idxParam___discrete_output_block_0_SET_OOS
         };
 
         #region Delegation

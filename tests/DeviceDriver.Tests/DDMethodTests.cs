@@ -91,5 +91,51 @@ namespace DeviceDriver.Tests {
 			WaitFor(ch1, "7");
 			WaitFor(ch2, "7");
 		}
+
+		[Fact]
+		public void DownloadSendParametersSendsTheNonZeroSettingsOfTheFlaggedBlocks() {
+			// the driver holds 5 for both ALERT_KEYs and 0 for channel 1's CHANNEL; then the
+			// device's values change under it
+			Device.Write((int)eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY, new byte[] { 5 });
+			Device.Write((int)eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY, new byte[] { 5 });
+			WaitFor(Observe(eAttributeIdx.attrIdx___analog_input_block_0_PARAM4_ALERT_KEY__ParamValueAttr, eOnOfflineIdx.online), "5");
+			WaitFor(Observe(eAttributeIdx.attrIdx___analog_input_block_1_PARAM4_ALERT_KEY__ParamValueAttr, eOnOfflineIdx.online), "5");
+			WaitFor(Observe(eAttributeIdx.attrIdx___analog_input_block_1_PARAM15_CHANNEL__ParamValueAttr, eOnOfflineIdx.online), "0");
+			Device.Write((int)eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY, new byte[] { 9 });
+			Device.Write((int)eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY, new byte[] { 9 });
+			Device.Write((int)eParamIdx.idxParam___analog_input_block_1_PARAM15_CHANNEL, new byte[] { 0, 9 });
+
+			// only channel 1's settings are to be loaded
+			BlockingCollection<string> flag = Observe(eAttributeIdx.attrIdx___analog_input_block_1_SET_OOS__ParamValueAttr, eOnOfflineIdx.online);
+			Write(eAttributeIdx.attrIdx___analog_input_block_1_SET_OOS__ParamValueAttr, eOnOfflineIdx.online, 1);
+			WaitFor(flag, "1");
+			RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD6_DownloadSendParameters_cil_method_definition_attr, eOnOfflineIdx.online);
+
+			Assert.Equal(new byte[] { 5 }, Device.Read((int)eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY, 1));
+			Assert.Equal(new byte[] { 0, 9 }, Device.Read((int)eParamIdx.idxParam___analog_input_block_1_PARAM15_CHANNEL, 2));
+			Assert.Equal(new byte[] { 9 }, Device.Read((int)eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY, 1));
+			Assert.Empty(Messages);
+		}
+
+		[Fact]
+		public void OutOfServiceAbortsWithTheTagOfABlockThatDoesNotFollow() {
+			byte[] tag = new byte[32];
+			System.Text.Encoding.ASCII.GetBytes("RB-1").CopyTo(tag, 0);
+			Device.Write((int)eParamIdx.idxParam___resource_block_2_0_BLOCK_TAG, tag);
+			WaitFor(Observe(eAttributeIdx.attrIdx___resource_block_2_0_BLOCK_TAG__ParamValueAttr, eOnOfflineIdx.online), value => value.StartsWith("RB-1"), "the tag");
+			BlockingCollection<string> flag = Observe(eAttributeIdx.attrIdx___resource_block_2_0_SET_OOS__ParamValueAttr, eOnOfflineIdx.online);
+			Write(eAttributeIdx.attrIdx___resource_block_2_0_SET_OOS__ParamValueAttr, eOnOfflineIdx.online, 1);
+			WaitFor(flag, "1");
+
+			RunMethod(eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr, eOnOfflineIdx.online);
+			Assert.True(Messages.TryTake(out string message, TimeSpan.FromSeconds(5)));
+			Assert.Equal("Block \"RB-1\" (parBlock parInstance) can not be set to OOS.", message);
+			Assert.Equal(new byte[] { 0x80 }, Device.Read((int)eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET, 1));
+
+			// a block whose actual mode follows lets the method end without a message
+			Device.Write((int)eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, new byte[] { 0x80 });
+			RunMethod(eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr, eOnOfflineIdx.online);
+			Assert.Empty(Messages);
+		}
 	}
 }

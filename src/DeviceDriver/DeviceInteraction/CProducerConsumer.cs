@@ -27,8 +27,8 @@ namespace DeviceDriver.DeviceInteraction {
 		private const int ReadForMethodTimeout = 1000;
 		private readonly bool[] m_ReadForMethod = new bool[(int)eParamIdx.numParamIdx];
 		/// <summary>
-		/// The local parameters (LOCALn) are the driver's own: the device does not hold them, and
-		/// their online value lives here as the offline one does.
+		/// The local parameters (LOCALn, and the blocks' download flags) are the driver's own: the
+		/// device does not hold them, and their online value lives here as the offline one does.
 		/// </summary>
 		private readonly bool[] m_Local = new bool[(int)eParamIdx.numParamIdx];
 
@@ -93,7 +93,7 @@ namespace DeviceDriver.DeviceInteraction {
 					m_Values[(int)param, (int)idx] = (IParamValue)init.Clone();
 				m_Flags[(int)param] = tParamFlags.OfflAvailable | tParamFlags.OnlAvailable;
 				m_DeviceBytes[(int)param] = m_Values[(int)param, (int)eOnOfflineIdx.online].GetValueBytes();
-				m_Local[(int)param] = System.Text.RegularExpressions.Regex.IsMatch(param.ToString(), "_LOCAL[0-9]+_");
+				m_Local[(int)param] = System.Text.RegularExpressions.Regex.IsMatch(param.ToString(), "_LOCAL[0-9]+_|_SET_OOS$");
 			}
 			m_Thread = new Thread(Serve);
 			m_Thread.Name = "DevDrvr.DeviceInteraction";
