@@ -1369,6 +1369,71 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
             DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
             DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
+            DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
+            DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+            DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,
             DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,
             DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,
             DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
@@ -2284,6 +2349,9 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED,
             DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,
             DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE,
             DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1,
             DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2,
             DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM26_TOTUNIT3,
@@ -2315,6 +2383,20 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE,
             DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE,
             DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO,
+            DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM20_HMITST,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM18_TOTRST1,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM24_TOTRST2,
+            DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM29_TOTRST3,
         };
         // this list must be sorted!!, as it is binary searched
         private static readonly DeviceDriver.Types.eAttributeIdx[/*length*/] DependendAttributes =
@@ -2520,6 +2602,19 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM15_SUPERVISIONALARMDELAY_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM16_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM17_SUPERVISIONRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr,
@@ -2667,6 +2762,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY__ParamValueAttr,
@@ -2915,6 +3011,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2__ParamValueAttr,
@@ -3233,6 +3330,15 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK1_TARGET_enumerated,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated,
@@ -3421,6 +3527,19 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM15_SUPERVISIONALARMDELAY_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM16_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM17_SUPERVISIONRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr,
@@ -3566,38 +3685,54 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU158_FF_PID_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU183_DTM_LOCK_MENU_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM20_HMITST__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH7_HMITST_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH2_HMIASSIGNLINEMULTMAIN_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH2_HMIASSIGNLINEMULTMAIN_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM27_HMIASSIGNLINEADD__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH3_HMIASSIGNLINEADD_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH3_HMIASSIGNLINEADD_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH4_HMIASSIGNLINEMULTADD_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH4_HMIASSIGNLINEMULTADD_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH5_HMIASSIGNLINEINFO_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH5_HMIASSIGNLINEINFO_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_validity_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH6_HMIASSIGNLINEMULTINFO_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_REFRESH6_HMIASSIGNLINEMULTINFO_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM15_SUPERVISIONALARMDELAY_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM16_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM17_SUPERVISIONRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM5_MODE_BLK1_TARGET__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
@@ -3633,6 +3768,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU136_Tot1Group_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM18_TOTRST1__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_REFRESH1_TOTRST1_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM20_TOTUNIT2__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr,
@@ -3650,6 +3786,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU137_Tot2Group_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM24_TOTRST2__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_REFRESH2_TOTRST2_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM26_TOTUNIT3__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr,
@@ -3667,6 +3804,7 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU135_TotalizerMenu_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DTMObjects_0_MENU138_Tot3Group_Menu_OFFLINE_cil_menu_items_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM29_TOTRST3__ParamValueAttr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_REFRESH3_TOTRST3_REFRESH_cil_refresh_relation_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE__ParamValueAttr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM16_TOTASSIGNGASGROUP_1_cil_validity_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_validity_attr,
@@ -4161,6 +4299,19 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM15_SUPERVISIONALARMDELAY_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM16_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM17_SUPERVISIONRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr,
@@ -4445,6 +4596,19 @@ namespace DeviceDriver.AttributeComputation
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM15_SUPERVISIONALARMDELAY_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM16_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr,
+            DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM17_SUPERVISIONRST_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr,
             DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr,
@@ -4628,456 +4792,456 @@ namespace DeviceDriver.AttributeComputation
             new DeviceDriver.Types.tDependendAttributes(11, 12), //idxParam___resource_block_2_0_PARAM11_DEV_TYPE
             new DeviceDriver.Types.tDependendAttributes(13, 14), //idxParam___resource_block_2_0_PARAM17_FEATURES
             new DeviceDriver.Types.tDependendAttributes(15, 16), //idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
-            new DeviceDriver.Types.tDependendAttributes(17, 293), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
-            new DeviceDriver.Types.tDependendAttributes(294, 295), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
-            new DeviceDriver.Types.tDependendAttributes(296, 296), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(297, 340), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(341, 344), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(345, 345), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(346, 348), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(349, 349), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
-            new DeviceDriver.Types.tDependendAttributes(350, 350), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
-            new DeviceDriver.Types.tDependendAttributes(351, 353), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(354, 355), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(356, 357), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(358, 359), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
-            new DeviceDriver.Types.tDependendAttributes(360, 361), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
-            new DeviceDriver.Types.tDependendAttributes(362, 362), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(363, 363), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(364, 364), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
-            new DeviceDriver.Types.tDependendAttributes(365, 365), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
-            new DeviceDriver.Types.tDependendAttributes(366, 366), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(367, 368), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
-            new DeviceDriver.Types.tDependendAttributes(369, 369), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(370, 370), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(371, 371), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
-            new DeviceDriver.Types.tDependendAttributes(372, 373), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
-            new DeviceDriver.Types.tDependendAttributes(374, 374), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
-            new DeviceDriver.Types.tDependendAttributes(375, 375), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
-            new DeviceDriver.Types.tDependendAttributes(376, 376), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(377, 377), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(378, 422), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
-            new DeviceDriver.Types.tDependendAttributes(423, 424), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
-            new DeviceDriver.Types.tDependendAttributes(425, 428), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
-            new DeviceDriver.Types.tDependendAttributes(429, 430), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
-            new DeviceDriver.Types.tDependendAttributes(431, 431), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
-            new DeviceDriver.Types.tDependendAttributes(432, 432), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
-            new DeviceDriver.Types.tDependendAttributes(433, 433), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(434, 434), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(435, 435), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
-            new DeviceDriver.Types.tDependendAttributes(436, 436), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(437, 437), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
-            new DeviceDriver.Types.tDependendAttributes(438, 440), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
-            new DeviceDriver.Types.tDependendAttributes(441, 442), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
-            new DeviceDriver.Types.tDependendAttributes(443, 543), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(544, 544), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(545, 588), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(589, 592), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(593, 593), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
-            new DeviceDriver.Types.tDependendAttributes(594, 596), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(597, 597), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
-            new DeviceDriver.Types.tDependendAttributes(598, 598), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
-            new DeviceDriver.Types.tDependendAttributes(599, 601), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(602, 603), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(604, 605), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(606, 609), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
-            new DeviceDriver.Types.tDependendAttributes(610, 611), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
-            new DeviceDriver.Types.tDependendAttributes(612, 612), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(613, 613), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(614, 614), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
-            new DeviceDriver.Types.tDependendAttributes(615, 615), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
-            new DeviceDriver.Types.tDependendAttributes(616, 616), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(617, 619), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
-            new DeviceDriver.Types.tDependendAttributes(620, 620), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(621, 621), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(622, 622), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
-            new DeviceDriver.Types.tDependendAttributes(623, 624), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
-            new DeviceDriver.Types.tDependendAttributes(625, 625), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
-            new DeviceDriver.Types.tDependendAttributes(626, 626), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
-            new DeviceDriver.Types.tDependendAttributes(627, 627), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(628, 628), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(629, 705), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
-            new DeviceDriver.Types.tDependendAttributes(706, 708), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
-            new DeviceDriver.Types.tDependendAttributes(709, 713), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
-            new DeviceDriver.Types.tDependendAttributes(714, 715), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
-            new DeviceDriver.Types.tDependendAttributes(716, 716), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
-            new DeviceDriver.Types.tDependendAttributes(717, 717), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
-            new DeviceDriver.Types.tDependendAttributes(718, 718), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(719, 719), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(720, 720), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
-            new DeviceDriver.Types.tDependendAttributes(721, 721), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(722, 722), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
-            new DeviceDriver.Types.tDependendAttributes(723, 725), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
-            new DeviceDriver.Types.tDependendAttributes(726, 727), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
-            new DeviceDriver.Types.tDependendAttributes(728, 728), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(729, 790), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(791, 794), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(795, 795), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
-            new DeviceDriver.Types.tDependendAttributes(796, 797), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
-            new DeviceDriver.Types.tDependendAttributes(798, 798), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
-            new DeviceDriver.Types.tDependendAttributes(799, 799), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
-            new DeviceDriver.Types.tDependendAttributes(800, 801), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
-            new DeviceDriver.Types.tDependendAttributes(802, 803), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
-            new DeviceDriver.Types.tDependendAttributes(804, 805), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
-            new DeviceDriver.Types.tDependendAttributes(806, 807), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
-            new DeviceDriver.Types.tDependendAttributes(808, 809), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
-            new DeviceDriver.Types.tDependendAttributes(810, 813), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
-            new DeviceDriver.Types.tDependendAttributes(814, 814), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
-            new DeviceDriver.Types.tDependendAttributes(815, 815), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
-            new DeviceDriver.Types.tDependendAttributes(816, 816), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
-            new DeviceDriver.Types.tDependendAttributes(817, 817), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
-            new DeviceDriver.Types.tDependendAttributes(818, 818), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
-            new DeviceDriver.Types.tDependendAttributes(819, 819), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
-            new DeviceDriver.Types.tDependendAttributes(820, 820), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
-            new DeviceDriver.Types.tDependendAttributes(821, 821), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
-            new DeviceDriver.Types.tDependendAttributes(822, 822), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(823, 823), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(824, 824), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
-            new DeviceDriver.Types.tDependendAttributes(825, 825), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
-            new DeviceDriver.Types.tDependendAttributes(826, 826), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
-            new DeviceDriver.Types.tDependendAttributes(827, 827), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
-            new DeviceDriver.Types.tDependendAttributes(828, 828), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
-            new DeviceDriver.Types.tDependendAttributes(829, 829), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
-            new DeviceDriver.Types.tDependendAttributes(830, 840), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
-            new DeviceDriver.Types.tDependendAttributes(841, 871), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
-            new DeviceDriver.Types.tDependendAttributes(872, 872), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(873, 886), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(887, 890), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(891, 891), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(892, 913), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(914, 917), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(918, 1245), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
-            new DeviceDriver.Types.tDependendAttributes(1246, 1246), //idxParam_DisplayTB_0_PARAM20_HMITST
-            new DeviceDriver.Types.tDependendAttributes(1247, 1250), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
-            new DeviceDriver.Types.tDependendAttributes(1251, 1252), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
-            new DeviceDriver.Types.tDependendAttributes(1253, 1255), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
-            new DeviceDriver.Types.tDependendAttributes(1256, 1256), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
-            new DeviceDriver.Types.tDependendAttributes(1257, 1260), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
-            new DeviceDriver.Types.tDependendAttributes(1261, 1261), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
-            new DeviceDriver.Types.tDependendAttributes(1262, 1265), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
-            new DeviceDriver.Types.tDependendAttributes(1266, 1266), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
-            new DeviceDriver.Types.tDependendAttributes(1267, 1270), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
-            new DeviceDriver.Types.tDependendAttributes(1271, 1271), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
-            new DeviceDriver.Types.tDependendAttributes(1272, 1275), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
-            new DeviceDriver.Types.tDependendAttributes(1276, 1276), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
-            new DeviceDriver.Types.tDependendAttributes(1277, 1277), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1278, 1279), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1280, 1280), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1281, 1296), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1297, 1297), //idxParam_TotTB_0_PARAM13_TOTSUM1
-            new DeviceDriver.Types.tDependendAttributes(1298, 1299), //idxParam_TotTB_0_PARAM14_TOTUNIT1
-            new DeviceDriver.Types.tDependendAttributes(1300, 1312), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
-            new DeviceDriver.Types.tDependendAttributes(1313, 1313), //idxParam_TotTB_0_PARAM18_TOTRST1
-            new DeviceDriver.Types.tDependendAttributes(1314, 1314), //idxParam_TotTB_0_PARAM19_TOTSUM2
-            new DeviceDriver.Types.tDependendAttributes(1315, 1316), //idxParam_TotTB_0_PARAM20_TOTUNIT2
-            new DeviceDriver.Types.tDependendAttributes(1317, 1329), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
-            new DeviceDriver.Types.tDependendAttributes(1330, 1330), //idxParam_TotTB_0_PARAM24_TOTRST2
-            new DeviceDriver.Types.tDependendAttributes(1331, 1331), //idxParam_TotTB_0_PARAM25_TOTSUM3
-            new DeviceDriver.Types.tDependendAttributes(1332, 1333), //idxParam_TotTB_0_PARAM26_TOTUNIT3
-            new DeviceDriver.Types.tDependendAttributes(1334, 1346), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
-            new DeviceDriver.Types.tDependendAttributes(1347, 1347), //idxParam_TotTB_0_PARAM29_TOTRST3
-            new DeviceDriver.Types.tDependendAttributes(1348, 1350), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
-            new DeviceDriver.Types.tDependendAttributes(1351, 1354), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(1355, 1355), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1356, 1364), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1365, 1367), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1368, 1368), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1369, 1369), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1370, 1370), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1371, 1371), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1372, 1372), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1373, 1373), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1374, 1374), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1375, 1375), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1376, 1376), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1377, 1377), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1378, 1378), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1379, 1379), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1380, 1380), //idxParam___analog_input_block_0_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1381, 1381), //idxParam___analog_input_block_0_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1382, 1382), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1383, 1383), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1384, 1384), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1385, 1385), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1386, 1386), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1387, 1387), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1388, 1396), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1397, 1397), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1398, 1398), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1399, 1399), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1400, 1400), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1401, 1401), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1402, 1402), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1403, 1403), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1404, 1404), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1405, 1405), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1406, 1406), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1407, 1407), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1408, 1408), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1409, 1409), //idxParam___analog_input_block_1_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1410, 1410), //idxParam___analog_input_block_1_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1411, 1411), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1412, 1412), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1413, 1413), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1414, 1414), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1415, 1415), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1416, 1416), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1417, 1425), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1426, 1427), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1428, 1428), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1429, 1429), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1430, 1430), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1431, 1431), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1432, 1432), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1433, 1433), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1434, 1434), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1435, 1435), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1436, 1436), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1437, 1437), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1438, 1438), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1439, 1439), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1440, 1440), //idxParam___analog_input_block_2_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1441, 1441), //idxParam___analog_input_block_2_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1442, 1442), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1443, 1443), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1444, 1444), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1445, 1445), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1446, 1446), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1447, 1447), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1448, 1456), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1457, 1460), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1461, 1461), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1462, 1462), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1463, 1463), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1464, 1464), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1465, 1465), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1466, 1466), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1467, 1467), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1468, 1468), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1469, 1469), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1470, 1470), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1471, 1471), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1472, 1472), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1473, 1473), //idxParam___analog_input_block_3_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1474, 1474), //idxParam___analog_input_block_3_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1475, 1475), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1476, 1476), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1477, 1477), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1478, 1478), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1479, 1479), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1480, 1480), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1481, 1489), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1490, 1493), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1494, 1494), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1495, 1495), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1496, 1496), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1497, 1497), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1498, 1498), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1499, 1499), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1500, 1500), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1501, 1501), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1502, 1502), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1503, 1503), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1504, 1504), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1505, 1505), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1506, 1506), //idxParam___analog_input_block_4_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1507, 1507), //idxParam___analog_input_block_4_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1508, 1508), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1509, 1509), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1510, 1510), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1511, 1511), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1512, 1512), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1513, 1513), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1514, 1522), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1523, 1526), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1527, 1527), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1528, 1528), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1529, 1529), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1530, 1530), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1531, 1531), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1532, 1532), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1533, 1533), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1534, 1534), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1535, 1535), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1536, 1536), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1537, 1537), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1538, 1538), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1539, 1539), //idxParam___analog_input_block_5_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1540, 1540), //idxParam___analog_input_block_5_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1541, 1541), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1542, 1542), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1543, 1543), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1544, 1544), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1545, 1545), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1546, 1546), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1547, 1555), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1556, 1559), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1560, 1560), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1561, 1561), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1562, 1562), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1563, 1563), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1564, 1564), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1565, 1565), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1566, 1566), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1567, 1567), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1568, 1568), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1569, 1569), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1570, 1570), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1571, 1571), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1572, 1572), //idxParam___analog_input_block_6_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1573, 1573), //idxParam___analog_input_block_6_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1574, 1574), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1575, 1575), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1576, 1576), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1577, 1577), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1578, 1578), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1579, 1579), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1580, 1588), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1589, 1592), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1593, 1593), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1594, 1594), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1595, 1595), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1596, 1596), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1597, 1597), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1598, 1598), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1599, 1599), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1600, 1600), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1601, 1601), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1602, 1602), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1603, 1603), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
-            new DeviceDriver.Types.tDependendAttributes(1604, 1604), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1605, 1605), //idxParam___analog_input_block_7_PARAM28_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1606, 1606), //idxParam___analog_input_block_7_PARAM30_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1607, 1607), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1608, 1608), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1609, 1609), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1610, 1610), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1611, 1611), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1612, 1612), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1613, 1624), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1625, 1628), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1629, 1629), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1630, 1630), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1631, 1631), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1632, 1632), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1633, 1633), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1634, 1634), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1635, 1635), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1636, 1636), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1637, 1637), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1638, 1638), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1639, 1639), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1640, 1640), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1641, 1641), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1642, 1642), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1643, 1643), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1644, 1644), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1645, 1645), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1646, 1646), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1647, 1647), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1648, 1648), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1649, 1649), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1650, 1650), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1651, 1651), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1652, 1652), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1653, 1653), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1654, 1654), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1655, 1655), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
-            new DeviceDriver.Types.tDependendAttributes(1656, 1656), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
-            new DeviceDriver.Types.tDependendAttributes(1657, 1657), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
-            new DeviceDriver.Types.tDependendAttributes(1658, 1658), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1659, 1659), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1660, 1660), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1661, 1661), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1662, 1662), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
-            new DeviceDriver.Types.tDependendAttributes(1663, 1663), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
-            new DeviceDriver.Types.tDependendAttributes(1664, 1664), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1665, 1665), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1666, 1666), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1667, 1667), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1668, 1668), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1669, 1669), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
-            new DeviceDriver.Types.tDependendAttributes(1670, 1672), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
-            new DeviceDriver.Types.tDependendAttributes(1673, 1673), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
-            new DeviceDriver.Types.tDependendAttributes(1674, 1676), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
-            new DeviceDriver.Types.tDependendAttributes(1677, 1680), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
-            new DeviceDriver.Types.tDependendAttributes(1681, 1934), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
-            new DeviceDriver.Types.tDependendAttributes(1935, 1937), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
-            new DeviceDriver.Types.tDependendAttributes(1938, 1940), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
-            new DeviceDriver.Types.tDependendAttributes(1941, 1941), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
-            new DeviceDriver.Types.tDependendAttributes(1942, 2224), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
-            new DeviceDriver.Types.tDependendAttributes(2225, 2225), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
-            new DeviceDriver.Types.tDependendAttributes(2226, 2226), //idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum
-            new DeviceDriver.Types.tDependendAttributes(2227, 2227), //idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum
-            new DeviceDriver.Types.tDependendAttributes(2228, 2228), //idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum
-            new DeviceDriver.Types.tDependendAttributes(2229, 2229), //idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements
-            new DeviceDriver.Types.tDependendAttributes(2230, 2230), //idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum
-            new DeviceDriver.Types.tDependendAttributes(2231, 2231), //idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum
-            new DeviceDriver.Types.tDependendAttributes(2232, 2232), //idxParam___resource_block_2_0_PARAM10_MANUFAC_ID
-            new DeviceDriver.Types.tDependendAttributes(2233, 2233), //idxParam___resource_block_2_0_PARAM12_DEV_REV
-            new DeviceDriver.Types.tDependendAttributes(2234, 2234), //idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE
-            new DeviceDriver.Types.tDependendAttributes(2235, 2235), //idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE
-            new DeviceDriver.Types.tDependendAttributes(2236, 2236), //idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS
-            new DeviceDriver.Types.tDependendAttributes(2237, 2237), //idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult
-            new DeviceDriver.Types.tDependendAttributes(2238, 2238), //idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE
-            new DeviceDriver.Types.tDependendAttributes(2239, 2239), //idxParam___analog_input_block_0_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2240, 2240), //idxParam___analog_input_block_0_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2241, 2241), //idxParam___analog_input_block_0_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2242, 2242), //idxParam___analog_input_block_1_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2243, 2243), //idxParam___analog_input_block_1_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2244, 2244), //idxParam___analog_input_block_1_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2245, 2245), //idxParam___analog_input_block_2_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2246, 2246), //idxParam___analog_input_block_2_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2247, 2247), //idxParam___analog_input_block_2_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2248, 2248), //idxParam___analog_input_block_3_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2249, 2249), //idxParam___analog_input_block_3_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2250, 2250), //idxParam___analog_input_block_3_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2251, 2251), //idxParam___analog_input_block_4_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2252, 2252), //idxParam___analog_input_block_4_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2253, 2253), //idxParam___analog_input_block_4_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2254, 2254), //idxParam___analog_input_block_5_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2255, 2255), //idxParam___analog_input_block_5_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2256, 2256), //idxParam___analog_input_block_5_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2257, 2257), //idxParam___analog_input_block_6_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2258, 2258), //idxParam___analog_input_block_6_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2259, 2259), //idxParam___analog_input_block_6_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2260, 2260), //idxParam___analog_input_block_7_PARAM4_ALERT_KEY
-            new DeviceDriver.Types.tDependendAttributes(2261, 2261), //idxParam___analog_input_block_7_PARAM15_CHANNEL
-            new DeviceDriver.Types.tDependendAttributes(2262, 2262), //idxParam___analog_input_block_7_PARAM16_L_TYPE
-            new DeviceDriver.Types.tDependendAttributes(2263, 2263), //idxParam___resource_block_2_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2264, 2264), //idxParam_UdmCh1TB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2265, 2265), //idxParam_UdmCh2TB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2266, 2266), //idxParam_UdmInlTB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2267, 2267), //idxParam_UdmSrvTB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2268, 2268), //idxParam_DisplayTB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2269, 2269), //idxParam_VisionTB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2270, 2270), //idxParam_TotTB_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2271, 2271), //idxParam___analog_input_block_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2272, 2272), //idxParam___analog_input_block_1_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2273, 2273), //idxParam___analog_input_block_2_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2274, 2274), //idxParam___analog_input_block_3_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2275, 2275), //idxParam___analog_input_block_4_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2276, 2276), //idxParam___analog_input_block_5_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2277, 2277), //idxParam___analog_input_block_6_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2278, 2278), //idxParam___analog_input_block_7_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2279, 2279), //idxParam___discrete_output_block_0_BLOCK_TAG
-            new DeviceDriver.Types.tDependendAttributes(2280, 2280), //idxParam___resource_block_2_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2281, 2281), //idxParam_UdmCh1TB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2282, 2282), //idxParam_UdmCh2TB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2283, 2283), //idxParam_UdmInlTB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2284, 2284), //idxParam_UdmSrvTB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2285, 2285), //idxParam_DisplayTB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2286, 2286), //idxParam_VisionTB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2287, 2287), //idxParam_TotTB_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2288, 2288), //idxParam___analog_input_block_0_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2289, 2289), //idxParam___analog_input_block_1_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2290, 2290), //idxParam___analog_input_block_2_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2291, 2291), //idxParam___analog_input_block_3_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2292, 2292), //idxParam___analog_input_block_4_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2293, 2293), //idxParam___analog_input_block_5_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2294, 2294), //idxParam___analog_input_block_6_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2295, 2295), //idxParam___analog_input_block_7_SET_OOS
-            new DeviceDriver.Types.tDependendAttributes(2296, 2296), //idxParam___discrete_output_block_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(17, 306), //idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
+            new DeviceDriver.Types.tDependendAttributes(307, 308), //idxParam___resource_block_2_0_PARAM49_VERSIONINFOAMPLANGUAGEGROUP
+            new DeviceDriver.Types.tDependendAttributes(309, 309), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(310, 353), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(354, 357), //idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(358, 358), //idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(359, 362), //idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(363, 363), //idxParam_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(364, 364), //idxParam_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY
+            new DeviceDriver.Types.tDependendAttributes(365, 367), //idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(368, 369), //idxParam_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(370, 371), //idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(372, 373), //idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(374, 375), //idxParam_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1
+            new DeviceDriver.Types.tDependendAttributes(376, 376), //idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(377, 377), //idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(378, 378), //idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1
+            new DeviceDriver.Types.tDependendAttributes(379, 379), //idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(380, 380), //idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(381, 382), //idxParam_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1
+            new DeviceDriver.Types.tDependendAttributes(383, 383), //idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(384, 384), //idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(385, 385), //idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(386, 387), //idxParam_UdmCh1TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(388, 388), //idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(389, 389), //idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(390, 390), //idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(391, 391), //idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(392, 436), //idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(437, 438), //idxParam_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1
+            new DeviceDriver.Types.tDependendAttributes(439, 442), //idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1
+            new DeviceDriver.Types.tDependendAttributes(443, 444), //idxParam_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1
+            new DeviceDriver.Types.tDependendAttributes(445, 445), //idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1
+            new DeviceDriver.Types.tDependendAttributes(446, 446), //idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(447, 447), //idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(448, 448), //idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(449, 449), //idxParam_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1
+            new DeviceDriver.Types.tDependendAttributes(450, 450), //idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(451, 451), //idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1
+            new DeviceDriver.Types.tDependendAttributes(452, 454), //idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
+            new DeviceDriver.Types.tDependendAttributes(455, 456), //idxParam_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL
+            new DeviceDriver.Types.tDependendAttributes(457, 557), //idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(558, 558), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(559, 602), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(603, 606), //idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(607, 607), //idxParam_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2
+            new DeviceDriver.Types.tDependendAttributes(608, 611), //idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(612, 612), //idxParam_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(613, 613), //idxParam_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2
+            new DeviceDriver.Types.tDependendAttributes(614, 616), //idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(617, 618), //idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(619, 620), //idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(621, 624), //idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(625, 626), //idxParam_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2
+            new DeviceDriver.Types.tDependendAttributes(627, 627), //idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(628, 628), //idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(629, 629), //idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2
+            new DeviceDriver.Types.tDependendAttributes(630, 630), //idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(631, 631), //idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(632, 634), //idxParam_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2
+            new DeviceDriver.Types.tDependendAttributes(635, 635), //idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(636, 636), //idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(637, 637), //idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(638, 639), //idxParam_UdmCh2TB_0_PARAM53_PROCPARAACTUALTEMPERATURE_UNIT
+            new DeviceDriver.Types.tDependendAttributes(640, 640), //idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(641, 641), //idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(642, 642), //idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(643, 643), //idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(644, 720), //idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(721, 723), //idxParam_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2
+            new DeviceDriver.Types.tDependendAttributes(724, 728), //idxParam_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2
+            new DeviceDriver.Types.tDependendAttributes(729, 730), //idxParam_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2
+            new DeviceDriver.Types.tDependendAttributes(731, 731), //idxParam_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2
+            new DeviceDriver.Types.tDependendAttributes(732, 732), //idxParam_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(733, 733), //idxParam_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(734, 734), //idxParam_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(735, 735), //idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2
+            new DeviceDriver.Types.tDependendAttributes(736, 736), //idxParam_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(737, 737), //idxParam_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2
+            new DeviceDriver.Types.tDependendAttributes(738, 740), //idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
+            new DeviceDriver.Types.tDependendAttributes(741, 742), //idxParam_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2
+            new DeviceDriver.Types.tDependendAttributes(743, 743), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(744, 805), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(806, 809), //idxParam_UdmInlTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(810, 810), //idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG
+            new DeviceDriver.Types.tDependendAttributes(811, 812), //idxParam_UdmInlTB_0_PARAM16_SYSUNITVOLFLOW
+            new DeviceDriver.Types.tDependendAttributes(813, 813), //idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(814, 814), //idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG
+            new DeviceDriver.Types.tDependendAttributes(815, 816), //idxParam_UdmInlTB_0_PARAM20_SYSUNITFLOWSPEED
+            new DeviceDriver.Types.tDependendAttributes(817, 818), //idxParam_UdmInlTB_0_PARAM21_SYSUNITTEMPERATURE
+            new DeviceDriver.Types.tDependendAttributes(819, 820), //idxParam_UdmInlTB_0_PARAM22_SYSUNITCINVISCOSITY_P93
+            new DeviceDriver.Types.tDependendAttributes(821, 822), //idxParam_UdmInlTB_0_PARAM23_SYSUNITNOMINALDIAMETER
+            new DeviceDriver.Types.tDependendAttributes(823, 824), //idxParam_UdmInlTB_0_PARAM32_PROCPARAASSIGNLOWFLOW1
+            new DeviceDriver.Types.tDependendAttributes(825, 828), //idxParam_UdmInlTB_0_PARAM33_PROCPARAASSIGNLOWFLOW2
+            new DeviceDriver.Types.tDependendAttributes(829, 829), //idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1
+            new DeviceDriver.Types.tDependendAttributes(830, 830), //idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2
+            new DeviceDriver.Types.tDependendAttributes(831, 831), //idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1
+            new DeviceDriver.Types.tDependendAttributes(832, 832), //idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2
+            new DeviceDriver.Types.tDependendAttributes(833, 833), //idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1
+            new DeviceDriver.Types.tDependendAttributes(834, 834), //idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2
+            new DeviceDriver.Types.tDependendAttributes(835, 835), //idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1
+            new DeviceDriver.Types.tDependendAttributes(836, 836), //idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2
+            new DeviceDriver.Types.tDependendAttributes(837, 837), //idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(838, 838), //idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(839, 839), //idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1
+            new DeviceDriver.Types.tDependendAttributes(840, 840), //idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2
+            new DeviceDriver.Types.tDependendAttributes(841, 841), //idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1
+            new DeviceDriver.Types.tDependendAttributes(842, 842), //idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2
+            new DeviceDriver.Types.tDependendAttributes(843, 843), //idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1
+            new DeviceDriver.Types.tDependendAttributes(844, 844), //idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2
+            new DeviceDriver.Types.tDependendAttributes(845, 855), //idxParam_UdmInlTB_0_PARAM72_SENSSONICPARAMEASUREMENT1
+            new DeviceDriver.Types.tDependendAttributes(856, 886), //idxParam_UdmInlTB_0_PARAM73_SENSSONICPARAMEASUREMENT2
+            new DeviceDriver.Types.tDependendAttributes(887, 887), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(888, 901), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(902, 905), //idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(906, 906), //idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(907, 937), //idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(938, 941), //idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(942, 1282), //idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
+            new DeviceDriver.Types.tDependendAttributes(1283, 1284), //idxParam_DisplayTB_0_PARAM20_HMITST
+            new DeviceDriver.Types.tDependendAttributes(1285, 1289), //idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
+            new DeviceDriver.Types.tDependendAttributes(1290, 1291), //idxParam_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL
+            new DeviceDriver.Types.tDependendAttributes(1292, 1295), //idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(1296, 1297), //idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN
+            new DeviceDriver.Types.tDependendAttributes(1298, 1302), //idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD
+            new DeviceDriver.Types.tDependendAttributes(1303, 1304), //idxParam_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD
+            new DeviceDriver.Types.tDependendAttributes(1305, 1309), //idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD
+            new DeviceDriver.Types.tDependendAttributes(1310, 1311), //idxParam_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD
+            new DeviceDriver.Types.tDependendAttributes(1312, 1316), //idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO
+            new DeviceDriver.Types.tDependendAttributes(1317, 1318), //idxParam_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO
+            new DeviceDriver.Types.tDependendAttributes(1319, 1323), //idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(1324, 1325), //idxParam_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO
+            new DeviceDriver.Types.tDependendAttributes(1326, 1326), //idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1327, 1332), //idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1333, 1333), //idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1334, 1349), //idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1350, 1350), //idxParam_TotTB_0_PARAM13_TOTSUM1
+            new DeviceDriver.Types.tDependendAttributes(1351, 1352), //idxParam_TotTB_0_PARAM14_TOTUNIT1
+            new DeviceDriver.Types.tDependendAttributes(1353, 1365), //idxParam_TotTB_0_PARAM15_TOTASSIGN1
+            new DeviceDriver.Types.tDependendAttributes(1366, 1367), //idxParam_TotTB_0_PARAM18_TOTRST1
+            new DeviceDriver.Types.tDependendAttributes(1368, 1368), //idxParam_TotTB_0_PARAM19_TOTSUM2
+            new DeviceDriver.Types.tDependendAttributes(1369, 1370), //idxParam_TotTB_0_PARAM20_TOTUNIT2
+            new DeviceDriver.Types.tDependendAttributes(1371, 1383), //idxParam_TotTB_0_PARAM21_TOTASSIGN2
+            new DeviceDriver.Types.tDependendAttributes(1384, 1385), //idxParam_TotTB_0_PARAM24_TOTRST2
+            new DeviceDriver.Types.tDependendAttributes(1386, 1386), //idxParam_TotTB_0_PARAM25_TOTSUM3
+            new DeviceDriver.Types.tDependendAttributes(1387, 1388), //idxParam_TotTB_0_PARAM26_TOTUNIT3
+            new DeviceDriver.Types.tDependendAttributes(1389, 1401), //idxParam_TotTB_0_PARAM27_TOTASSIGN3
+            new DeviceDriver.Types.tDependendAttributes(1402, 1403), //idxParam_TotTB_0_PARAM29_TOTRST3
+            new DeviceDriver.Types.tDependendAttributes(1404, 1406), //idxParam_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE
+            new DeviceDriver.Types.tDependendAttributes(1407, 1410), //idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(1411, 1411), //idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1412, 1420), //idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1421, 1423), //idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1424, 1424), //idxParam___analog_input_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1425, 1425), //idxParam___analog_input_block_0_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1426, 1426), //idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1427, 1427), //idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1428, 1428), //idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1429, 1429), //idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1430, 1430), //idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1431, 1431), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1432, 1432), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1433, 1433), //idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1434, 1434), //idxParam___analog_input_block_0_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1435, 1435), //idxParam___analog_input_block_0_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1436, 1436), //idxParam___analog_input_block_0_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1437, 1437), //idxParam___analog_input_block_0_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1438, 1438), //idxParam___analog_input_block_0_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1439, 1439), //idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1440, 1440), //idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1441, 1441), //idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1442, 1442), //idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1443, 1443), //idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1444, 1452), //idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1453, 1453), //idxParam___analog_input_block_1_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1454, 1454), //idxParam___analog_input_block_1_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1455, 1455), //idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1456, 1456), //idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1457, 1457), //idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1458, 1458), //idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1459, 1459), //idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1460, 1460), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1461, 1461), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1462, 1462), //idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1463, 1463), //idxParam___analog_input_block_1_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1464, 1464), //idxParam___analog_input_block_1_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1465, 1465), //idxParam___analog_input_block_1_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1466, 1466), //idxParam___analog_input_block_1_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1467, 1467), //idxParam___analog_input_block_1_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1468, 1468), //idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1469, 1469), //idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1470, 1470), //idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1471, 1471), //idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1472, 1472), //idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1473, 1481), //idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1482, 1483), //idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1484, 1484), //idxParam___analog_input_block_2_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1485, 1485), //idxParam___analog_input_block_2_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1486, 1486), //idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1487, 1487), //idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1488, 1488), //idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1489, 1489), //idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1490, 1490), //idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1491, 1491), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1492, 1492), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1493, 1493), //idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1494, 1494), //idxParam___analog_input_block_2_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1495, 1495), //idxParam___analog_input_block_2_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1496, 1496), //idxParam___analog_input_block_2_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1497, 1497), //idxParam___analog_input_block_2_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1498, 1498), //idxParam___analog_input_block_2_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1499, 1499), //idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1500, 1500), //idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1501, 1501), //idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1502, 1502), //idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1503, 1503), //idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1504, 1512), //idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1513, 1516), //idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1517, 1517), //idxParam___analog_input_block_3_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1518, 1518), //idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1519, 1519), //idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1520, 1520), //idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1521, 1521), //idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1522, 1522), //idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1523, 1523), //idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1524, 1524), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1525, 1525), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1526, 1526), //idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1527, 1527), //idxParam___analog_input_block_3_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1528, 1528), //idxParam___analog_input_block_3_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1529, 1529), //idxParam___analog_input_block_3_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1530, 1530), //idxParam___analog_input_block_3_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1531, 1531), //idxParam___analog_input_block_3_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1532, 1532), //idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1533, 1533), //idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1534, 1534), //idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1535, 1535), //idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1536, 1536), //idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1537, 1545), //idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1546, 1549), //idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1550, 1550), //idxParam___analog_input_block_4_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1551, 1551), //idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1552, 1552), //idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1553, 1553), //idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1554, 1554), //idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1555, 1555), //idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1556, 1556), //idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1557, 1557), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1558, 1558), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1559, 1559), //idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1560, 1560), //idxParam___analog_input_block_4_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1561, 1561), //idxParam___analog_input_block_4_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1562, 1562), //idxParam___analog_input_block_4_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1563, 1563), //idxParam___analog_input_block_4_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1564, 1564), //idxParam___analog_input_block_4_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1565, 1565), //idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1566, 1566), //idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1567, 1567), //idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1568, 1568), //idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1569, 1569), //idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1570, 1578), //idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1579, 1582), //idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1583, 1583), //idxParam___analog_input_block_5_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1584, 1584), //idxParam___analog_input_block_5_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1585, 1585), //idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1586, 1586), //idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1587, 1587), //idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1588, 1588), //idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1589, 1589), //idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1590, 1590), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1591, 1591), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1592, 1592), //idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1593, 1593), //idxParam___analog_input_block_5_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1594, 1594), //idxParam___analog_input_block_5_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1595, 1595), //idxParam___analog_input_block_5_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1596, 1596), //idxParam___analog_input_block_5_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1597, 1597), //idxParam___analog_input_block_5_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1598, 1598), //idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1599, 1599), //idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1600, 1600), //idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1601, 1601), //idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1602, 1602), //idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1603, 1611), //idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1612, 1615), //idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1616, 1616), //idxParam___analog_input_block_6_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1617, 1617), //idxParam___analog_input_block_6_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1618, 1618), //idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1619, 1619), //idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1620, 1620), //idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1621, 1621), //idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1622, 1622), //idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1623, 1623), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1624, 1624), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1625, 1625), //idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1626, 1626), //idxParam___analog_input_block_6_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1627, 1627), //idxParam___analog_input_block_6_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1628, 1628), //idxParam___analog_input_block_6_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1629, 1629), //idxParam___analog_input_block_6_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1630, 1630), //idxParam___analog_input_block_6_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1631, 1631), //idxParam___analog_input_block_6_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1632, 1632), //idxParam___analog_input_block_6_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1633, 1633), //idxParam___analog_input_block_6_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1634, 1634), //idxParam___analog_input_block_6_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1635, 1635), //idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1636, 1644), //idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1645, 1648), //idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1649, 1649), //idxParam___analog_input_block_7_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1650, 1650), //idxParam___analog_input_block_7_PARAM8_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1651, 1651), //idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1652, 1652), //idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1653, 1653), //idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1654, 1654), //idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1655, 1655), //idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1656, 1656), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1657, 1657), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1658, 1658), //idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1659, 1659), //idxParam___analog_input_block_7_PARAM17_LOW_CUT
+            new DeviceDriver.Types.tDependendAttributes(1660, 1660), //idxParam___analog_input_block_7_PARAM26_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1661, 1661), //idxParam___analog_input_block_7_PARAM28_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1662, 1662), //idxParam___analog_input_block_7_PARAM30_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1663, 1663), //idxParam___analog_input_block_7_PARAM32_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1664, 1664), //idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1665, 1665), //idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1666, 1666), //idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1667, 1667), //idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1668, 1668), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1669, 1680), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1681, 1684), //idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1685, 1685), //idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1686, 1686), //idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1687, 1687), //idxParam___proportional_integral_derivative_block_0_PARAM9_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1688, 1688), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1689, 1689), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1690, 1690), //idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1691, 1691), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1692, 1692), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1693, 1693), //idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1694, 1694), //idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1695, 1695), //idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1696, 1696), //idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1697, 1697), //idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1698, 1698), //idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1699, 1699), //idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1700, 1700), //idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1701, 1701), //idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1702, 1702), //idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1703, 1703), //idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1704, 1704), //idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1705, 1705), //idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1706, 1706), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1707, 1707), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1708, 1708), //idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1709, 1709), //idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1710, 1710), //idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1711, 1711), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100
+            new DeviceDriver.Types.tDependendAttributes(1712, 1712), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0
+            new DeviceDriver.Types.tDependendAttributes(1713, 1713), //idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
+            new DeviceDriver.Types.tDependendAttributes(1714, 1714), //idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1715, 1715), //idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1716, 1716), //idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1717, 1717), //idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1718, 1718), //idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM
+            new DeviceDriver.Types.tDependendAttributes(1719, 1719), //idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM
+            new DeviceDriver.Types.tDependendAttributes(1720, 1720), //idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1721, 1721), //idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1722, 1722), //idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1723, 1723), //idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1724, 1724), //idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1725, 1725), //idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE
+            new DeviceDriver.Types.tDependendAttributes(1726, 1728), //idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate
+            new DeviceDriver.Types.tDependendAttributes(1729, 1729), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET
+            new DeviceDriver.Types.tDependendAttributes(1730, 1732), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL
+            new DeviceDriver.Types.tDependendAttributes(1733, 1736), //idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED
+            new DeviceDriver.Types.tDependendAttributes(1737, 2003), //idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
+            new DeviceDriver.Types.tDependendAttributes(2004, 2006), //idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1
+            new DeviceDriver.Types.tDependendAttributes(2007, 2009), //idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2
+            new DeviceDriver.Types.tDependendAttributes(2010, 2010), //idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED
+            new DeviceDriver.Types.tDependendAttributes(2011, 2306), //idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
+            new DeviceDriver.Types.tDependendAttributes(2307, 2307), //idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult
+            new DeviceDriver.Types.tDependendAttributes(2308, 2308), //idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum
+            new DeviceDriver.Types.tDependendAttributes(2309, 2309), //idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum
+            new DeviceDriver.Types.tDependendAttributes(2310, 2310), //idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum
+            new DeviceDriver.Types.tDependendAttributes(2311, 2311), //idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements
+            new DeviceDriver.Types.tDependendAttributes(2312, 2312), //idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum
+            new DeviceDriver.Types.tDependendAttributes(2313, 2313), //idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum
+            new DeviceDriver.Types.tDependendAttributes(2314, 2314), //idxParam___resource_block_2_0_PARAM10_MANUFAC_ID
+            new DeviceDriver.Types.tDependendAttributes(2315, 2315), //idxParam___resource_block_2_0_PARAM12_DEV_REV
+            new DeviceDriver.Types.tDependendAttributes(2316, 2316), //idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE
+            new DeviceDriver.Types.tDependendAttributes(2317, 2317), //idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE
+            new DeviceDriver.Types.tDependendAttributes(2318, 2318), //idxParam_DTMObjects_0_LOCAL2_CURR_ACESS_STATUS
+            new DeviceDriver.Types.tDependendAttributes(2319, 2319), //idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult
+            new DeviceDriver.Types.tDependendAttributes(2320, 2320), //idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE
+            new DeviceDriver.Types.tDependendAttributes(2321, 2321), //idxParam___analog_input_block_0_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2322, 2322), //idxParam___analog_input_block_0_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2323, 2323), //idxParam___analog_input_block_0_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2324, 2324), //idxParam___analog_input_block_1_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2325, 2325), //idxParam___analog_input_block_1_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2326, 2326), //idxParam___analog_input_block_1_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2327, 2327), //idxParam___analog_input_block_2_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2328, 2328), //idxParam___analog_input_block_2_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2329, 2329), //idxParam___analog_input_block_2_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2330, 2330), //idxParam___analog_input_block_3_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2331, 2331), //idxParam___analog_input_block_3_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2332, 2332), //idxParam___analog_input_block_3_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2333, 2333), //idxParam___analog_input_block_4_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2334, 2334), //idxParam___analog_input_block_4_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2335, 2335), //idxParam___analog_input_block_4_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2336, 2336), //idxParam___analog_input_block_5_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2337, 2337), //idxParam___analog_input_block_5_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2338, 2338), //idxParam___analog_input_block_5_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2339, 2339), //idxParam___analog_input_block_6_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2340, 2340), //idxParam___analog_input_block_6_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2341, 2341), //idxParam___analog_input_block_6_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2342, 2342), //idxParam___analog_input_block_7_PARAM4_ALERT_KEY
+            new DeviceDriver.Types.tDependendAttributes(2343, 2343), //idxParam___analog_input_block_7_PARAM15_CHANNEL
+            new DeviceDriver.Types.tDependendAttributes(2344, 2344), //idxParam___analog_input_block_7_PARAM16_L_TYPE
+            new DeviceDriver.Types.tDependendAttributes(2345, 2345), //idxParam___resource_block_2_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2346, 2346), //idxParam_UdmCh1TB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2347, 2347), //idxParam_UdmCh2TB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2348, 2348), //idxParam_UdmInlTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2349, 2349), //idxParam_UdmSrvTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2350, 2350), //idxParam_DisplayTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2351, 2351), //idxParam_VisionTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2352, 2352), //idxParam_TotTB_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2353, 2353), //idxParam___analog_input_block_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2354, 2354), //idxParam___analog_input_block_1_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2355, 2355), //idxParam___analog_input_block_2_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2356, 2356), //idxParam___analog_input_block_3_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2357, 2357), //idxParam___analog_input_block_4_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2358, 2358), //idxParam___analog_input_block_5_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2359, 2359), //idxParam___analog_input_block_6_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2360, 2360), //idxParam___analog_input_block_7_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2361, 2361), //idxParam___discrete_output_block_0_BLOCK_TAG
+            new DeviceDriver.Types.tDependendAttributes(2362, 2362), //idxParam___resource_block_2_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2363, 2363), //idxParam_UdmCh1TB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2364, 2364), //idxParam_UdmCh2TB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2365, 2365), //idxParam_UdmInlTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2366, 2366), //idxParam_UdmSrvTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2367, 2367), //idxParam_DisplayTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2368, 2368), //idxParam_VisionTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2369, 2369), //idxParam_TotTB_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2370, 2370), //idxParam___analog_input_block_0_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2371, 2371), //idxParam___analog_input_block_1_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2372, 2372), //idxParam___analog_input_block_2_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2373, 2373), //idxParam___analog_input_block_3_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2374, 2374), //idxParam___analog_input_block_4_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2375, 2375), //idxParam___analog_input_block_5_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2376, 2376), //idxParam___analog_input_block_6_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2377, 2377), //idxParam___analog_input_block_7_SET_OOS
+            new DeviceDriver.Types.tDependendAttributes(2378, 2378), //idxParam___discrete_output_block_0_SET_OOS
         };
 
         #region Delegation

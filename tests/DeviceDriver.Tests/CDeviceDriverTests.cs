@@ -44,6 +44,18 @@ namespace DeviceDriver.Tests {
 		}
 
 		[Fact]
+		public void EveryComputeMethodHasAnAttributeTableEntry() {
+			// The unit relations stay out, as the README says; the _cond helpers are theirs.
+			var registered = new System.Collections.Generic.HashSet<string>();
+			foreach (tAttribute_const entry in DeviceDriver.AttributeComputation.CAttributeComputation.Attribute_const)
+				if (entry.StartCompute != null)
+					registered.Add(entry.StartCompute.Method.Name);
+			foreach (var method in typeof(DeviceDriver.AttributeComputation.CAttributeComputation).GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+				if (method.Name.StartsWith("StartCompute_") && !method.Name.EndsWith("_cond") && !method.Name.EndsWith("_cil_unit_relation_attr"))
+					Assert.True(registered.Contains(method.Name), method.Name + " has no Attribute_const entry");
+		}
+
+		[Fact]
 		public void StartComputesTheOfflineAttributes() {
 			// Not yet computable, the attribute is told at once as the start left it: computed,
 			// where its initial value is False.

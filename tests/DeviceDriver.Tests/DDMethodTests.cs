@@ -20,12 +20,6 @@ namespace DeviceDriver.Tests {
 			RunToFinish(finished => Driver.AttributeComputation.TriggerMethodExecute(method, idx, false, true, finished));
 		}
 
-		static byte[] Float(float value) {
-			byte[] bytes = BitConverter.GetBytes(value);
-			Array.Reverse(bytes);
-			return bytes;
-		}
-
 		[Fact]
 		public void IsInlineFollowsChannel1ModeAndDownloadStateDrivesHandling() {
 			BlockingCollection<string> inline = Observe(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL3_IS_INLINECH1__ParamValueAttr, eOnOfflineIdx.offline);

@@ -69,6 +69,15 @@ namespace DeviceDriver.Tests {
 		}
 
 		/// <summary>
+		/// A float as the device holds it: big-endian.
+		/// </summary>
+		internal static byte[] Float(float value) {
+			byte[] bytes = BitConverter.GetBytes(value);
+			Array.Reverse(bytes);
+			return bytes;
+		}
+
+		/// <summary>
 		/// The flags of a list item, from a list value told as text.
 		/// </summary>
 		internal static int Item(string list, int item) {

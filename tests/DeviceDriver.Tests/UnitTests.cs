@@ -31,6 +31,28 @@ namespace DeviceDriver.Tests {
 		}
 
 		[Fact]
+		public void DisplayHundredPercentUnitFollowsTheAssignedChannel() {
+			BlockingCollection<string> unit = Observe(eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr, eOnOfflineIdx.offline);
+			Write(eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW__ParamValueAttr, eOnOfflineIdx.offline, 25);
+			Write(eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW__ParamValueAttr, eOnOfflineIdx.offline, 7);
+			Write(eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE__ParamValueAttr, eOnOfflineIdx.offline, 4);
+			WaitFor(unit, "35");
+			Write(eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE__ParamValueAttr, eOnOfflineIdx.offline, 5);
+			WaitFor(unit, "17");
+		}
+
+		[Fact]
+		public void ChangedDisplayAssignmentRereadsItsHundredPercentValueFromTheDevice() {
+			BlockingCollection<string> value = Observe(eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN__ParamValueAttr, eOnOfflineIdx.online);
+			// the driver's value, then one that only the device holds
+			Write(eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN__ParamValueAttr, eOnOfflineIdx.online, 10);
+			WaitFor(value, "10");
+			Device.Write((int)eParamIdx.idxParam_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN, Float(50));
+			Write(eAttributeIdx.attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN__ParamValueAttr, eOnOfflineIdx.online, 2);
+			WaitFor(value, "50");
+		}
+
+		[Fact]
 		public void RangeItemNamesTheLimitAttributes() {
 			CAttrValueRange range = new CAttrValueRange((eRangeNames)2, 0);
 			BlockingCollection<string> minimum = Observe((eAttributeIdx)range.GetMinimumAttributeId(0), eOnOfflineIdx.offline);
