@@ -14,17 +14,31 @@
 //   stop
 //
 // ATTRIBUTE is a name of eAttributeIdx, e.g. attrIdx_DisplayTB_0_PARAM12_HMISTATELOCKING__ParamValueAttr.
+// The one optional argument is a log level (e.g. DEBUG or INFO): the driver's log then goes to
+// standard error from that level up. Without it the log stays silent.
 using System;
 using DeviceDriver;
 using DeviceDriver.Types;
 using FieldDevice;
+using log4net;
+using log4net.Appender;
+using log4net.Layout;
+using log4net.Repository.Hierarchy;
 using Types;
 
 namespace DeviceDriver.Example {
 	internal static class Program {
 		private static readonly object Output = new object();
 
-		private static int Main() {
+		private static int Main(string[] args) {
+			if (args.Length > 0) {
+				Hierarchy log = (Hierarchy)LogManager.GetRepository();
+				ConsoleAppender appender = new ConsoleAppender { Target = ConsoleAppender.ConsoleError, Layout = new PatternLayout("%level %logger{1}: %message%newline") };
+				appender.ActivateOptions();
+				log.Root.AddAppender(appender);
+				log.Root.Level = log.LevelMap[args[0]];
+				log.Configured = true;
+			}
 			CDeviceDriver driver = new CDeviceDriver(new CFieldDevice(), "example");
 			driver.SDKModule.MessageToUser += delegate(string text) { Print("message: " + text); };
 			driver.Start();
