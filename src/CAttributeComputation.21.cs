@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueBitEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, idx))).value == 0))
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=true;
 			else
-				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=true;
+				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The Uncertain flag is cleared even though no device value other than block error was
 			// consulted.

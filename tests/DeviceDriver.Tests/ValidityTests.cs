@@ -59,6 +59,14 @@ namespace DeviceDriver.Tests {
 		}
 
 		[Fact]
+		public void ResourceBlockSimulationAppliesOnlyWithoutBlockError() {
+			BlockingCollection<string> valid = ObserveOffline(eAttributeIdx.attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr);
+			WaitFor(valid, "True");
+			Set(eAttributeIdx.attrIdx___resource_block_2_0_PARAM6_BLOCK_ERR__ParamValueAttr, 1);
+			WaitFor(valid, "False");
+		}
+
+		[Fact]
 		public void MethodIsOfferedOnlyWithoutValidDataSet() {
 			BlockingCollection<string> valid = ObserveOffline(eAttributeIdx.attrIdx_DTMObjects_0_METHOD8_set_Access_Mode_cil_validity_attr);
 			WaitFor(valid, "True");
