@@ -351,13 +351,22 @@ CComputeThread
                             // other value indexes Attribute_const.
                             while(attr >= 0)
                             {
-                                tStartCompute startCompute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
-                                if(startCompute!=null)
-                                    startCompute(m_AttributeComputation, attr, idx);
-                                else
-                                    log.Error("About to call Attribute-Compute -- but ComputeMethod is not set:  " + attr);
+                                try
+                                {
+                                    tStartCompute startCompute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
+                                    if(startCompute!=null)
+                                        startCompute(m_AttributeComputation, attr, idx);
+                                    else
+                                        log.Error("About to call Attribute-Compute -- but ComputeMethod is not set:  " + attr);
 
-                                m_AttributeComputation.EmitAttributeStatus(attr, idx, "post-compute ");
+                                    m_AttributeComputation.EmitAttributeStatus(attr, idx, "post-compute ");
+                                }
+                                catch(Exception e)
+                                {
+                                    // Reported after this cycle; the walk goes on with the rest of the list.
+                                    exception = true;
+                                    exceptionStr = e.ToString();
+                                }
                                 attr = m_ComputationQueue.DestructiveGetNext(attr, idx);
                             }
                         }
