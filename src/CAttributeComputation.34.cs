@@ -19,18 +19,16 @@ namespace DeviceDriver.AttributeComputation
 			// Both start at 0, so if the device unit has no entry in the enum list, the stored
 			// unit becomes 0 and nothing is converted or destroyed.
 			ushort oldUnit = 0; ushort newUnit = 0;
-			// The callee's ref parameters are declared (newUnit, oldUnit), and these arguments go
-			// in as (oldUnit, newUnit). The callee's newUnit lands in oldUnit here and its oldUnit
-			// lands in newUnit. Keep the argument order and the parameter order matched to each
-			// other when changing either.
-			StartCompute_attrIdx_UdmInlTB_0_UNIT1_SYSUNITFLOWSPEED_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			// The callee gives the resolved unit in newUnit and the previously stored one in
+			// oldUnit.
+			StartCompute_attrIdx_UdmInlTB_0_UNIT1_SYSUNITFLOWSPEED_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		    // An unchanged unit needs no conversion. Only the flag clearing and the observer
 		    // notice below run.
 		    if (newUnit != oldUnit)
 		    {
-				// A value of 0 means the unit could not be resolved. Converting to or from it is
-				// skipped, while the stored unit keeps the 0 written by the callee.
-				if (newUnit != 0)
+				// A previous unit of 0 means none was known yet, so there is nothing to convert
+				// from.
+				if (oldUnit != 0)
 				{
                      // Offline values are not converted in place. They go through the Destroy
                      // branch below.
@@ -46,31 +44,31 @@ namespace DeviceDriver.AttributeComputation
 									// related parameter. Any new parameter in this unit group
 									// needs its own three lines here and a Destroy call below.
 									double dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG__ParamValueAttr, idx)).GetValueAnyType());
-									// The first argument is the source unit and the last is the
-									// target. With a factor of 2 between the codes, a value of 3.5
+									// The first argument is the target unit and the last is the
+									// source. With a factor of 2 between the codes, a value of 3.5
 									// would come back as 7.0.
-									double conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									double conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM17_MEASVARSOUNDVELOCITYAVG, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM19_MEASVARFLOWVELOCITYAVG, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALSOUNDVELLIQUID1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM47_PROCPARAACTUALSOUNDVELLIQUID2, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM52_PROCPARAMINSOUNDVELOCITY1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM53_PROCPARAMINSOUNDVELOCITY2, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM55_PROCPARAMAXSOUNDVELOCITY1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM56_PROCPARAMAXSOUNDVELOCITY2, idx, conv_value, null);
 							}
                       }
@@ -146,12 +144,10 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_UdmInlTB_0_UNIT2_SYSUNITVOLFLOW_UNITREL_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			ushort oldUnit = 0; ushort newUnit = 0;
-			// The argument order is swapped against the callee's parameter order here as well. See
-			// the flow-speed case.
-			StartCompute_attrIdx_UdmInlTB_0_UNIT2_SYSUNITVOLFLOW_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx_UdmInlTB_0_UNIT2_SYSUNITVOLFLOW_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		    if (newUnit != oldUnit)
 		    {
-				if (newUnit != 0)
+				if (oldUnit != 0)
 				{
                      if (idx == eOnOfflineIdx.online)
                      {
@@ -161,13 +157,13 @@ namespace DeviceDriver.AttributeComputation
 									// parameter. Keep this list and the Destroy list below in
 									// step.
 									double dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG__ParamValueAttr, idx)).GetValueAnyType());
-									double conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									double conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM35_PROCPARALOWFLOWCUTONVAL2, idx, conv_value, null);
 							}
                       }
@@ -223,12 +219,10 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_UdmInlTB_0_UNIT3_SYSUNITNOMINALDIAMETER_UNITREL_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			ushort oldUnit = 0; ushort newUnit = 0;
-			// The arguments are swapped against the callee's parameter order, as in the other unit
-			// groups.
-			StartCompute_attrIdx_UdmInlTB_0_UNIT3_SYSUNITNOMINALDIAMETER_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx_UdmInlTB_0_UNIT3_SYSUNITNOMINALDIAMETER_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		    if (newUnit != oldUnit)
 		    {
-				if (newUnit != 0)
+				if (oldUnit != 0)
 				{
                      if (idx == eOnOfflineIdx.online)
                      {
@@ -237,16 +231,16 @@ namespace DeviceDriver.AttributeComputation
 									// These use the same read, convert and write sequence. Keep
 									// this list and the Destroy list below in step.
 									double dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1__ParamValueAttr, idx)).GetValueAnyType());
-									double conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									double conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM68_INLINEPARAAPP_DIAMETER1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM69_INLINEPARAAPP_DIAMETER2, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM70_INLINEPARAAPP_WALLTHICKNESS1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM71_INLINEPARAAPP_WALLTHICKNESS2, idx, conv_value, null);
 							}
                       }
@@ -301,12 +295,10 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_UdmInlTB_0_UNIT4_SYSUNITTEMPERATURE_UNITREL_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			ushort oldUnit = 0; ushort newUnit = 0;
-			// The arguments are swapped against the callee's parameter order, as in the other unit
-			// groups.
-			StartCompute_attrIdx_UdmInlTB_0_UNIT4_SYSUNITTEMPERATURE_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx_UdmInlTB_0_UNIT4_SYSUNITTEMPERATURE_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		    if (newUnit != oldUnit)
 		    {
-				if (newUnit != 0)
+				if (oldUnit != 0)
 				{
                      if (idx == eOnOfflineIdx.online)
                      {
@@ -316,10 +308,10 @@ namespace DeviceDriver.AttributeComputation
 									// units with an offset as well as a factor depends on
 									// CUnitConversion.
 									double dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1__ParamValueAttr, idx)).GetValueAnyType());
-									double conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									double conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM43_PROCPARAACTUALTEMPERATURE1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM44_PROCPARAACTUALTEMPERATURE2, idx, conv_value, null);
 							}
                       }
@@ -372,12 +364,10 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_UdmInlTB_0_UNIT5_SYSUNITCINVISCOSITY_P93_UNITREL_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			ushort oldUnit = 0; ushort newUnit = 0;
-			// The arguments are swapped against the callee's parameter order, as in the other unit
-			// groups.
-			StartCompute_attrIdx_UdmInlTB_0_UNIT5_SYSUNITCINVISCOSITY_P93_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx_UdmInlTB_0_UNIT5_SYSUNITCINVISCOSITY_P93_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		    if (newUnit != oldUnit)
 		    {
-				if (newUnit != 0)
+				if (oldUnit != 0)
 				{
                      if (idx == eOnOfflineIdx.online)
                      {
@@ -386,10 +376,10 @@ namespace DeviceDriver.AttributeComputation
 									// These use the same read, convert and write sequence. Keep
 									// this list and the Destroy list below in step.
 									double dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1__ParamValueAttr, idx)).GetValueAnyType());
-									double conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									double conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALVISCOSITY1, idx, conv_value, null);
 									dvalue = Convert.ToDouble(((IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2__ParamValueAttr, idx)).GetValueAnyType());
-									conv_value = CUnitConversion.UnitConversion(oldUnit, dvalue, newUnit);
+									conv_value = CUnitConversion.UnitConversion(newUnit, dvalue, oldUnit);
 									me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM50_PROCPARAACTUALVISCOSITY2, idx, conv_value, null);
 							}
                       }

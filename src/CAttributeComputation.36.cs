@@ -19,14 +19,12 @@ namespace DeviceDriver.AttributeComputation
         {
             ushort oldUnit = 0;
             ushort newUnit = 0;
-            // The ref arguments bind crosswise to the _cond parameter names. Here oldUnit receives
-            // the unit just looked up from the scale's units index, and newUnit receives the unit
-            // the attribute held before. With a stored 5 and a looked-up 7, oldUnit is 7 and
-            // newUnit is 5.
-            StartCompute_attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            // newUnit receives the unit just looked up from the scale's units index, and oldUnit
+            // the unit the attribute held before.
+            StartCompute_attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             // Nothing is converted or discarded when the unit is unchanged or when the previously
             // stored unit is zero. The flag is still cleared and observers still informed below.
-            if (newUnit != oldUnit && newUnit != 0)
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 double value;
                 if (idx == eOnOfflineIdx.ONLINE)
@@ -40,16 +38,16 @@ namespace DeviceDriver.AttributeComputation
                         // in the same unit pair. UnitConversion is called with the looked-up unit
                         // first and the previously stored unit last.
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        double num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0, idx, num3, null);
                     }
                 }
@@ -121,10 +119,8 @@ namespace DeviceDriver.AttributeComputation
         {
             ushort oldUnit = 0;
             ushort newUnit = 0;
-            // Crosswise binding as in UNIT1. oldUnit gets the looked-up unit and newUnit the
-            // previously stored one.
-            StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            if (newUnit != oldUnit && newUnit != 0)
+            StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 double value;
                 if (idx == eOnOfflineIdx.ONLINE)
@@ -136,43 +132,43 @@ namespace DeviceDriver.AttributeComputation
                         // Each value is read, converted and written independently. An exception
                         // partway leaves earlier parameters converted and later ones not.
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM8_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        double num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE2_EU_0, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM17_LOW_CUT__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM17_LOW_CUT, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM7_PV2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM7_PV2_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM26_HI_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM26_HI_HI_LIM, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM28_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM28_HI_LIM, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM30_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM30_LO_LIM, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM32_LO_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM32_LO_LO_LIM, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM33_HI_HI_ALM5_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM34_HI_ALM5_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM35_LO_ALM5_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE, idx, num3, null);
                     }
                 }
@@ -241,10 +237,8 @@ namespace DeviceDriver.AttributeComputation
         {
             ushort oldUnit = 0;
             ushort newUnit = 0;
-            // Crosswise ref binding as in block 1. oldUnit gets the looked-up unit and newUnit the
-            // previously stored one.
-            StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            if (newUnit != oldUnit && newUnit != 0)
+            StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if (oldUnit != newUnit && oldUnit != 0)
             {
                 double value;
                 if (idx == eOnOfflineIdx.ONLINE)
@@ -253,16 +247,16 @@ namespace DeviceDriver.AttributeComputation
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        double num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        double num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100, idx, num3, null);
                         value = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                        num3 = CUnitConversion.UnitConversion(oldUnit, value, newUnit);
+                        num3 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0, idx, num3, null);
                     }
                 }

@@ -72,13 +72,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 			ushort oldUnit = 0;
 			ushort newUnit = 0;
-			// The ref arguments bind by position. The local oldUnit receives the callee's newUnit,
-			// which is the id just written to attr. The local newUnit receives the callee's
-			// oldUnit, which is the id read before the write.
-			StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);	
-			// Nothing is converted or discarded when both ids are equal or when the local newUnit
-			// is 0.
-			if (newUnit != oldUnit && newUnit != 0)
+			// newUnit receives the id just written to attr, and oldUnit the id read before the
+			// write.
+			StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);	
+			// Nothing is converted or discarded when both ids are equal or when oldUnit is 0.
+			if (oldUnit != newUnit && oldUnit != 0)
 			{
 				if (idx == eOnOfflineIdx.OnlineData)
 				{
@@ -89,20 +87,20 @@ namespace DeviceDriver.AttributeComputation
 						// Each value is read, converted and written back on its own. A value
 						// converted twice would be scaled twice, so each appears exactly once.
 						double oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						// Called as (local oldUnit, value, local newUnit).
-						double newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						// Called as (newUnit, value, oldUnit).
+						double newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, newVal, null);			
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0, idx, newVal, null);	
 					}
 				}
@@ -170,9 +168,8 @@ namespace DeviceDriver.AttributeComputation
 		{
 			ushort oldUnit = 0;
 			ushort newUnit = 0;
-			// The ref arguments are swapped by position in the same way as the transducer variant.
-			StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);	
-			if (newUnit != oldUnit && newUnit != 0)
+			StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);	
+			if (oldUnit != newUnit && oldUnit != 0)
 			{
 				if (idx == eOnOfflineIdx.OnlineData)
 				{
@@ -180,57 +177,57 @@ namespace DeviceDriver.AttributeComputation
 					if (!me.m_DeviceInteraction.UpDownloadActive)
 					{
 						double oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						double newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						double newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx, newVal, null);			
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0, idx, newVal, null);	
 						
 						// Low cut, limits and alarm values are expressed in the output unit, so
 						// they are converted with the same unit pair as the scale.
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM17_LOW_CUT, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM7_PV2_VALUE, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM26_HI_HI_LIM, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM28_HI_LIM, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM30_LO_LIM, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM32_LO_LO_LIM, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE, idx, newVal, null);	
 					}
 				}
@@ -309,9 +306,8 @@ namespace DeviceDriver.AttributeComputation
 		{
 			ushort oldUnit = 0;
 			ushort newUnit = 0;
-			// The ref arguments are swapped by position as in the block 4 handlers.
-			StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);	
-			if (newUnit != oldUnit && newUnit != 0)
+			StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);	
+			if (oldUnit != newUnit && oldUnit != 0)
 			{
 				if (idx == eOnOfflineIdx.OnlineData)
 				{
@@ -319,19 +315,19 @@ namespace DeviceDriver.AttributeComputation
 					if (!me.m_DeviceInteraction.UpDownloadActive)
 					{
 						double oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						double newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						double newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, newVal, null);			
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100, idx, newVal, null);	
 						
 						oldVal = Convert.ToDouble (((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType ());
-						newVal = CUnitConversion.UnitConversion (oldUnit, oldVal, newUnit);
+						newVal = CUnitConversion.UnitConversion (newUnit, oldVal, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0, idx, newVal, null);	
 					}
 				}

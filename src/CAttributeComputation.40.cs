@@ -62,10 +62,10 @@ namespace DeviceDriver.AttributeComputation
         {
             ushort oldUnit = 0;
             ushort newUnit = 0;
-            StartCompute_attrIdx___analog_input_block_7_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit,ref newUnit);
-            // No dependent value is touched when the two units are equal or when newUnit is 0. The
+            StartCompute_attrIdx___analog_input_block_7_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit,ref oldUnit);
+            // No dependent value is touched when the two units are equal or when oldUnit is 0. The
             // flag is still cleared and observers are still notified below.
-            if ((newUnit != oldUnit) && newUnit != 0)
+            if ((oldUnit != newUnit) && oldUnit != 0)
             {
                 if (idx == eOnOfflineIdx.eOffline)
                 {
@@ -77,28 +77,28 @@ namespace DeviceDriver.AttributeComputation
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE1_EU_100, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE2_EU_0, idx, valScaled);
                         }
                     }
@@ -117,7 +117,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            // The flag is cleared on every path, including when the units match or newUnit is 0,
+            // The flag is cleared on every path, including when the units match or oldUnit is 0,
             // so this computation does not run again until the flag is set anew.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.COMPUTATION_NEEDED);
             me.AttributeInformObservers(attr, idx);
@@ -170,9 +170,9 @@ namespace DeviceDriver.AttributeComputation
         {
             ushort oldUnit = 0;
             ushort newUnit = 0;
-            StartCompute_attrIdx___analog_input_block_7_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
-            // No dependent value is touched when the units match or when newUnit is 0.
-            if ((newUnit != oldUnit) && newUnit != 0)
+            StartCompute_attrIdx___analog_input_block_7_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            // No dependent value is touched when the units match or when oldUnit is 0.
+            if ((oldUnit != newUnit) && oldUnit != 0)
             {
                 if (idx == eOnOfflineIdx.eOffline)
                 {
@@ -183,91 +183,91 @@ namespace DeviceDriver.AttributeComputation
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM8_OUT2_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM8_OUT2_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM17_LOW_CUT__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM17_LOW_CUT, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM7_PV2_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM7_PV2_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM26_HI_HI_LIM__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM26_HI_HI_LIM, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM28_HI_LIM__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM28_HI_LIM, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM30_LO_LIM__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM30_LO_LIM, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM32_LO_LO_LIM__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM32_LO_LO_LIM, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM33_HI_HI_ALM5_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM34_HI_ALM5_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM35_LO_ALM5_VALUE, idx, valScaled);
                         }
                         {
                             double val;
                             double valScaled;
                             val = Convert.ToDouble(((me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx) as IAttrValueSingleValueBase).GetValueAnyType()));
-                            valScaled = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+                            valScaled = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
                             me.m_DeviceInteraction.SetValue((eParamIdx)eParamIdx.idxParam___analog_input_block_7_PARAM36_LO_LO_ALM5_VALUE, idx, valScaled);
                         }
                     }

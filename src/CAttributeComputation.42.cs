@@ -75,11 +75,11 @@ namespace DeviceDriver.AttributeComputation
 				ushort  newUnit=0;
 				// informObserver is false here, so observers hear of the change only once, from
 				// the last two lines of this method, after the dependent values have been handled.
-				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(me, attr, idx,false, ref oldUnit, ref newUnit);
-				// When both codes are equal, or newUnit is zero, the three values are left
+				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(me, attr, idx,false, ref newUnit, ref oldUnit);
+				// When both codes are equal, or oldUnit is zero, the three values are left
 				// untouched. The flag and observer steps at the end still run.
 				if (newUnit != oldUnit) 
-					if (newUnit != (ushort)0 )// UNIT value valid
+					if (oldUnit != (ushort)0 )// UNIT value valid
 					{
 						//we need to do this only if in offline mode
 						if (idx == eOnOfflineIdx.eOffline) 
@@ -95,15 +95,15 @@ namespace DeviceDriver.AttributeComputation
 								// All three values go through the same pair of unit codes, so
 								// EU_100, EU_0 and the value stay in one unit relative to each
 								// other.
-								double newDoubleValue=CUnitConversion.UnitConversion(oldUnit,DoubleValue,newUnit);
+								double newDoubleValue=CUnitConversion.UnitConversion(newUnit,DoubleValue,oldUnit);
 								
 								me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100, idx, newDoubleValue, null);
 								DoubleValue=Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0__ParamValueAttr,idx)).GetValueAnyType());
-								newDoubleValue=CUnitConversion.UnitConversion(oldUnit,DoubleValue,newUnit);
+								newDoubleValue=CUnitConversion.UnitConversion(newUnit,DoubleValue,oldUnit);
 								
 								me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0, idx, newDoubleValue, null);
 								DoubleValue=Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE__ParamValueAttr,idx)).GetValueAnyType());
-								newDoubleValue=CUnitConversion.UnitConversion(oldUnit,DoubleValue,newUnit);
+								newDoubleValue=CUnitConversion.UnitConversion(newUnit,DoubleValue,oldUnit);
 								
 								me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE, idx, newDoubleValue, null);
 							}
@@ -173,9 +173,9 @@ namespace DeviceDriver.AttributeComputation
 				//    Object_List:  (attrIdx___proportional_integral_derivative_block_0_UNIT4_pid_ff_cil_unit_relation_attr_cond attrIdx___proportional_integral_derivative_block_0_UNIT4_pid_ff_cil_unit_relation_attr_bind attrIdx___proportional_integral_derivative_block_0_UNIT4_pid_ff_cil_unit_relation_attr))
 				ushort  oldUnit=0;
 				ushort  newUnit=0;
-				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(me, attr, idx,false, ref oldUnit, ref newUnit);
+				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(me, attr, idx,false, ref newUnit, ref oldUnit);
 				if (newUnit != oldUnit) 
-					if (newUnit != (ushort)0 )// UNIT value valid
+					if (oldUnit != (ushort)0 )// UNIT value valid
 					{
 						//we need to do this only if in offline mode
 						if (idx == eOnOfflineIdx.eOffline) 
@@ -184,15 +184,15 @@ namespace DeviceDriver.AttributeComputation
 							if(!me.m_DeviceInteraction.UpDownloadActive)
 							{
 								double DoubleValue=Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE__ParamValueAttr,idx)).GetValueAnyType());
-								double newDoubleValue=CUnitConversion.UnitConversion(oldUnit,DoubleValue,newUnit);
+								double newDoubleValue=CUnitConversion.UnitConversion(newUnit,DoubleValue,oldUnit);
 								
 								me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx, newDoubleValue, null);
 								DoubleValue=Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100__ParamValueAttr,idx)).GetValueAnyType());
-								newDoubleValue=CUnitConversion.UnitConversion(oldUnit,DoubleValue,newUnit);
+								newDoubleValue=CUnitConversion.UnitConversion(newUnit,DoubleValue,oldUnit);
 								
 								me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100, idx, newDoubleValue, null);
 								DoubleValue=Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0__ParamValueAttr,idx)).GetValueAnyType());
-								newDoubleValue=CUnitConversion.UnitConversion(oldUnit,DoubleValue,newUnit);
+								newDoubleValue=CUnitConversion.UnitConversion(newUnit,DoubleValue,oldUnit);
 								
 								me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0, idx, newDoubleValue, null);
 							}
