@@ -28,9 +28,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 // Both branches have written the handling before this, so INVALID is never cleared
                 // on an unset value.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
@@ -54,9 +54,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -77,9 +77,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -99,9 +99,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -124,9 +124,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 // This runs after either branch has written the handling, so INVALID is cleared
                 // only on a current value.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
@@ -150,9 +150,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -173,9 +173,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -195,9 +195,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -216,9 +216,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -238,9 +238,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -261,9 +261,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -284,9 +284,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -306,9 +306,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -328,9 +328,9 @@ namespace DeviceDriver.AttributeComputation
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }
@@ -350,9 +350,9 @@ namespace DeviceDriver.AttributeComputation
                  || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                  && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) == 128))
                  && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIMPOSSIBLE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingAUTO;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
                 me.AttributeInformObservers(attr, idx);
             }

@@ -41,9 +41,9 @@ namespace DeviceDriver.AttributeComputation
            // 0x80), 0x08 does not. DATASETSTATE 0 with HMISTATELOCKING 1 still gives tmp289,
            // because only locking state 2 can select tmp290. DOWNLOAD_ACTIVE is not read here.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            // The flag is cleared after the handling is written and before observers run, so
            // observers see the new value with the flag already removed. Both branches reach this
            // line; neither returns early.
@@ -61,9 +61,9 @@ namespace DeviceDriver.AttributeComputation
            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
            me.AttributeInformObservers(attr, idx);
         }
@@ -76,9 +76,9 @@ namespace DeviceDriver.AttributeComputation
            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
            me.AttributeInformObservers(attr, idx);
         }
@@ -91,9 +91,9 @@ namespace DeviceDriver.AttributeComputation
            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
            me.AttributeInformObservers(attr, idx);
         }
@@ -106,9 +106,9 @@ namespace DeviceDriver.AttributeComputation
            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
            me.AttributeInformObservers(attr, idx);
         }
@@ -121,9 +121,9 @@ namespace DeviceDriver.AttributeComputation
            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
            me.AttributeInformObservers(attr, idx);
         }
@@ -136,9 +136,9 @@ namespace DeviceDriver.AttributeComputation
            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2)
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
-               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+               ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
            me.AttributeInformObservers(attr, idx);
         }
@@ -159,12 +159,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             // The flag is cleared before observers are notified, so they see it removed along with
@@ -188,9 +188,9 @@ namespace DeviceDriver.AttributeComputation
             // 2. DOWNLOAD_ACTIVE is not read, so a running download leaves this handling to the
             // other inputs.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp290;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handHandling_tmp289;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // The flag is cleared before observers are notified, so they see it removed along with
             // the new handling.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
@@ -209,12 +209,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
@@ -234,12 +234,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
@@ -257,12 +257,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
@@ -280,12 +280,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
@@ -303,12 +303,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
@@ -326,12 +326,12 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (eEnum1)0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (eEnum1)1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1)
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp290;
+                   eHandling.ReadOnly;
 
             else
 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
-                   eHandling.handHandling_tmp289;
+                   eHandling.ReadWrite;
 
          
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);

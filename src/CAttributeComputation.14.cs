@@ -26,9 +26,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // The non-writeable flag is cleared on every run, whichever branch was taken.
             // Read-only is therefore expressed only through the disabled handling value, not
             // through this flag.
@@ -48,9 +48,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -64,9 +64,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -80,9 +80,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -96,9 +96,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -111,9 +111,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -126,9 +126,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -141,9 +141,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -156,9 +156,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -177,9 +177,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -193,9 +193,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -208,9 +208,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }
@@ -223,9 +223,9 @@ namespace DeviceDriver.AttributeComputation
              && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
              || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingDisabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingEnabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
             me.AttributeInformObservers(attr, idx);
         }

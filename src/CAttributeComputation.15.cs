@@ -36,11 +36,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // The value is set before the computing flag is cleared, so the attribute never
             // appears finished while it still holds the old handling.
@@ -63,11 +63,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // The flag is cleared only after the handling value has been written.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -88,11 +88,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -112,11 +112,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -136,11 +136,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -161,11 +161,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -185,11 +185,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -209,11 +209,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -233,11 +233,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -258,11 +258,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -282,11 +282,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -306,11 +306,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
@@ -332,11 +332,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) 
                         || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingLocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadOnly;
             }
             else 
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.kHandlingUnlocked;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);

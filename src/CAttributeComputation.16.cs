@@ -43,9 +43,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -71,9 +71,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -96,9 +96,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -122,9 +122,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -147,9 +147,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -171,9 +171,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -195,9 +195,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -219,9 +219,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -244,9 +244,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -267,9 +267,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -290,9 +290,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -316,9 +316,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------
@@ -340,9 +340,9 @@ namespace DeviceDriver.AttributeComputation
 (((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
   ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 ((DevTypes.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DevTypes.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_ReadOnly;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
           else
-            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingValue_Enabled;
+            ((DevTypes.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
           //---------------------
           // On Last lines:
           //---------------------

@@ -32,11 +32,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             // The flag is cleared in both branches and only after the handling is written, so the
             // attribute counts as computed whichever result was chosen.
@@ -63,11 +63,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             // Clearing must stay after the assignment so that no observer sees the flag gone while
             // the old handling is still in place.
@@ -91,11 +91,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -106,9 +106,6 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // The read-only result carries HND_Archive as well, but the enabled result is a plain
-            // assignment of HND_Enabled, so Archive is dropped whenever the attribute becomes
-            // editable.
             if (
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)
@@ -118,11 +115,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -144,11 +141,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             // Done for both outcomes, so a recompute always leaves ComputeUnacceptable cleared for
             // this idx.
@@ -171,11 +168,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -196,11 +193,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -219,11 +216,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -242,11 +239,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -265,11 +262,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -288,11 +285,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -311,11 +308,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
             me.AttributeInformObservers(attr, idx);
@@ -338,11 +335,11 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
                 )
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_ReadOnly | eHandling.HND_Archive;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HND_Enabled;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             // Keep this between the assignment and the notification, as in the methods above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);

@@ -5,14 +5,14 @@ using Types;
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
 		/// <summary>
-		/// Sets the handling attribute to READ_ONLY or NOT_SET for the given online/offline index.
+		/// Sets the handling attribute to ReadOnly or ReadWrite for the given online/offline index.
 		/// The condition groups as ((DATASETSTATE == 0 || (WRITE_LOCK == 1 &amp;&amp; mode bit 128
 		/// set)) &amp;&amp; (HMISTATELOCKING == 1 || HMISTATELOCKING == 2)) || DOWNLOAD_ACTIVE ==
 		/// 1, because &amp;&amp; binds tighter than ||. So DOWNLOAD_ACTIVE == 1 alone makes the
 		/// parameter read-only, and the dataset and lock tests only count when HMISTATELOCKING is 1
 		/// or 2. Example: WRITE_LOCK 1, MODE_BLK actual 0x88 (0x88 &amp; 128 = 128),
-		/// HMISTATELOCKING 2, DOWNLOAD_ACTIVE 0 gives READ_ONLY. The same inputs with
-		/// HMISTATELOCKING 0 give NOT_SET. Every value is read with the same idx, so online and
+		/// HMISTATELOCKING 2, DOWNLOAD_ACTIVE 0 gives ReadOnly. The same inputs with
+		/// HMISTATELOCKING 0 give ReadWrite. Every value is read with the same idx, so online and
 		/// offline handling are worked out separately. Each cast expects DevParameterGetValue to
 		/// return that exact value type; any other type throws InvalidCastException.
 		/// </summary>
@@ -22,9 +22,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// The value is written before the flag is cleared and observers are told, so observers
@@ -35,7 +35,7 @@ namespace DeviceDriver.AttributeComputation {
 		}
 		/// <summary>
 		/// Same rule as the OUT_SCALE units handling of block 6. Mode is read from block 6, and a
-		/// running download alone forces READ_ONLY.
+		/// running download alone forces ReadOnly.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_6_PARAM15_CHANNEL_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
@@ -43,9 +43,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Keep this order: store value, clear WRITE, then notify.
@@ -62,9 +62,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Clear WRITE only after the handling value is stored.
@@ -73,7 +73,7 @@ namespace DeviceDriver.AttributeComputation {
 		}
 		/// <summary>
 		/// Same rule as the other block 6 handlers; HMISTATELOCKING 0 with no download always gives
-		/// NOT_SET.
+		/// ReadWrite.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_6_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
@@ -81,9 +81,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Observers must be informed after the flag change, not before.
@@ -100,9 +100,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Store value, clear WRITE, notify; observers rely on this order.
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation {
 		}
 		/// <summary>
 		/// Same rule as the other block 6 handlers; DATASETSTATE 0 with HMISTATELOCKING 1 gives
-		/// READ_ONLY whatever the write lock is.
+		/// ReadOnly whatever the write lock is.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_6_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
@@ -119,9 +119,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Clear WRITE after the value is set so the attribute is not left flagged.
@@ -138,9 +138,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Notify only after value and flags are both final.
@@ -157,9 +157,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Same order as block 6: value, then WRITE cleared, then notify.
@@ -167,7 +167,7 @@ namespace DeviceDriver.AttributeComputation {
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
-		/// Same block 7 rule; a download in progress alone forces READ_ONLY.
+		/// Same block 7 rule; a download in progress alone forces ReadOnly.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
@@ -175,9 +175,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Clear WRITE only after the new handling is stored.
@@ -194,9 +194,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Store value, clear WRITE, notify, in that order.
@@ -205,7 +205,7 @@ namespace DeviceDriver.AttributeComputation {
 		}
 		/// <summary>
 		/// Same block 7 rule; with WRITE_LOCK 1 but bit 128 clear and DATASETSTATE not 0, the lock
-		/// alone does not make it READ_ONLY.
+		/// alone does not make it ReadOnly.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
@@ -213,9 +213,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Flags change after the value so observers see a consistent state.
@@ -231,9 +231,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Notify comes last, after value and flags.
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation {
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
-		/// Same block 7 rule; HMISTATELOCKING values other than 1 or 2 leave it NOT_SET unless a
+		/// Same block 7 rule; HMISTATELOCKING values other than 1 or 2 leave it ReadWrite unless a
 		/// download is active.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -250,9 +250,9 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value ==  2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value ==  1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.NOT_SET;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
 			// Clear WRITE before informing observers, as in every handler here.

@@ -132,8 +132,8 @@ namespace DeviceDriver.AttributeComputation {
         // && binds tighter than ||, so this reads as ((DATASETSTATE == 0 || (WRITE_LOCK == 1 &&
         // mode bit 128 set)) && HMISTATELOCKING in {1, 2}) || DOWNLOAD_ACTIVE == 1.
         // DOWNLOAD_ACTIVE == 1 alone hides the attribute, whatever the other values are. Example:
-        // DATASETSTATE 3, WRITE_LOCK 1, mode 0x88, HMISTATELOCKING 2 gives INVISIBLE; the same
-        // values with HMISTATELOCKING 0 and no download give NOACCESS. Regrouping the parentheses
+        // DATASETSTATE 3, WRITE_LOCK 1, mode 0x88, HMISTATELOCKING 2 gives ReadOnly; the same
+        // values with HMISTATELOCKING 0 and no download give ReadWrite. Regrouping the parentheses
         // changes which states hide the attribute.
         if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p21, idx)).value == 0 
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p22, idx)).value == 1 
@@ -145,9 +145,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1 
             )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
         // Cleared after the handling value is written, so the attribute is never marked done
         // before it holds its new value.
@@ -175,9 +175,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
 
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
         me.AttributeInformObservers (attr, idx);
@@ -206,9 +206,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
 
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
         me.AttributeInformObservers (attr, idx);
@@ -233,9 +233,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;        
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;        
         // Runs on both branches, so the flag is cleared and observers are told even when the
         // handling value did not change.
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
@@ -262,9 +262,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
         me.AttributeInformObservers (attr, idx);
@@ -290,9 +290,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
         me.AttributeInformObservers (attr, idx);
@@ -318,9 +318,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
         me.AttributeInformObservers (attr, idx);
@@ -346,9 +346,9 @@ namespace DeviceDriver.AttributeComputation {
               ) 
         || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (p49, idx)).value == 1
         )
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.INVISIBLE;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadOnly;
         else 
-          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.NOACCESS;
+          ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
         me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
         me.AttributeInformObservers (attr, idx);

@@ -14,7 +14,7 @@ namespace DeviceDriver.AttributeComputation
 		/// download alone makes it read-only, but a DATASETSTATE of 0 does so only when
 		/// HMISTATELOCKING is 1 or 2. Example: WRITE_LOCK 1, mode 136 (136 &amp; 128 = 128),
 		/// HMISTATELOCKING 2, download 0 gives read-only; the same with mode 8 (8 &amp; 128 = 0)
-		/// gives HandlingOn. Each parameter value is cast directly, so a parameter that holds
+		/// gives ReadWrite. Each parameter value is cast directly, so a parameter that holds
 		/// another value type throws InvalidCastException here.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -25,11 +25,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			// The cyclic-changed flag is removed before observers are told, so they see the new
 			// handling value without that flag still set on the attribute.
@@ -42,7 +42,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Same read-only rule as the other handling methods here, for the LO_LO alarm-acknowledge
 		/// attribute of the analog input block. The mode bit is read from that block's MODE_BLK
 		/// actual value, while the write lock comes from the resource block. With DATASETSTATE 0
-		/// and HMISTATELOCKING 0 the result is still HandlingOn, unless a download is active.
+		/// and HMISTATELOCKING 0 the result is still ReadWrite, unless a download is active.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -52,11 +52,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Runs after the flag is removed, so observers never see the stale cyclic-changed mark
@@ -77,11 +77,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed for the slot in idx only; the other on/offline slot keeps its
@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Handling for the OUT scale units index of the PID block, with the same rule: read-only
 		/// during a download, otherwise only when HMISTATELOCKING is 1 or 2 and either DATASETSTATE
 		/// is 0 or the write lock is 1 with mode bit 128 set. Example: WRITE_LOCK 1, mode 128,
-		/// HMISTATELOCKING 1 gives read-only; with HMISTATELOCKING 3 it gives HandlingOn.
+		/// HMISTATELOCKING 1 gives read-only; with HMISTATELOCKING 3 it gives ReadWrite.
 		/// </summary>
 		private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -102,11 +102,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Kept after the flag removal so the change notification carries the new handling
@@ -125,11 +125,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the new value is stored and the flag is removed.
@@ -147,11 +147,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the flag is removed, as in the other handling methods.
@@ -170,11 +170,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed for this attribute and slot after the handling value is
@@ -193,11 +193,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Runs after the flag is removed, so the update is reported once with the new handling
@@ -217,11 +217,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed in both branches, so a recompute with an unchanged result
@@ -231,7 +231,7 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// Handling for the LO alarm acknowledge of the PID block. Example: DATASETSTATE 0,
 		/// HMISTATELOCKING 1, download 0 gives read-only; DATASETSTATE 1, WRITE_LOCK 0, download 0
-		/// gives HandlingOn.
+		/// gives ReadWrite.
 		/// </summary>
 		private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM62_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -241,11 +241,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the flag is removed, so they see the new handling
@@ -265,11 +265,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed for this attribute and idx only.
@@ -287,11 +287,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Runs after the flag is removed, as in the other handling methods.
@@ -299,7 +299,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 		/// <summary>
 		/// Handling for the DV_LO alarm acknowledge of the PID block. With DOWNLOAD_ACTIVE 0,
-		/// HMISTATELOCKING 0 always gives HandlingOn, regardless of data set state or write lock.
+		/// HMISTATELOCKING 0 always gives ReadWrite, regardless of data set state or write lock.
 		/// </summary>
 		private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -309,11 +309,11 @@ namespace DeviceDriver.AttributeComputation
 ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOff_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingOn;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the handling value is set and the flag is removed.

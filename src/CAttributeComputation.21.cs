@@ -26,12 +26,12 @@ namespace DeviceDriver.AttributeComputation
 			// is 1 and bit 128 of the block's actual mode is set, and only if the display locking
 			// state is 1 or 2 as well. An active download (value 1) makes it read-only regardless
 			// of those conditions. Every other combination leaves it readable and writable. For
-			// example, dataset state 3, write lock 1, actual mode 128 and locking state 2 give Rd.
-			// The same inputs with locking state 0 give RdWr.
+			// example, dataset state 3, write lock 1, actual mode 128 and locking state 2 give ReadOnly.
+			// The same inputs with locking state 0 give ReadWrite.
 			if ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1)||(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)))||(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.Rd;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.ReadOnly;
 			else
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.RdWr;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.ReadWrite;
 
 			// The Uncertain flag is cleared only after the new handling value is stored, so
 			// observers never see a settled flag over the old value.
@@ -53,9 +53,9 @@ namespace DeviceDriver.AttributeComputation
 			// change to that rule has to be made in both methods or the two parameters of one
 			// block will disagree.
 			if ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1)||(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)))||(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.Rd;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.ReadOnly;
 			else
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.RdWr;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.ReadWrite;
 
 			// The flag is cleared after the assignment for the same ordering reason as the other
 			// computations.

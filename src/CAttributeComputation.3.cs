@@ -32,9 +32,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -70,9 +70,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -103,9 +103,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -136,9 +136,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -169,9 +169,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -200,9 +200,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -232,9 +232,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -263,9 +263,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -294,9 +294,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -325,9 +325,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -355,9 +355,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -386,9 +386,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 
@@ -416,9 +416,9 @@ namespace DeviceDriver.AttributeComputation
 				||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)eConstEnum1._true
 			  )
 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndReadonly;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 			else
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHndFreelyModifiable;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
 
 

@@ -94,13 +94,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             // The recompute flag is cleared only after the new handling has been stored and before
             // observers are informed. An observer that reads the attribute during notification
@@ -194,13 +194,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -288,13 +288,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -382,13 +382,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -476,13 +476,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -570,13 +570,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -663,13 +663,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -757,13 +757,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -851,13 +851,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -945,13 +945,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -1038,13 +1038,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -1136,13 +1136,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,
@@ -1232,13 +1232,13 @@ namespace DeviceDriver.AttributeComputation
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingNOT_WRITEABLE;
+                ).value = eHandling.ReadOnly;
             else
                 (
                     (CAttrValueHandling)(
                         me.AttributeGetValue(attr, idx)
                     )
-                ).value = eHandling.handlingDEFAULT_WRITABLE;
+                ).value = eHandling.ReadWrite;
 
             me.AttributeDelFlags(
                 attr, idx,

@@ -6,7 +6,7 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Works out the handling attribute of the channel 2 pipe standard for the dataset selected
-        /// by idx. It writes either HANDLING_UNVERIFIED or ENABLED and never any other handling
+        /// by idx. It writes either ReadOnly or ReadWrite and never any other handling
         /// value. The same rule is repeated in each method below, so a change to the rule has to be
         /// made in all of them to keep the channel 2 settings consistent.
         /// </summary>
@@ -15,21 +15,21 @@ namespace DeviceDriver.AttributeComputation
             // The condition groups as ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && bit 0x80 of
             // MODE_BLK2_ACTUAL set)) && HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1,
             // because && binds tighter than ||. A download in progress therefore turns handling to
-            // HANDLING_UNVERIFIED on its own, whatever the other values are. A dataset state of 0,
+            // ReadOnly on its own, whatever the other values are. A dataset state of 0,
             // or a write lock with the mode bit, counts only while the display locking is 1 or 2.
-            // For example, DATASETSTATE 0, HMISTATELOCKING 0 and DOWNLOAD_ACTIVE 0 give ENABLED.
+            // For example, DATASETSTATE 0, HMISTATELOCKING 0 and DOWNLOAD_ACTIVE 0 give ReadWrite.
             // DATASETSTATE 1, WRITE_LOCK 1, mode 0x80, HMISTATELOCKING 2 and DOWNLOAD_ACTIVE 0
-            // give HANDLING_UNVERIFIED. The mode bit is tested with a bitwise AND, so any other
+            // give ReadOnly. The mode bit is tested with a bitwise AND, so any other
             // bits in the actual mode do not change the result. Every parameter is read with the
             // same idx, so online and offline datasets are judged separately. HMISTATELOCKING is
             // fetched twice, and both reads are expected to return the same value.
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // The update flag is cleared only after the new value is stored, so anything that
             // checks the flag will not see it cleared while the old handling is still in place.
@@ -47,11 +47,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Cleared before notifying, for the same reason as in the pipe standard method.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -59,18 +59,18 @@ namespace DeviceDriver.AttributeComputation
         }
         /// <summary>
         /// Handling of the channel 2 pipe material. Same rule: a download always gives
-        /// HANDLING_UNVERIFIED, and the other locks count only together with display locking 1 or
+        /// ReadOnly, and the other locks count only together with display locking 1 or
         /// 2.
         /// </summary>
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM35_PROCPARAPIPEMATERIAL2_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // The flag must be cleared before observers run, so that they see a finished
             // computation.
@@ -84,11 +84,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Clearing comes before notifying here too.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -101,11 +101,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Observers must be told after the flag is cleared.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -118,11 +118,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order as the other methods: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -135,11 +135,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -152,11 +152,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -169,11 +169,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -186,11 +186,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -203,11 +203,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -220,11 +220,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
@@ -237,11 +237,11 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && (((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value) & ((uint)(128))) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HANDLING_UNVERIFIED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ENABLED;
+                ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);

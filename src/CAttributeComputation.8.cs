@@ -28,12 +28,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Both branches assign the handling, so once the condition has been evaluated the
                 // value is always defined. That is why the undefined flag is cleared without a
@@ -64,12 +64,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes, so after this method the attribute never reports an
                 // undefined handling for this idx.
@@ -95,12 +95,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Runs only if every cast in the condition succeeded. An exception there skips
                 // both this line and the notification.
@@ -127,12 +127,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // The flag is cleared even when the handling is NotSupported, because NotSupported
                 // is a defined result.
@@ -157,12 +157,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes after the handling is written.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -186,12 +186,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Both branches set the handling, so clearing the flag is always correct here.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -215,12 +215,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared after the handling assignment so the flag never marks a value that has
                 // just been set.
@@ -246,12 +246,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -275,12 +275,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Both branches wrote the handling, so the value is defined from here on.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -304,12 +304,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -333,12 +333,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -362,12 +362,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
@@ -391,12 +391,12 @@ namespace DeviceDriver.AttributeComputation
                     || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     /* action if (well-)formedness condition is violated */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_NotSupported;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
                     /* action if well-formedness condition is fulfilled */
-                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_Normal;
+                    ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
                 me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);

@@ -9,8 +9,8 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Sets the handling attribute for PROCPARAPIPESOUNDVELOCITY1 to readOnly when the lock
-		/// rule below holds, and to readWrite otherwise. All reads and the write use the same idx,
+		/// Sets the handling attribute for PROCPARAPIPESOUNDVELOCITY1 to ReadOnly when the lock
+		/// rule below holds, and to ReadWrite otherwise. All reads and the write use the same idx,
 		/// so online and offline data are judged separately. Each read must return the class named
 		/// in its cast. Otherwise the as-cast yields null and the .value access throws, so neither
 		/// the flag nor the observers are updated.
@@ -22,7 +22,7 @@ namespace DeviceDriver.AttributeComputation
 			// WRITE_LOCK == 1 with bit 0x80 set in the actual block mode. The second half is an
 			// HMI state locking of exactly 1 or 2; any other value, such as 0 or 3, makes the left
 			// side false. Example: state 1, WRITE_LOCK 1, mode 0x88 gives 0x88 & 0x80 = 0x80, so
-			// with locking 2 the result is readOnly. Short-circuiting means WRITE_LOCK and the
+			// with locking 2 the result is ReadOnly. Short-circuiting means WRITE_LOCK and the
 			// mode are not read when the state is 0. DOWNLOAD_ACTIVE is read only when the left
 			// side is false.
 			if (    (    (    (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0
@@ -37,11 +37,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			// This runs on both branches. The handling now holds a computed value, so the
 			// emptyValue flag is cleared before anyone is told.
@@ -59,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Example: state 1, WRITE_LOCK 0 and locking 1 make the left side false, yet
-			// DOWNLOAD_ACTIVE 1 still yields readOnly.
+			// DOWNLOAD_ACTIVE 1 still yields ReadOnly.
 			if (    (    (    (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0
 					  || (    (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1
 						   && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx) as CAttrValueBitEnum1).value & 128) != 0
@@ -72,11 +72,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Example: state 0 with locking 0 yields readWrite unless a download is active, because
+			// Example: state 0 with locking 0 yields ReadWrite unless a download is active, because
 			// the locking check is ANDed with the state check.
 			if (    (    (    (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0
 					  || (    (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1
@@ -102,11 +102,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -130,11 +130,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -158,11 +158,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -186,11 +186,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -214,11 +214,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -242,11 +242,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -270,11 +270,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -298,11 +298,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -326,11 +326,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -354,11 +354,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
@@ -382,11 +382,11 @@ namespace DeviceDriver.AttributeComputation
 				 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
 			   )
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readOnly;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 			}
 			else
 			{
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.readWrite;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
 			me.AttributeInformObservers(attr, idx);
