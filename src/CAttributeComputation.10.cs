@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 // Both branches have written the handling before this, so INVALID is never cleared
                 // on an unset value.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are notified only after both the value and the flag are final.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -57,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -102,7 +102,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -129,7 +129,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 // This runs after either branch has written the handling, so INVALID is cleared
                 // only on a current value.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told last, so they find the new handling with the invalid flag
                 // already gone.
                 me.AttributeInformObservers(attr, idx);
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -264,7 +264,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -287,7 +287,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -309,7 +309,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -331,7 +331,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -353,7 +353,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.fATTR_FLAGS_INVALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

@@ -6,8 +6,6 @@ using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
 using eEnum1 = System.Byte;
 using eBitEnum1 = System.Byte;
-using Handling_Param = global::Types.eHandling;
-using AttrFlag = global::Types.tAttributeFlags;
 
 //IAttributeComputationDirect_ForDDMethods: UPDATE AT
 namespace DeviceDriver.AttributeComputation
@@ -38,15 +36,15 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      // The Immutable flag is cleared on every pass, whichever handling was chosen, so both
+      // The Dirty flag is cleared on every pass, whichever handling was chosen, so both
       // branches leave the attribute in the same flag state.
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Observers are informed last, after the handling and the flags are both set, so a listener
       // reading the attribute sees the finished result rather than the handling without the flag
       // change.
@@ -69,14 +67,14 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
       // The flag is cleared on both branches, as in the first sensor configuration attribute.
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Notification comes after the handling and flag are final.
       me.AttributeInformObservers(attr, idx);
     }
@@ -96,13 +94,13 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -121,13 +119,13 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -147,13 +145,13 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -171,13 +169,13 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -195,13 +193,13 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -220,13 +218,13 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }    
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     #region from UdmSrvTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED
@@ -245,14 +243,14 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (eEnum1)1
       ) //1001-0100 0010 0010 1100
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }
       // The flag is cleared regardless of the branch taken, matching the sensor attributes.
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Observers see the handling only after the flag change.
       me.AttributeInformObservers(attr, idx);
     }
@@ -278,19 +276,19 @@ namespace DeviceDriver.AttributeComputation
         // test fails, the else branch below gives ReadWrite whatever the locking value is.
         if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)HmiStateLocking.Service)
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
         }
         else 
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
         }      
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }
       // The flag is cleared on all three paths, both inner branches and the outer else.
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Notification comes after the handling and flag are final, as in the other attributes.
       me.AttributeInformObservers(attr, idx);
     }
@@ -311,18 +309,18 @@ namespace DeviceDriver.AttributeComputation
         // Locking value 1 does not lock this attribute; only Service does.
         if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)HmiStateLocking.Service)
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
         }
         else 
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
         }      
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion //UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1
@@ -343,18 +341,18 @@ namespace DeviceDriver.AttributeComputation
         // write-lock test holds.
         if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)HmiStateLocking.Service)
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
         }
         else 
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
         }      
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion //UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1
@@ -373,18 +371,18 @@ namespace DeviceDriver.AttributeComputation
         // Only Service locking makes this read-only within the outer test.
         if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)HmiStateLocking.Service)
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
         }
         else 
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
         }      
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion //UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1
@@ -404,18 +402,18 @@ namespace DeviceDriver.AttributeComputation
         // Only Service locking makes this read-only within the outer test.
         if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (eEnum1)HmiStateLocking.Service)
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadOnly;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
         }
         else 
         {
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
         }      
       }
       else 
       {
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)Handling_Param.ReadWrite;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       }
-      me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttrFlag.Immutable);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion //UdmSrvTB_0_PARAM22_SERVICESONICGAINAMP1

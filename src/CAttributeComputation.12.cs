@@ -47,7 +47,7 @@ namespace DeviceDriver.AttributeComputation
            // The flag is cleared after the handling is written and before observers run, so
            // observers see the new value with the flag already removed. Both branches reach this
            // line; neither returns early.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Both branches reach this call, so observers are notified even when the handling
            // equals its previous value.
            me.AttributeInformObservers(attr, idx);
@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            me.AttributeInformObservers(attr, idx);
         }
 
@@ -79,7 +79,7 @@ namespace DeviceDriver.AttributeComputation
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            me.AttributeInformObservers(attr, idx);
         }
 
@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            me.AttributeInformObservers(attr, idx);
         }
 
@@ -109,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            me.AttributeInformObservers(attr, idx);
         }
 
@@ -124,7 +124,7 @@ namespace DeviceDriver.AttributeComputation
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            me.AttributeInformObservers(attr, idx);
         }
 
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
            else
                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            me.AttributeInformObservers(attr, idx);
         }
 
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
          
             // The flag is cleared before observers are notified, so they see it removed along with
             // the new handling.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             // Both branches reach this call, so observers are notified even when the handling did
             // not change.
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // The flag is cleared before observers are notified, so they see it removed along with
             // the new handling.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -217,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
                    eHandling.ReadWrite;
 
          
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
         }
@@ -242,7 +242,7 @@ namespace DeviceDriver.AttributeComputation
                    eHandling.ReadWrite;
 
          
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
         }
@@ -265,7 +265,7 @@ namespace DeviceDriver.AttributeComputation
                    eHandling.ReadWrite;
 
          
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
         }
@@ -288,7 +288,7 @@ namespace DeviceDriver.AttributeComputation
                    eHandling.ReadWrite;
 
          
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
         }
@@ -311,7 +311,7 @@ namespace DeviceDriver.AttributeComputation
                    eHandling.ReadWrite;
 
          
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
         }
@@ -334,7 +334,7 @@ namespace DeviceDriver.AttributeComputation
                    eHandling.ReadWrite;
 
          
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlagPassOutputContradiction);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
         }

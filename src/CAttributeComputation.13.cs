@@ -32,7 +32,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_cil_h
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Runs only after the handling is written, so the cleared mistrust flag never sits on the
   // previous value. Only mistrust_on is removed and other flags are kept.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Comes last so that observers read the new handling with mistrust already cleared.
   me.AttributeInformObservers(attr,idx);
 }
@@ -48,7 +48,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVA
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Cleared after the handling is written, never before, so a trusted flag always goes with the
   // new value.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Observers are told only once both the value and the flag are final.
   me.AttributeInformObservers(attr,idx);
 }
@@ -62,7 +62,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_handl
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Follows the assignment, so the flag never marks a value that is about to change.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Notifies after the flag change so observers see a consistent state.
   me.AttributeInformObservers(attr,idx);
 }
@@ -76,7 +76,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMA
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Removes only mistrust_on, and only after the new handling is set.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Last step, so observers see the final handling.
   me.AttributeInformObservers(attr,idx);
 }
@@ -90,7 +90,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVA
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Ordered after the write so the trusted state always describes the new handling.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Observers are told only after value and flag are both set.
   me.AttributeInformObservers(attr,idx);
 }
@@ -104,7 +104,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_c
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Cleared after the assignment, never before it.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Final notification once the handling is settled.
   me.AttributeInformObservers(attr,idx);
 }
@@ -118,7 +118,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM27_HMIASSIGNLINEADD_ci
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Removes mistrust_on only after the new handling exists.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Observers see the final value with the flag cleared.
   me.AttributeInformObservers(attr,idx);
 }
@@ -132,7 +132,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVA
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Follows the write so a cleared flag always matches the current handling.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Notification comes last for a consistent view.
   me.AttributeInformObservers(attr,idx);
 }
@@ -146,7 +146,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_ha
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Only mistrust_on is cleared, and only after the handling is written.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Observers are told after value and flag are final.
   me.AttributeInformObservers(attr,idx);
 }
@@ -160,7 +160,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_c
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Cleared after the assignment so the trusted state never covers an old value.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Last step, after value and flag.
   me.AttributeInformObservers(attr,idx);
 }
@@ -174,7 +174,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTAD
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Removes mistrust_on only once the new handling is in place.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Observers read the final handling.
   me.AttributeInformObservers(attr,idx);
 }
@@ -188,7 +188,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVA
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Ordered after the write, never before.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Notification once value and flag are settled.
   me.AttributeInformObservers(attr,idx);
 }
@@ -201,7 +201,7 @@ private static void StartCompute_attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_ci
   if((    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int) DDC_addons.eLOCAL4.eDatasetValid    || (    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int) resource_block_2.eEIO_PARAX_WRITE_LOCK.eEvent_dispatcher_is_not_locking    && (((DeviceDriver.Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int) DisplayTB_0.eEIO_PARAX_MODE_BLK.eLocal_Override) != 0))    && ( ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockEditing    ||    ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int) DisplayTB_0.eHMISTATELOCKING.eHMIStateLockView)    || ((DeviceDriver.Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int) DTMObjects_0.eLOCAL1.eDownload_active)  ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
   else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
   // Cleared only after the handling is written, so the flag matches the new value.
-  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.mistrust_on);
+  me.AttributeDelFlags(attr,idx, global::Types.tAttributeFlags.Dirty);
   // Last step, so observers see the final handling with mistrust cleared.
   me.AttributeInformObservers(attr,idx);
 }

@@ -32,7 +32,7 @@ namespace DeviceDriver.AttributeComputation
             // The non-writeable flag is cleared on every run, whichever branch was taken.
             // Read-only is therefore expressed only through the disabled handling value, not
             // through this flag.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told only after both the handling value and the flag are final, so
             // they never see a half-updated state. Moving this call above either step would
             // publish a stale value.
@@ -51,7 +51,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -83,7 +83,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -99,7 +99,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -129,7 +129,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -196,7 +196,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -211,7 +211,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -226,7 +226,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlg_ParamNonWriteable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

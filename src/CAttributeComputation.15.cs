@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The value is set before the computing flag is cleared, so the attribute never
             // appears finished while it still holds the old handling.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told last, so they see both the new handling and the cleared computing
             // flag.
             me.AttributeInformObservers(attr, idx);
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // The flag is cleared only after the handling value has been written.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are notified after the flag is cleared, so they never see a computing
             // attribute.
             me.AttributeInformObservers(attr, idx);
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -192,7 +192,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -240,7 +240,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -265,7 +265,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -289,7 +289,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -313,7 +313,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -339,7 +339,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.ReadWrite;
             }
             // Clear computing only after the result has been stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.kAttributeFlagComputing);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, so observers read the final state.
             me.AttributeInformObservers(attr, idx);
         }

@@ -49,7 +49,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Observers are told only after the handling value is written and the
           // decoupled-observation flag is removed, so they are notified with the flag already
           // gone.
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Notify only after the value is stored and the flag is cleared, so observers read the
           // new handling.
           me.AttributeInformObservers(attr, idx);
@@ -102,7 +102,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // The flag is cleared before notification, in the same order as the other handling
           // computations.
           me.AttributeInformObservers(attr, idx);
@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Observers see the handling value only after it has been written here.
           me.AttributeInformObservers(attr, idx);
         }
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Notify last, so the stored handling and the cleared flag are both in place.
           me.AttributeInformObservers(attr, idx);
         }
@@ -177,7 +177,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Clearing the flag and then notifying keeps the same order as every other handling
           // method.
           me.AttributeInformObservers(attr, idx);
@@ -201,7 +201,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Observers are informed once per computation, after the value is set.
           me.AttributeInformObservers(attr, idx);
         }
@@ -225,7 +225,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // The notification follows the write, so observers never see an outdated handling from
           // this call.
           me.AttributeInformObservers(attr, idx);
@@ -250,7 +250,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Flag removal comes before the observer call.
           me.AttributeInformObservers(attr, idx);
         }
@@ -273,7 +273,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Notify after the value is stored.
           me.AttributeInformObservers(attr, idx);
         }
@@ -296,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Flag removal and notification close every handling computation in this order.
           me.AttributeInformObservers(attr, idx);
         }
@@ -322,7 +322,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Observers are informed after the handling is written.
           me.AttributeInformObservers(attr, idx);
         }
@@ -346,7 +346,7 @@ namespace DeviceDriver.AttributeComputation
           //---------------------
           // On Last lines:
           //---------------------
-          me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_DecoupledObservation);
+          me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
           // Notify last, after the flag is cleared.
           me.AttributeInformObservers(attr, idx);
         }

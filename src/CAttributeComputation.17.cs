@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
             // The handling has just been computed, so the invalid-calculated flag is removed
             // before anyone is told. Informing first would let observers see the new handling
             // still flagged as invalid.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // This comes last so observers read both the new handling and the cleared flag in one
             // consistent state.
             me.AttributeInformObservers(attr, idx);
@@ -62,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -81,7 +81,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -163,7 +163,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -202,7 +202,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -260,7 +260,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -279,7 +279,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             };
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlags__invalidcalculated);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

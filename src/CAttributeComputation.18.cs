@@ -12,7 +12,7 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Sets this attribute's handling to read-only or enabled for the data set chosen by idx.
-        /// It then clears ComputeUnacceptable and notifies observers. Every method in this file
+        /// It then clears Dirty and notifies observers. Every method in this file
         /// repeats the same rule, and only the block whose actual mode is tested differs.
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -40,7 +40,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared in both branches and only after the handling is written, so the
             // attribute counts as computed whichever result was chosen.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told last, once value and flags are final, so a handler that reads the
             // attribute back sees the new handling.
             me.AttributeInformObservers(attr, idx);
@@ -71,7 +71,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // Clearing must stay after the assignment so that no observer sees the flag gone while
             // the old handling is still in place.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -147,9 +147,9 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            // Done for both outcomes, so a recompute always leaves ComputeUnacceptable cleared for
+            // Done for both outcomes, so a recompute always leaves Dirty cleared for
             // this idx.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -268,7 +268,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -291,7 +291,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -314,7 +314,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -342,7 +342,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             }
             // Keep this between the assignment and the notification, as in the methods above.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputeUnacceptable);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // The notification is sent on every call, even when the handling did not change.
             me.AttributeInformObservers(attr, idx);
         }

@@ -29,7 +29,7 @@ namespace DeviceDriver.AttributeComputation {
 
 			// The value is written before the flag is cleared and observers are told, so observers
 			// only ever read the new handling.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notify last, after both the value and the flags are final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -48,8 +48,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Keep this order: store value, clear WRITE, then notify.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Keep this order: store value, clear Dirty, then notify.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -67,8 +67,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Clear WRITE only after the handling value is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Clear Dirty only after the handling value is stored.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -87,7 +87,7 @@ namespace DeviceDriver.AttributeComputation {
 			
 
 			// Observers must be informed after the flag change, not before.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -105,8 +105,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Store value, clear WRITE, notify; observers rely on this order.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Store value, clear Dirty, notify; observers rely on this order.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -124,8 +124,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Clear WRITE after the value is set so the attribute is not left flagged.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Clear Dirty after the value is set so the attribute is not left flagged.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation {
 			
 
 			// Notify only after value and flags are both final.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -162,8 +162,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Same order as block 6: value, then WRITE cleared, then notify.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Same order as block 6: value, then Dirty cleared, then notify.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -180,8 +180,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Clear WRITE only after the new handling is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Clear Dirty only after the new handling is stored.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -199,8 +199,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Store value, clear WRITE, notify, in that order.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Store value, clear Dirty, notify, in that order.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation {
 			
 
 			// Flags change after the value so observers see a consistent state.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -237,7 +237,7 @@ namespace DeviceDriver.AttributeComputation {
 			
 
 			// Notify comes last, after value and flags.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -255,8 +255,8 @@ namespace DeviceDriver.AttributeComputation {
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			
 
-			// Clear WRITE before informing observers, as in every handler here.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.WRITE);
+			// Clear Dirty before informing observers, as in every handler here.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
     }

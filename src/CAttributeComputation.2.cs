@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation {
         
         // The flag is cleared before observers are told, so they already see the attribute as no
         // longer pending a driver update when they read it.
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       private static void StartCompute_attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation {
           case 28: ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 128; break;
         }        
         
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       private static void StartCompute_attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation {
           case 28: ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 128; break;
         }
         
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation {
         
         // Cleared after the handling value is written, so the attribute is never marked done
         // before it holds its new value.
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -179,7 +179,7 @@ namespace DeviceDriver.AttributeComputation {
         else 
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
 
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -210,7 +210,7 @@ namespace DeviceDriver.AttributeComputation {
         else 
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
 
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -238,7 +238,7 @@ namespace DeviceDriver.AttributeComputation {
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;        
         // Runs on both branches, so the flag is cleared and observers are told even when the
         // handling value did not change.
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -266,7 +266,7 @@ namespace DeviceDriver.AttributeComputation {
         else 
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -294,7 +294,7 @@ namespace DeviceDriver.AttributeComputation {
         else 
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -322,7 +322,7 @@ namespace DeviceDriver.AttributeComputation {
         else 
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       /// <summary>
@@ -350,7 +350,7 @@ namespace DeviceDriver.AttributeComputation {
         else 
           ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.ReadWrite;
         
-        me.AttributeDelFlags (attr, idx, tAttributeFlags.DEVICEDRIVERUPDATE);
+        me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
       }
       

@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// The cyclic-changed flag is removed before observers are told, so they see the new
 			// handling value without that flag still set on the attribute.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed in both branches, even when the handling value has not
 			// changed.
 			me.AttributeInformObservers(attr, idx);
@@ -58,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Runs after the flag is removed, so observers never see the stale cyclic-changed mark
 			// together with the new value.
 			me.AttributeInformObservers(attr, idx);
@@ -83,7 +83,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed for the slot in idx only; the other on/offline slot keeps its
 			// previous handling.
 			me.AttributeInformObservers(attr, idx);
@@ -108,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Kept after the flag removal so the change notification carries the new handling
 			// value.
 			me.AttributeInformObservers(attr, idx);
@@ -131,7 +131,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the new value is stored and the flag is removed.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the flag is removed, as in the other handling methods.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed for this attribute and slot after the handling value is
 			// final.
 			me.AttributeInformObservers(attr, idx);
@@ -199,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Runs after the flag is removed, so the update is reported once with the new handling
 			// value.
 			me.AttributeInformObservers(attr, idx);
@@ -223,7 +223,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed in both branches, so a recompute with an unchanged result
 			// still notifies them.
 			me.AttributeInformObservers(attr, idx);
@@ -247,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the flag is removed, so they see the new handling
 			// value.
 			me.AttributeInformObservers(attr, idx);
@@ -271,7 +271,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed for this attribute and idx only.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -293,7 +293,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Runs after the flag is removed, as in the other handling methods.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -315,7 +315,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlagCyclicChanged); // it is no more needed, new handling value will be transmitted
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // it is no more needed, new handling value will be transmitted
 			// Observers are informed after the handling value is set and the flag is removed.
 			me.AttributeInformObservers(attr, idx);
 		}

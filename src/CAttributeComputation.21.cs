@@ -33,9 +33,9 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.ReadWrite;
 
-			// The Uncertain flag is cleared only after the new handling value is stored, so
+			// The Dirty flag is cleared only after the new handling value is stored, so
 			// observers never see a settled flag over the old value.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are told last so that the value and the flags they read are already final.
 			// Moving this call above the assignment would publish the stale handling.
 			me.AttributeInformObservers(attr, idx);
@@ -59,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The flag is cleared after the assignment for the same ordering reason as the other
 			// computations.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so that watchers read the finished handling value.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -78,9 +78,9 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
-			// The Uncertain flag is cleared even though no device value other than block error was
+			// The Dirty flag is cleared even though no device value other than block error was
 			// consulted.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed after the value and flags are settled.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -100,9 +100,9 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
-			// The Uncertain flag is cleared after the boolean is stored so the result counts as
+			// The Dirty flag is cleared after the boolean is stored so the result counts as
 			// settled.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Watchers are notified last, once the value and flags are final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -122,7 +122,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are told after the value and flags are complete.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -141,8 +141,8 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
-			// The Uncertain flag is cleared once the validity is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			// The Dirty flag is cleared once the validity is stored.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the result is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification follows the final value.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the assignment.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -202,8 +202,8 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
-			// The Uncertain flag is cleared once validity is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			// The Dirty flag is cleared once validity is stored.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed after the value is final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Watchers are told last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the assignment.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -261,7 +261,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the result is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -281,7 +281,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -301,7 +301,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the assignment.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -321,7 +321,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the result is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Watchers are told last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -340,7 +340,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -359,7 +359,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the assignment.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -378,7 +378,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the result is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -398,7 +398,7 @@ namespace DeviceDriver.AttributeComputation
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
 			// The flag is cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -425,9 +425,9 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value=false;
 
-			// The Uncertain flag is cleared on both the instantiated and the non-instantiated
+			// The Dirty flag is cleared on both the instantiated and the non-instantiated
 			// path.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Uncertain);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified in both cases, after the value is final.
 			me.AttributeInformObservers(attr, idx);
 		}

@@ -46,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
 			else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			// The new flag is cleared before observers are told, so a listener never sees the
 			// attribute still marked as new once the value is set.
-			me.AttributeDelFlags ( attr, idx, tAttributeFlags.NEW_ATTRIBUTE  );
+			me.AttributeDelFlags ( attr, idx, tAttributeFlags.Dirty  );
 			// Observers are informed every time, even when the computed value has not changed.
 			me.AttributeInformObservers (attr, idx);
         }
@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
 			else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			// Clearing the new flag comes after the value is written and before the notification,
 			// the same order as in every other method here.
-			me.AttributeDelFlags ( attr, idx, tAttributeFlags.NEW_ATTRIBUTE  );
+			me.AttributeDelFlags ( attr, idx, tAttributeFlags.Dirty  );
 			me.AttributeInformObservers (attr, idx);
         }
 		/// <summary>
@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			// The value is written first, then the flag is cleared, then observers are told.
 			// Keeping this order means listeners read the final value.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -108,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -124,7 +124,7 @@ namespace DeviceDriver.AttributeComputation
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -140,7 +140,7 @@ namespace DeviceDriver.AttributeComputation
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -157,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
 					&& ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx)).value  != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -197,7 +197,7 @@ namespace DeviceDriver.AttributeComputation
 					&& ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx)).value  != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -214,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
 					&& ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx)).value  != 0)  ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -234,7 +234,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -275,7 +275,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -293,7 +293,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -314,7 +314,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -334,7 +334,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -355,7 +355,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
 		
@@ -377,7 +377,7 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else ((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			} else	((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.NEW_ATTRIBUTE );
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers (attr, idx);
 		}
     }

@@ -9,7 +9,6 @@ using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Constraints;
 using DeviceDriver.MethodComputation;
 using DeviceDriver.Types;
-using tAFValues = global::Types.tAttributeFlags;
 
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
@@ -32,10 +31,10 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        // The valid flag (the Dirty flag) is cleared only after the new boolean has been stored.
+        // The Dirty flag is cleared only after the new boolean has been stored.
         // Observers that react to the change then see the value just computed marked up to date,
         // and never a stale one.
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         // Observers are notified last, once both the value and the flags are final, so a listener
         // that reads the attribute gets the result just computed.
         me.AttributeInformObservers (attr, idx);
@@ -61,7 +60,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         }
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -84,7 +83,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         }
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM51_PROCPARALIQUID2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -99,7 +98,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -111,7 +110,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -123,7 +122,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -135,7 +134,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -147,7 +146,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -159,7 +158,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -172,8 +171,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         // This method keeps the same order as its siblings, storing the value first, then clearing
-        // the valid flag, then notifying observers.
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        // the Dirty flag, then notifying observers.
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -185,7 +184,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -203,7 +202,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -215,7 +214,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = true;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM66_SENSSONICPARASENSORPOSITION2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -227,7 +226,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -251,7 +250,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         }
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -267,7 +266,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -282,7 +281,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -295,7 +294,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -311,7 +310,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
     private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2_cil_validity_attr (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -325,7 +324,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
         else
             ((CAttrValueBoolean) (me.AttributeGetValue (attr, idx))).value = false;
-        me.AttributeDelFlags (attr, idx ,(tAttributeFlags) tAFValues.valid);
+        me.AttributeDelFlags (attr, idx ,tAttributeFlags.Dirty);
         me.AttributeInformObservers (attr, idx);
     }
 }

@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -73,7 +73,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -209,7 +209,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -245,7 +245,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -277,7 +277,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -309,7 +309,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -342,7 +342,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -372,7 +372,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -402,7 +402,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -432,7 +432,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -462,7 +462,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -488,7 +488,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -522,7 +522,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -556,7 +556,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -590,7 +590,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -620,7 +620,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -650,7 +650,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }
@@ -680,7 +680,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       // remove the topological validity flag in attribute flags
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INVALID_TOPOLOGY );
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty );
       // force observers to be informed about attribute change
       me.AttributeInformObservers(attr, idx);
     }

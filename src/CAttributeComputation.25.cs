@@ -37,9 +37,9 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				// Clearing hasInvalidValue must come after the boolean is written, so observers
+				// Clearing Dirty must come after the boolean is written, so observers
 				// notified next see a settled value rather than one still marked invalid.
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				// Observers are informed on every evaluation, even when the computed value is
 				// unchanged.
 				me.AttributeInformObservers(attr, idx);
@@ -68,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -117,7 +117,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -188,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -214,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -240,7 +240,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -265,7 +265,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -290,7 +290,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -315,7 +315,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -335,7 +335,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -362,7 +362,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -381,7 +381,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -407,7 +407,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -427,7 +427,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -447,7 +447,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -473,7 +473,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -494,7 +494,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -523,7 +523,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -549,7 +549,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 				}
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hasInvalidValue);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}

@@ -36,7 +36,7 @@ namespace DeviceDriver.AttributeComputation
             // the attribute marked valid while it still holds the old value. Every path through
             // the if/else writes the boolean, so clearing it here is always preceded by a fresh
             // value.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are notified last, after both the value and the flags are final.
             // Reordering this above the flag removal would let observers read an attribute still
             // marked invalid.
@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -150,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -214,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -246,7 +246,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -278,7 +278,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -310,7 +310,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -340,7 +340,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -362,7 +362,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -382,7 +382,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -400,7 +400,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -418,7 +418,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -440,7 +440,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -464,7 +464,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -485,7 +485,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -506,7 +506,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

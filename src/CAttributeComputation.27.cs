@@ -24,7 +24,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_validi
 	// The output fault flag is cleared only after a value has been written, so the attribute is
 	// never left without a fault while still holding a stale result. Every method in this region
 	// ends with the same two steps, in this order.
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	// Observers are notified last, so they see both the new value and the cleared fault flag.
 	// Swapping these two calls would let an observer read the old flag state.
 	me.AttributeInformObservers(attr,idx);
@@ -39,7 +39,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_v
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -54,7 +54,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_ci
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -68,7 +68,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_validity_
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -81,7 +81,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_vali
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -95,7 +95,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINF
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -109,7 +109,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_valid
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -122,7 +122,7 @@ static void StartCompute_attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -135,7 +135,7 @@ static void StartCompute_attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_validity_attr(CAttr
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -151,7 +151,7 @@ static void StartCompute_attrIdx_TotTB_0_PARAM16_TOTASSIGNGASGROUP_1_cil_validit
 		else
     		((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -164,7 +164,7 @@ static void StartCompute_attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_validity_attr(CAttr
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -177,7 +177,7 @@ static void StartCompute_attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_validity_attr(CAttr
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -190,7 +190,7 @@ static void StartCompute_attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_validity_attr(CA
     else
 		((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -203,7 +203,7 @@ static void StartCompute_attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_validity_attr(CAt
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -218,7 +218,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU185_DTM_SIMULATION_FUNCTIONBLO
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -232,7 +232,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU188_DTM_IOBlock_MENU_cil_valid
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -246,7 +246,7 @@ static void StartCompute_attrIdx_DTMObjects_0_METHOD8_set_Access_Mode_cil_validi
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -260,7 +260,7 @@ static void StartCompute_attrIdx_DTMObjects_0_METHOD9_post_edit_sysunitflowspeed
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -270,7 +270,7 @@ static void StartCompute_attrIdx_DTMObjects_0_METHOD10_post_edit_sysunitvolflow_
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -280,7 +280,7 @@ static void StartCompute_attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitnominald
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -290,7 +290,7 @@ static void StartCompute_attrIdx_DTMObjects_0_METHOD12_post_edit_sysunittemperat
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -300,7 +300,7 @@ static void StartCompute_attrIdx_DTMObjects_0_METHOD13_post_edit_sysunitcinvisco
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 
@@ -314,7 +314,7 @@ static void StartCompute_attrIdx_DTMObjects_0_LOCAL5_DEV_TYPE_cil_validity_attr(
     else
     	((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr,idx))).value=false;
 
-	me.AttributeDelFlags(attr,idx,tAttributeFlags.flags_OutputFault);
+	me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr,idx);
 }
 

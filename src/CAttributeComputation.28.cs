@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2u) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3u))
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(6, 6, tListItemFlags.Inactive);
       // The observer call stays after every flag change so no one reads a partly computed list.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value != 0u) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value != 0u))
     ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(0, 0, tListItemFlags.Inactive);  // m_mit wird damit auch das 1. evtl inaktiv geschaltet
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(1, 1, tListItemFlags.Inactive);  // 1 - Ch2 Temp
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -59,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
         if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value != 0u) && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value != 0u))
           ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 2, tListItemFlags.Inactive);
      }
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx_DTMObjects_0_MENU11_SupervisionMenu_Menu_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(1, 1, tListItemFlags.Inactive);
 
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 2, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx))).value == 1u))
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value != 0u))
           ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(0, 0, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -104,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 2, tListItemFlags.Inactive);
    if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2u))
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(3, 4, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value > 0u)
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(1, 1, tListItemFlags.Inactive);
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 3, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
       // to 2 are always marked. With all three at 0, item 3 keeps its reset state.
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx))).value != 0u) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx))).value != 0u) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, idx))).value != 0u))
 	((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(3, 3, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
       // Item 1 follows only totalizer assignment 1; item 0 is always marked.
       if (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx))).value != 0u)
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(1, 1, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -150,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
       // Item 1 follows only totalizer assignment 2; item 0 is always marked.
       if (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx))).value != 0u)
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(1, 1, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -161,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
       // Item 1 follows only totalizer assignment 3; item 0 is always marked.
       if (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, idx))).value != 0u)
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(1, 1, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx_DTMObjects_0_MENU48_BasicFctMenu_Menu_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
       // Items 1 and 3 depend only on SENSSONICPARAMEASUREMENT1 being non-zero.
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx))).value == 1u))
 	((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(6, 6, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -206,7 +206,7 @@ namespace DeviceDriver.AttributeComputation
       if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2u))
 	((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 2, tListItemFlags.Inactive);
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(3, 3, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -218,7 +218,7 @@ namespace DeviceDriver.AttributeComputation
    // unlike the group-select menu which also accepts 3.
    if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2u))
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(6, 6, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -236,7 +236,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 2, tListItemFlags.Inactive);
    if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 1u) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 2u))
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(3, 3, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -252,7 +252,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(2, 2, tListItemFlags.Inactive);
     if ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value == 1u) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value == 2u))
       ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags(3, 3, tListItemFlags.Inactive);
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrClassMenuStyle_EditValue);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 

@@ -66,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
             // Invalid is cleared only after every item flag is set, so the attribute counts as
             // valid only once the list is complete. An exception above skips both this and the
             // notification.
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             // Observers are told last, so they see the finished list.
             me.AttributeInformObservers( attr, idx );
         }
@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
                         ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.eListItemFlags_Invisible );
     
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -137,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
                 ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.eListItemFlags_Invisible );
     
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -158,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
     
             ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -189,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
             }
     
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -212,7 +212,7 @@ namespace DeviceDriver.AttributeComputation
     
             ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -231,7 +231,7 @@ namespace DeviceDriver.AttributeComputation
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -255,7 +255,7 @@ namespace DeviceDriver.AttributeComputation
                 ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)4, tListItemFlags.eListItemFlags_Invisible );
     
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -277,7 +277,7 @@ namespace DeviceDriver.AttributeComputation
     
             ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)3, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -302,7 +302,7 @@ namespace DeviceDriver.AttributeComputation
                 ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.eListItemFlags_Invisible );
     
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -322,7 +322,7 @@ namespace DeviceDriver.AttributeComputation
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx) as CAttrValueEnum1 ).value != 0)
                 ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -338,7 +338,7 @@ namespace DeviceDriver.AttributeComputation
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx) as CAttrValueEnum1 ).value != 0)
                 ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
 
@@ -354,7 +354,7 @@ namespace DeviceDriver.AttributeComputation
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, idx) as CAttrValueEnum1 ).value != 0)
                 ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
     
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.eAttributeFlags_Invalid );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
         }
     }

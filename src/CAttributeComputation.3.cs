@@ -42,7 +42,7 @@ namespace DeviceDriver.AttributeComputation
 			// observers notified next then see a finished attribute. If a cast above throws
 			// because a parameter holds another value type, the flag stays set and no observer is
 			// told.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed on every run, even when the handling value is the same as
 			// before. Every read and write here uses the same online/offline index, so online and
 			// offline handling are computed and reported separately.
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The calculating flag is cleared before observers are told, so they never see a
 			// stored result while the flag still says calculation is pending.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification uses the same attribute and online/offline index that the result was
 			// written to.
 			me.AttributeInformObservers(attr, idx);
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The calculating flag is dropped only after the handling value is written, so a
 			// reader checking the flag never sees an outdated handling value.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are told for this attribute and index only. Other channel parameters run
 			// their own copy of this rule.
 			me.AttributeInformObservers(attr, idx);
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The calculating flag is cleared after the value is stored, so observers woken next
 			// see a completed computation.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification happens on every evaluation, not only when the handling value changes.
 			me.AttributeInformObservers(attr, idx);
 
@@ -177,7 +177,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The flag is cleared before notification so observers do not treat the attribute as
 			// still being calculated.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers receive the result for this online/offline index only.
 			me.AttributeInformObservers(attr, idx);
 
@@ -208,7 +208,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The calculating flag is cleared only after the handling value has been assigned to
 			// the attribute.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed after the flag is cleared, so they see a settled value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -240,7 +240,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The calculating flag is cleared after the result is stored, so the attribute is not
 			// reported as done before it holds a value.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified for this attribute and index once per evaluation.
 			me.AttributeInformObservers(attr, idx);
 
@@ -271,7 +271,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Clearing the flag before notifying lets observers read the new handling straight
 			// away.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// The same attribute and index are used as for the assignment above.
 			me.AttributeInformObservers(attr, idx);
 
@@ -301,7 +301,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			// The calculating flag is cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are told after the flag change, matching the order used by every rule in
 			// this file.
 			me.AttributeInformObservers(attr, idx);
@@ -332,7 +332,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			// The calculating flag is cleared only once the value is in place.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers for this attribute and index are informed last.
 			me.AttributeInformObservers(attr, idx);
 
@@ -363,7 +363,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The calculating flag is cleared after the assignment so observers see the final
 			// result.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification follows the flag change.
 			me.AttributeInformObservers(attr, idx);
 
@@ -393,7 +393,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			// The calculating flag is cleared after the handling value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed for this online/offline index.
 			me.AttributeInformObservers(attr, idx);
 
@@ -423,7 +423,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			// The calculating flag is cleared only after the result is stored.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgIsCalculating);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified last, after the value and flag are both final.
 			me.AttributeInformObservers(attr, idx);
 

@@ -46,9 +46,9 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
 		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)6), (ushort)6, global::Types.tListItemFlags.disabled);
 
-	// Clearing the hidden flag before notifying means observers see the menu as visible, together
-	// with its new item flags.
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	// Dirty is cleared before notifying, so observers see the menu together with its new item
+	// flags.
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	// Observers are notified only after all the item flags are final, so they never see a
 	// half-updated list.
@@ -70,7 +70,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU148_FFParaBlock1_Menu_OFFLINE_
 
 	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
 
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	me.AttributeInformObservers(attr, idx);
 }
@@ -88,7 +88,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU149_FF_FunctionBlocks_Menu_OFF
 
 	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)8), (ushort)8, global::Types.tListItemFlags.disabled);
 
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	me.AttributeInformObservers(attr, idx);
 }
@@ -106,7 +106,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU158_FF_PID_Menu_OFFLINE_cil_me
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)6), (ushort)6, global::Types.tListItemFlags.disabled);
 
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	me.AttributeInformObservers(attr, idx);
 }
@@ -131,7 +131,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU172_SensorGroupCh1_Menu_OFFLIN
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 2)
 		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
 
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	me.AttributeInformObservers(attr, idx);
 }
@@ -155,7 +155,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU177_SensorGroupCh2_Menu_OFFLIN
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 2)
 		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
 
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	me.AttributeInformObservers(attr, idx);
 }
@@ -175,7 +175,7 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU183_DTM_LOCK_MENU_cil_menu_ite
 
 	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)5, global::Types.tListItemFlags.disabled);
 
-	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
 	me.AttributeInformObservers(attr, idx);
 }
@@ -188,7 +188,7 @@ static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_R
 {
 	{
 		// Only the set with index 1 is tracked and invalidated. For any other index the method
-		// only clears the hidden flag.
+		// only clears the Dirty flag.
 		if(idx == (global::Types.eOnOfflineIdx)1)
 		{
 			// Dependents are neither compared nor discarded while RefreshMode is 1. The hidden
@@ -219,7 +219,7 @@ static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_R
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -249,7 +249,7 @@ static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_R
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -280,7 +280,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_ci
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -308,7 +308,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -336,7 +336,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFR
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -364,7 +364,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REF
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -393,7 +393,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }
@@ -421,7 +421,7 @@ static void StartCompute_attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_
 				}
 			}
 		}	
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.hidden);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 	}
 
 }

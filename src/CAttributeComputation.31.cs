@@ -43,7 +43,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
 }
 
             // Cleared whether or not the selection changed.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_DisplayTB_0_REFRESH3_HMIASSIGNLINEADD_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -65,7 +65,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_DisplayTB_0_REFRESH4_HMIASSIGNLINEMULTADD_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -87,7 +87,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_DisplayTB_0_REFRESH5_HMIASSIGNLINEINFO_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -109,7 +109,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_DisplayTB_0_REFRESH6_HMIASSIGNLINEMULTINFO_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -131,7 +131,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_DisplayTB_0_REFRESH7_HMITST_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -155,7 +155,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_TotTB_0_REFRESH1_TOTRST1_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -179,7 +179,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_TotTB_0_REFRESH2_TOTRST2_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -201,7 +201,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
         
         static private void StartCompute_attrIdx_TotTB_0_REFRESH3_TOTRST3_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr
@@ -223,7 +223,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
   }
 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 
 
@@ -295,7 +295,7 @@ if ((newUnit != oldUnit) && (oldUnit != 0))
 }
             // The flag is cleared and observers are informed on every call, even when nothing
             // changed or conversion was skipped.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -333,7 +333,7 @@ if ((newUnit != oldUnit) && (oldUnit != 0))
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -375,7 +375,7 @@ if ((newUnit != oldUnit) && (oldUnit != 0))
     me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW, idx);
   }
 }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -409,7 +409,7 @@ if ((newUnit != oldUnit) && (oldUnit != 0))
             // afterwards.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.mFlagConfigData);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

@@ -51,7 +51,7 @@ namespace DeviceDriver.AttributeComputation {
                     }
             }
             // clearing cache (must be called always!)
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // inform observers of attribute
             me.AttributeInformObservers(attr, idx);
         }
@@ -100,7 +100,7 @@ namespace DeviceDriver.AttributeComputation {
             ((Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = newUnit;
             if (informObserver) {
                 // clearing cache (must be called always!)
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 // inform observers of attribute
                 me.AttributeInformObservers(attr, idx);
             }
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation {
                     }
             }
             // clearing cache (must be called always!)
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // inform observers of attribute
             me.AttributeInformObservers(attr, idx);
         }
@@ -218,7 +218,7 @@ namespace DeviceDriver.AttributeComputation {
             ((Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = newUnit;
             if (informObserver) {
                 // clearing cache (must be called always!)
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 // inform observers of attribute
                 me.AttributeInformObservers(attr, idx);
             }
@@ -254,7 +254,7 @@ namespace DeviceDriver.AttributeComputation {
                     }
             }
             // clearing cache (must be called always!)
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // inform observers of attribute
             me.AttributeInformObservers(attr, idx);
         }
@@ -287,7 +287,7 @@ namespace DeviceDriver.AttributeComputation {
             ((Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = newUnit;
             if (informObserver) {
                 // clearing cache (must be called always!)
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 // inform observers of attribute
                 me.AttributeInformObservers(attr, idx);
             }
@@ -320,7 +320,7 @@ namespace DeviceDriver.AttributeComputation {
                     }
             }
             // clearing cache (must be called always!)
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // inform observers of attribute
             me.AttributeInformObservers(attr, idx);
         }
@@ -352,7 +352,7 @@ namespace DeviceDriver.AttributeComputation {
             ((Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = newUnit;
             if (informObserver) {
                 // clearing cache (must be called always!)
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAttributeFlags_Cache);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 // inform observers of attribute
                 me.AttributeInformObservers(attr, idx);
             }

@@ -91,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // This runs whether or not anything was converted, so the attribute never stays
             // flagged incomplete after a compute.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told only after the unit and the related values are updated. Notifying
             // earlier would let them read values still in the old unit.
             me.AttributeInformObservers(attr, idx);
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 			
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The attribute is always marked complete and observers notified, even when the unit
             // did not change.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 		/// <summary>
@@ -207,7 +207,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 			
@@ -255,7 +255,7 @@ namespace DeviceDriver.AttributeComputation
                    }
             }
             // The attribute is always marked complete and observers notified.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 		/// <summary>
@@ -284,7 +284,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 			
@@ -324,7 +324,7 @@ namespace DeviceDriver.AttributeComputation
                    }
             }
             // The attribute is always marked complete and observers notified.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 		/// <summary>
@@ -353,7 +353,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 			
@@ -392,7 +392,7 @@ namespace DeviceDriver.AttributeComputation
                    }
             }
             // The attribute is always marked complete and observers notified.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 		/// <summary>
@@ -421,7 +421,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_Incomplete);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 			

@@ -75,7 +75,7 @@ namespace DeviceDriver.AttributeComputation
 			// The flag is cleared and observers are informed on every path, including when the
 			// unit did not change and when oldUnit was 0, so the attribute never stays marked as
 			// needing recomputation.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 			#endregion
 
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
             // observers here. The compute method above passes false and does both itself.
             if (informObserver)
 			{
-				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired );
+				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 				me.AttributeInformObservers( attr, idx );
 			}
         }
@@ -181,7 +181,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			#region NoUnitChange
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 			#endregion
 
@@ -226,7 +226,7 @@ namespace DeviceDriver.AttributeComputation
             ((Types.CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if (informObserver)
 			{
-				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired );
+				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 				me.AttributeInformObservers( attr, idx );
 			}
         }
@@ -270,7 +270,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			#region NoUnitChange
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 			#endregion
 
@@ -315,7 +315,7 @@ namespace DeviceDriver.AttributeComputation
             ((Types.CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if (informObserver)
 			{
-				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired );
+				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 				me.AttributeInformObservers( attr, idx );
 			}
         }
@@ -375,7 +375,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			#region NoUnitChange
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 			#endregion
 
@@ -423,7 +423,7 @@ namespace DeviceDriver.AttributeComputation
             ((Types.CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if (informObserver)
 			{
-				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired );
+				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 				me.AttributeInformObservers( attr, idx );
 			}
         }
@@ -519,7 +519,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			#region NoUnitChange
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 			#endregion
 
@@ -566,7 +566,7 @@ namespace DeviceDriver.AttributeComputation
             ((Types.CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if (informObserver)
 			{
-				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.kAf_RecomputationRequired );
+				me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 				me.AttributeInformObservers( attr, idx );
 			}
         }

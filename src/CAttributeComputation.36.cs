@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
             // Runs on every path, so the start-compute flag is cleared even when nothing changed.
             // Observers are informed only after the dependent values have been rewritten or
             // discarded.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTF_START_COMPUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
             // dependent values are handled.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTF_START_COMPUTE);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -191,7 +191,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
             // Always cleared and observers informed, whether or not the unit changed.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTF_START_COMPUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -224,7 +224,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTF_START_COMPUTE);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -269,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
             // Runs on every path so the start-compute flag never stays set.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTF_START_COMPUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -304,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
             // False from the StartCompute caller, which clears the flag itself afterwards.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTF_START_COMPUTE);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
 			// This runs on every call, whether the unit changed or not. It runs only after
 			// dependent values were converted or destroyed, so observers see the unit and its
 			// values together.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.AttrFlag_HasChanged));
+			me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.Dirty));
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
 			// after handling the dependent values.
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.AttrFlag_HasChanged));
+				me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.Dirty));
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 
 			// Observers are informed on every call, after dependent values are handled.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.AttrFlag_HasChanged));
+			me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.Dirty));
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.AttrFlag_HasChanged));
+				me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.Dirty));
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -348,7 +348,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The flag is cleared and observers are informed on every call, after conversion or
 			// destruction.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.AttrFlag_HasChanged));
+			me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.Dirty));
 			me.AttributeInformObservers(attr, idx);
 		}
 

@@ -59,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
 			if (informObserver)
 			{
 				
-				me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+				me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}	
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// Runs on every path, including when the unit is unchanged or zero. This is the single
 			// notification the false argument above defers.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}	 
 		
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation
 			if (informObserver)
 			{
 				
-				me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+				me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}	
@@ -258,7 +258,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// Observers are always notified, after any conversions, so they see the new unit
 			// together with the converted values.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}	 
 		
@@ -293,7 +293,7 @@ namespace DeviceDriver.AttributeComputation
 			if (informObserver)
 			{
 				
-				me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+				me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}	
@@ -346,7 +346,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			
 			// Notification happens on every path.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}	 
 		
@@ -381,7 +381,7 @@ namespace DeviceDriver.AttributeComputation
 			if (informObserver)
 			{
 				
-				me.AttributeDelFlags (attr, idx, tAttributeFlags.AF_DISPLAYED_BUFFER_VAL_INVALID);
+				me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}

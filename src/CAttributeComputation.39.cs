@@ -190,7 +190,7 @@ public partial class CAttributeComputation:
 		} // eqal
 		// Runs on every path, including no change, no stored unit, offline and upload/download, so
 		// observers always see the unit attribute leave its start state.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_START);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 	/// <summary>
@@ -228,7 +228,7 @@ public partial class CAttributeComputation:
 		((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 		// Callers that do their own follow-up work pass false and inform observers afterwards.
 		if (informObserver) {
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_START);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 		}
 	}
@@ -304,7 +304,7 @@ public partial class CAttributeComputation:
 		} // eqal
 		// Same as for the output unit: flags are cleared and observers informed whether or not
 		// values were converted.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_START);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 	/// <summary>
@@ -332,7 +332,7 @@ public partial class CAttributeComputation:
 		oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
 		((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 		if (informObserver) {
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_START);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 		}
 	}
@@ -490,7 +490,7 @@ public partial class CAttributeComputation:
 		} // eqal
 		// Done once after all writes or discards so observers see the final unit and values
 		// together.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_START);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 }

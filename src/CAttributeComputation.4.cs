@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
             // then gets the fresh value, and the attribute is no longer marked for recomputation.
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             // Observers are informed on every run, even when the handling value is the same as
@@ -204,7 +204,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -298,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -392,7 +392,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -486,7 +486,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -580,7 +580,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -673,7 +673,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -767,7 +767,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -861,7 +861,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -955,7 +955,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -1048,7 +1048,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -1146,7 +1146,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(
@@ -1242,7 +1242,7 @@ namespace DeviceDriver.AttributeComputation
 
             me.AttributeDelFlags(
                 attr, idx,
-                tAttributeFlags.flagMUST_BE_RECOMPUTED
+                tAttributeFlags.Dirty
             );
 
             me.AttributeInformObservers(

@@ -49,7 +49,7 @@ namespace DeviceDriver.AttributeComputation
             // before they clear the flag and notify observers themselves.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.COMPUTATION_NEEDED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared on every path, including when the units match or oldUnit is 0,
             // so this computation does not run again until the flag is set anew.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.COMPUTATION_NEEDED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
             (me.AttributeGetValue(attr, idx) as CAttrValueStringId).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.COMPUTATION_NEEDED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -296,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared and observers are notified on every path, after the dependent
             // values have been handled.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.COMPUTATION_NEEDED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -329,7 +329,7 @@ namespace DeviceDriver.AttributeComputation
             (me.AttributeGetValue(attr, idx) as CAttrValueStringId).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.COMPUTATION_NEEDED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

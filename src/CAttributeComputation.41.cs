@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Runs on every path, including when nothing was converted or discarded, so observers
 			// always learn of the unit attribute.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eFlagDirty);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -184,7 +184,7 @@ namespace DeviceDriver.AttributeComputation
 			// Lets a caller that does no follow-up work notify at once.
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eFlagDirty);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
 				me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE, idx);
 			}
 			// Runs on every path, so observers are always told of the output unit attribute.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eFlagDirty);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

@@ -55,7 +55,7 @@ namespace DeviceDriver.AttributeComputation
 				// inform observers themselves, so observers are told once.
 				if (informObserver) 
 				{
-					me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+					me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 					me.AttributeInformObservers(attr, idx);
 				}
 			}
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
 						}
 					}
 				// Finally Delete Flag and Inform Observer
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				// This runs even when nothing changed, so attr is always left without the invalid
 				// flag after a compute.
 				me.AttributeInformObservers(attr, idx);
@@ -154,7 +154,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 				if (informObserver ) 
 				{
-					me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+					me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 					me.AttributeInformObservers(attr, idx);
 				}
 			}
@@ -206,7 +206,7 @@ namespace DeviceDriver.AttributeComputation
 						}
 					}
 				// Finally Delete Flag and Inform Observer
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}		
 
@@ -237,7 +237,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 				if (informObserver ) 
 				{
-					me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+					me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 					me.AttributeInformObservers(attr, idx);
 				}
 			}
@@ -250,7 +250,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueUnsignedInteger1)me.AttributeGetValue(attr, idx)).value = ((CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY,idx)).value;
 
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 			
@@ -285,7 +285,7 @@ namespace DeviceDriver.AttributeComputation
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_l_o__rw				
 				// The invalid flag is cleared only after the visibility flags are final, so
 				// observers informed on the next line see the complete set.
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_enumerated".
 		/// <summary>
@@ -311,7 +311,7 @@ namespace DeviceDriver.AttributeComputation
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_O_u_t__Of__Service__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000080) != 0 ) //bit-flag
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_l_o__rw				
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated".
 		/// <summary>
@@ -337,7 +337,7 @@ namespace DeviceDriver.AttributeComputation
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_O_u_t__Of__Service__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000080) != 0 ) //bit-flag
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_l_o__rw				
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated".
 		/// <summary>
@@ -363,7 +363,7 @@ namespace DeviceDriver.AttributeComputation
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_S_o_f_t_W_r_i_t_e_L_o_c_k				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000040) != 0 ) //bit-flag
 								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_H_a_r_d__W_r_i_t_e__L_o_c_k				
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_InvalidValue);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated".
 

@@ -50,7 +50,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -85,7 +85,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -192,7 +192,7 @@ namespace DeviceDriver.AttributeComputation
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 0)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)20, (ushort)20, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -225,7 +225,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -256,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
 			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
 			// remove the editionByAnotherBmiClient Flag
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)CWBasicAttributeIdxs.eAttributeFlags.editedByAnotherBmiClient);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
 			me.AttributeInformObservers(attr, idx);
 		}

@@ -57,8 +57,8 @@ namespace DeviceDriver.AttributeComputation
 
             // The changed flag is cleared before observers are told. This way they already see the
             // attribute as unchanged. Swapping the two calls would let them see
-            // attributeValueChanged still set.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            // Dirty still set.
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are notified once, after every item flag is final, so they never see a
             // partly built list.
             me.AttributeInformObservers(attr, idx);
@@ -87,7 +87,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listIsCorrectable);
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -152,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
 
             // The changed flag is cleared only after both the measurement-driven and the
             // locking-driven items are set.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -199,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listIsCorrectable);
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -246,7 +246,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listIsCorrectable);
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -293,7 +293,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listIsCorrectable);
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -328,7 +328,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -352,7 +352,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listIsCorrectable);
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeValueChanged);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

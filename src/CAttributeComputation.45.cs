@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
             // see the finished list, never the cleared one. If a parameter or attribute holds
             // another type than its cast expects, the cast throws InvalidCastException. That skips
             // both steps and leaves the list cleared or only partly set.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Attribute_WasQuestionedForEnumContent);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are informed even when no branch matched. In that case they receive a list
             // with every item unavailable.
             me.AttributeInformObservers(attr, idx);
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
 
             // As on channel 1, the flag is cleared and observers are informed only after the whole
             // list is rebuilt.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Attribute_WasQuestionedForEnumContent);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
 
             // The flag is cleared and observers are informed only after all eight bits are
             // applied, so no observer sees a half-built mode list.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Attribute_WasQuestionedForEnumContent);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ListItem_Available);
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Attribute_WasQuestionedForEnumContent);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ListItem_Available);
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Attribute_WasQuestionedForEnumContent);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -269,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ListItem_Available);
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Attribute_WasQuestionedForEnumContent);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

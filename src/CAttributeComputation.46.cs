@@ -68,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The computation-required flag is cleared before observers are told, so a listener
             // that reads the attribute during the notification sees it as computed.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_COMP_REQUIRED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // This must run last, after every entry flag is final, or listeners would see a partly
             // built list.
             me.AttributeInformObservers(attr, idx);
@@ -125,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)(7), (ushort)(7),
                     tListItemFlags.tListItemFlags_MaxLengths_Active);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_COMP_REQUIRED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -163,7 +163,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // As with the mode lists, the required flag is cleared before notifying, so observers
             // see a finished value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_COMP_REQUIRED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

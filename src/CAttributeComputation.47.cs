@@ -236,7 +236,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Clearing the pending-compute flag must happen before observers are notified.
 			// Observers then read a list whose computation is complete and do not start it again.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTR_FLAG_MISS_COMPUTE_START);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
 			// Observers are told the list changed even when the set of enabled items is the same
 			// as before.
 			me.AttributeInformObservers (attr, idx);	    

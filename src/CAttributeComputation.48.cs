@@ -6,7 +6,6 @@ using Framework.Peripherals;
 using SDK.FFPROTOCOLLib;
 
 using Types;
-using AttributeFlags = global::Types.tAttributeFlags;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Device;
@@ -175,10 +174,10 @@ namespace DeviceDriver.AttributeComputation
                 }
                 ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)28,38,(tListItemFlags)1 );
 
-                // COMPUTATION_STARTED is cleared before observers are informed. Observers reacting
+                // Dirty is cleared before observers are informed. Observers reacting
                 // to the notification therefore see the attribute as no longer under computation,
                 // and the full flag set is in place before anyone is told.
-                me.AttributeDelFlags ( attr, idx, AttributeFlags.COMPUTATION_STARTED );
+                me.AttributeDelFlags ( attr, idx, tAttributeFlags.Dirty );
                 me.AttributeInformObservers ( attr, idx );
         }
     }

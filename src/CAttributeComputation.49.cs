@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
             ( me.AttributeGetValue( attr, idx ) as CAttrValueListValueBase ).SetItem_Flags( 28, 39, tListItemFlags.itfNoModification );
             // The attribute-level no-modification flag is removed only after every item flag is
             // settled. Entries 28 to 39 are flagged unconditionally just above.
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrflagNoModification);
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty);
             // Observers are informed last, so they see the complete set of item flags and the
             // cleared attribute flag together.
             me.AttributeInformObservers( attr , idx );

@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
       // Clearing NewAttrVal marks the attribute as computed for this idx.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Observers run last, so they never see the NewAttrVal flag still set.
       me.AttributeInformObservers(attr, idx);
     }
@@ -51,7 +51,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -82,7 +82,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -127,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -142,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -200,7 +200,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -217,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
 
       // Clears the flag before notifying, as in every method here, so the order must stay the
       // same.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.idxAttrFlags_NewAttrVal);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
   }

@@ -313,7 +313,7 @@ namespace DeviceDriver.AttributeComputation
             // Clearing the quick-compute flag marks this attribute's list as computed for this
             // idx. It comes after all item flags are set, so the flag is never cleared while the
             // list is only partly built.
-            me.AttributeDelFlags((eAttributeIdx)attr, (eOnOfflineIdx)idx, (Types.tAttributeFlags)Types.eAttributeFlags.eAttributeFlag_ComputeQuick); // INLINE 
+            me.AttributeDelFlags((eAttributeIdx)attr, (eOnOfflineIdx)idx, global::Types.tAttributeFlags.Dirty); // INLINE 
             // Observers are told only at the end, so anything reading the list on notification
             // sees the final set of enumerated entries rather than the reset state.
             me.AttributeInformObservers((eAttributeIdx)attr, (eOnOfflineIdx)idx); // INLINE 

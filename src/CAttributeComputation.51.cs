@@ -73,7 +73,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
 
 // The filter has been rebuilt from scratch above, so the computed flag is cleared before observers
 // are told; observers therefore see the final list, never a partly filtered one.
-me.AttributeDelFlags(attr,idx,tAttributeFlags.ATTRIBUTEUPDATEDBYCOMPUTATION);
+me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 // Observers are informed after every run, even when the resulting set of enabled entries is
 // unchanged.
 me.AttributeInformObservers(attr,idx);
@@ -130,7 +130,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
 // Clearing the computation flag only after all entries are filtered keeps observers from reacting
 // to an intermediate filter state; the reset at the top of the method means entries enabled on a
 // previous run are dropped unless a condition enables them again.
-me.AttributeDelFlags(attr,idx,tAttributeFlags.ATTRIBUTEUPDATEDBYCOMPUTATION);
+me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 // Notification always follows the update, whether or not any entry other than entry 0 became
 // selectable.
 me.AttributeInformObservers(attr,idx);
@@ -186,7 +186,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
 // As in the other totalizer methods, entry 0 is always enabled, so the list is never empty;
 // entries 1, 2 and 3 to 5 depend on channel setup and locking state read for the same online or
 // offline index as the attribute.
-me.AttributeDelFlags(attr,idx,tAttributeFlags.ATTRIBUTEUPDATEDBYCOMPUTATION);
+me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 // Observers are informed once per computation, after the filter flags and the attribute flags are
 // both final.
 me.AttributeInformObservers(attr,idx);
@@ -236,7 +236,7 @@ if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.
 // enables entry n, for n from 0 to 7. For example a permitted value of 9 (8 + 1) leaves only
 // entries 0 and 3 selectable, and a value of 0 leaves no entry enabled at all, so this list,
 // unlike the totalizer lists, can end up empty.
-me.AttributeDelFlags(attr,idx,tAttributeFlags.ATTRIBUTEUPDATEDBYCOMPUTATION);
+me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 // Observers are informed after the whole mask has been applied; bits above 128 in the permitted
 // value have no entry and are ignored.
 me.AttributeInformObservers(attr,idx);
@@ -285,7 +285,7 @@ if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.
 // The actual-mode list is filtered by the same permitted mask as the target list, so both lists
 // always offer the same entries for the same permitted value; the step comments still carry the
 // target list's names because the rule is shared.
-me.AttributeDelFlags(attr,idx,tAttributeFlags.ATTRIBUTEUPDATEDBYCOMPUTATION);
+me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 // Notification follows the flag update, as in every other computation in this class.
 me.AttributeInformObservers(attr,idx);
 }

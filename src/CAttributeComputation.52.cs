@@ -41,9 +41,9 @@ namespace DeviceDriver.AttributeComputation
             // items past index 7 are never marked valid here.
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.VALID);
 
-           // NOT_SET is cleared even when the permitted value is 0 and no item became valid; an
+           // Dirty is cleared even when the permitted value is 0 and no item became valid; an
            // empty selection still counts as a computed result.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.NOT_SET);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Observers are told only after the item flags and the attribute flags are final, so a
            // listener reading the list sees the complete new state.
            me.AttributeInformObservers(attr, idx);
@@ -71,7 +71,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.VALID);
 
            // Cleared even when no bit was set, so an all-invalid list is still reported as set.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.NOT_SET);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Must follow the flag change so observers do not see the attribute as still unset.
            me.AttributeInformObservers(attr, idx);
         }
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.VALID);
 
            // Cleared even for a permitted value of 0.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.NOT_SET);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Notification comes last, after all flags are final.
            me.AttributeInformObservers(attr, idx);
         }
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.VALID);
 
            // Cleared even when no item became valid.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.NOT_SET);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Notification comes last, after all flags are final.
            me.AttributeInformObservers(attr, idx);
         }
@@ -147,7 +147,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.VALID);
 
            // Cleared even for a permitted value of 0.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.NOT_SET);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Notification comes last, after all flags are final.
            me.AttributeInformObservers(attr, idx);
         }
@@ -173,7 +173,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.VALID);
 
            // Cleared even when no item became valid.
-           me.AttributeDelFlags(attr, idx, tAttributeFlags.NOT_SET);
+           me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
            // Notification comes last, after all flags are final.
            me.AttributeInformObservers(attr, idx);
         }

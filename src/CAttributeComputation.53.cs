@@ -43,7 +43,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DT.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DT.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value & (1 << 7)) != 0) ((DT.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_4_PARAM5_MODE_BLK4_NORMAL_enumUnknown, (ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_4_PARAM5_MODE_BLK4_NORMAL_enumUnknown, tListItemFlags.eIF_enabled);
 
 			// Finished.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_InProcessOfComputation);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// @@@@ Inform Professional.
 			me.AttributeInformObservers(attr, idx);
@@ -83,7 +83,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DT.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DT.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED, idx)).value & (1 << 7)) != 0) ((DT.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_5_PARAM5_MODE_BLK1_TARGET_enumUnknown, (ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_5_PARAM5_MODE_BLK1_TARGET_enumUnknown, tListItemFlags.eIF_enabled);
 
 			// Finished.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_InProcessOfComputation);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// @@@@ Inform Professional.
 			me.AttributeInformObservers(attr, idx);
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// Actual-mode list of analog input block 5. The attribute value is cast to
 		/// CAttrValueListValueBase for the reset and for every set. If the attribute holds any
-		/// other value type, the exception leaves eAF_InProcessOfComputation in place and observers
+		/// other value type, the exception leaves Dirty in place and observers
 		/// are not informed.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, DT.eAttributeIdx attr, eOnOfflineIdx idx)
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DT.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DT.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED, idx)).value & (1 << 7)) != 0) ((DT.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL_enumUnknown, (ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL_enumUnknown, tListItemFlags.eIF_enabled);
 
 			// Finished.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_InProcessOfComputation);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// @@@@ Inform Professional.
 			me.AttributeInformObservers(attr, idx);
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Normal-mode list of analog input block 5. The order at the end matters: the
 		/// in-computation flag is removed before observers are informed. An observer that looks at
 		/// this attribute during the notification therefore no longer finds
-		/// eAF_InProcessOfComputation, and it sees the freshly computed enabled flags.
+		/// Dirty, and it sees the freshly computed enabled flags.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_5_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, DT.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DT.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DT.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK3_PERMITTED, idx)).value & (1 << 7)) != 0) ((DT.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_5_PARAM5_MODE_BLK4_NORMAL_enumUnknown, (ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_5_PARAM5_MODE_BLK4_NORMAL_enumUnknown, tListItemFlags.eIF_enabled);
 
 			// Finished.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_InProcessOfComputation);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// @@@@ Inform Professional.
 			me.AttributeInformObservers(attr, idx);
@@ -196,7 +196,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DT.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DT.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value & (1 << 7)) != 0) ((DT.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_6_PARAM5_MODE_BLK1_TARGET_enumUnknown, (ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_6_PARAM5_MODE_BLK1_TARGET_enumUnknown, tListItemFlags.eIF_enabled);
 
 			// Finished.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_InProcessOfComputation);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// @@@@ Inform Professional.
 			me.AttributeInformObservers(attr, idx);
@@ -233,7 +233,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DT.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DT.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value & (1 << 7)) != 0) ((DT.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL_enumUnknown, (ushort)DT.eAttrIdx_Values.aivLocalValue___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL_enumUnknown, tListItemFlags.eIF_enabled);
 
 			// Finished.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_InProcessOfComputation);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// @@@@ Inform Professional.
 			me.AttributeInformObservers(attr, idx);

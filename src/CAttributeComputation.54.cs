@@ -44,8 +44,8 @@ namespace DeviceDriver.AttributeComputation
 			//****** Wg. Kommentarzeile:   charEntry5   Wert    = PARAM5_MODE_BLK3_PERMITTED
 
 			//****** Die Berechnung ist erfolgt
-			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.flgReCalculate );
-			// flgReCalculate is cleared before observers are told. So an observer that reads this
+			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
+			// Dirty is cleared before observers are told. So an observer that reads this
 			// attribute back while handling the notice finds it already marked as computed.
 			me.AttributeInformObservers( attr, idx );
 		}
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
 			//****** Wg. Kommentarzeile:   charEntry5   Wert    = PARAM5_MODE_BLK3_PERMITTED
 
 			//****** Die Berechnung ist erfolgt
-			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.flgReCalculate );
+			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 			// Observers are told even when the set of items matches the previous run, since
 			// nothing here compares the new list with the old one.
 			me.AttributeInformObservers( attr, idx );
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 			//****** Wg. Kommentarzeile:   charEntry5   Wert    = PARAM5_MODE_BLK3_PERMITTED
 
 			//****** Die Berechnung ist erfolgt
-			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.flgReCalculate );
+			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 			// As with the target-mode list, the flag is cleared before the notice. An observer
 			// reading back during the notice finds no pending recalculation for this attribute and
 			// idx.
@@ -152,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
 			//****** Wg. Kommentarzeile:   charEntry5   Wert    = PARAM5_MODE_BLK3_PERMITTED
 
 			//****** Die Berechnung ist erfolgt
-			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.flgReCalculate );
+			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 			// This is the last step for block 7's normal-mode list. The flag is cleared first so
 			// the attribute reads as computed by the time observers react.
 			me.AttributeInformObservers( attr, idx );
@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
 			//****** Wg. Kommentarzeile:   charEntry5   Wert    = PARAM5_MODE_BLK3_PERMITTED
 
 			//****** Die Berechnung ist erfolgt
-			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.flgReCalculate );
+			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
 			// The flag is cleared for this idx only. The same attribute under the other
 			// eOnOfflineIdx keeps whatever flags it had.
 			me.AttributeInformObservers( attr, idx );
@@ -222,8 +222,8 @@ namespace DeviceDriver.AttributeComputation
 			//****** Wg. Kommentarzeile:   charEntry5   Wert    = PARAM5_MODE_BLK3_PERMITTED
 
 			//****** Die Berechnung ist erfolgt
-			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.flgReCalculate );
-			// As in the other list methods, clearing flgReCalculate comes before the notice so
+			me.AttributeDelFlags( attr, idx, global::Types.tAttributeFlags.Dirty );
+			// As in the other list methods, clearing Dirty comes before the notice so
 			// observers see a finished computation.
 			me.AttributeInformObservers( attr, idx );
 		}

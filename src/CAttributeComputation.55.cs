@@ -6,7 +6,6 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using Types;
-using eAttributeFlags = global::Types.tAttributeFlags;
 using eParamFlags = global::Types.tParamFlags;
 
 namespace DeviceDriver.AttributeComputation
@@ -120,13 +119,13 @@ namespace DeviceDriver.AttributeComputation
 
                 if (Attribute_const[(int)attrIdx].StartCompute == null)
                 {
-                    AttributeSetFlags(attrIdx, eOnOfflineIdx.offline, eAttributeFlags.constant);
-                    AttributeSetFlags(attrIdx, eOnOfflineIdx.online, eAttributeFlags.constant);
+                    AttributeSetFlags(attrIdx, eOnOfflineIdx.offline, tAttributeFlags.constant);
+                    AttributeSetFlags(attrIdx, eOnOfflineIdx.online, tAttributeFlags.constant);
                 }
                 else
                 {
-                    AttributeSetFlags(attrIdx, eOnOfflineIdx.offline, eAttributeFlags.dirty);
-                    AttributeSetFlags(attrIdx, eOnOfflineIdx.online, eAttributeFlags.dirty);
+                    AttributeSetFlags(attrIdx, eOnOfflineIdx.offline, tAttributeFlags.Dirty);
+                    AttributeSetFlags(attrIdx, eOnOfflineIdx.online, tAttributeFlags.Dirty);
                 }
 
                 AttributeInitNumAvailableRequired(attrIdx);
@@ -175,9 +174,9 @@ namespace DeviceDriver.AttributeComputation
                     AttributeSetFlags(attr, eOnOfflineIdx.online, tAttributeFlags.startup);
                 }
 
-                if ((AttributeGetFlags(attr, eOnOfflineIdx.offline) & eAttributeFlags.startup) == 0)
-                    AttributeSetFlags(attr, eOnOfflineIdx.offline, tAttributeFlags.dirty);
-                AttributeSetFlags(attr, eOnOfflineIdx.online, tAttributeFlags.dirty);
+                if ((AttributeGetFlags(attr, eOnOfflineIdx.offline) & tAttributeFlags.startup) == 0)
+                    AttributeSetFlags(attr, eOnOfflineIdx.offline, tAttributeFlags.Dirty);
+                AttributeSetFlags(attr, eOnOfflineIdx.online, tAttributeFlags.Dirty);
 
                 AttributeInitValue(attr, eOnOfflineIdx.offline, m_DeviceInteraction.DevParameterGetValue(idx, eOnOfflineIdx.offline));
                 AttributeInitValue(attr, eOnOfflineIdx.online, m_DeviceInteraction.DevParameterGetValue(idx, eOnOfflineIdx.online));
@@ -359,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
             for (ushort j = (ushort)ParamDependendAttributes[(int)param].Low; j <= ParamDependendAttributes[(int)param].High; j++)
             {
                 eAttributeIdx attr = (eAttributeIdx)DependendAttributes[j];
-                AttributeSetFlags(attr, OnOffl, tAttributeFlags.dirty);
+                AttributeSetFlags(attr, OnOffl, tAttributeFlags.Dirty);
                 EmitAttributeStatus(attr, OnOffl, "mark-dirty   ");
             }
 
@@ -373,7 +372,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         internal void AttributeAddToComputationQueue(eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
-            CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl) & eAttributeFlags.constant) == 0,
+            CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl) & tAttributeFlags.constant) == 0,
                 "Do not use constant attributes " + attr + " in Function 'AttributeAddToComputationQueue'", log);
 
             // Only observed, computable attributes are queued. A computable one that nobody
@@ -385,7 +384,7 @@ namespace DeviceDriver.AttributeComputation
                 m_ComputationQueue.Add(attr, OnOffl);
             }
             else if (!IsObserved(attr, OnOffl) && IsComputable(attr, OnOffl))
-                AttributeDelFlags(attr, OnOffl, tAttributeFlags.dirty);
+                AttributeDelFlags(attr, OnOffl, tAttributeFlags.Dirty);
         }
 
         /// <summary>
@@ -394,7 +393,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         internal void AttributeAddToComputationQueueWithoutCheck(eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
-            CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl) & eAttributeFlags.constant) == 0,
+            CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl) & tAttributeFlags.constant) == 0,
                 "Do not use constant attributes " + attr + " in Function 'AttributeAddToComputationQueueWithoutCheck'", log);
 
             if (IsComputable(attr, OnOffl))
@@ -581,7 +580,7 @@ namespace DeviceDriver.AttributeComputation
             // attrflags is a copy. The executeObserver and autoInvalidateOnError bits are added to
             // the returned flags only, not to the stored ones.
             attrflags = AttributeGetFlags(attr, OnOffl);
-            attrflags |= eAttributeFlags.executeObserver | eAttributeFlags.autoInvalidateOnError;
+            attrflags |= tAttributeFlags.executeObserver | tAttributeFlags.autoInvalidateOnError;
 
             paramflags = AttributeGetParamFlags(attr);
 

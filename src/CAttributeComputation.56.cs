@@ -5485,9 +5485,9 @@ namespace DeviceDriver.AttributeComputation
                 ParameterStatusLine.Append(Convert.ToString(attr));
                 ParameterStatusLine.Append("("); ParameterStatusLine.Append((OnOffl == global::Types.eOnOfflineIdx.ONLINE) ? "Onl" : "Offl"); ParameterStatusLine.Append("): ");
                 ParameterStatusLine.Append("AttributeFlags: {");
-                if ((attrFlags & global::Types.tAttributeFlags.AttrIsObserved) != 0) { ParameterStatusLine.Append("observed :"); ParameterStatusLine.Append(AttributeCountObserver(attr, OnOffl).ToString()); }
+                if ((attrFlags & global::Types.tAttributeFlags.Observed) != 0) { ParameterStatusLine.Append("observed :"); ParameterStatusLine.Append(AttributeCountObserver(attr, OnOffl).ToString()); }
                 else { ParameterStatusLine.Append("not_observed"); }
-                if ((attrFlags & global::Types.tAttributeFlags.AttrDirty) != 0) { ParameterStatusLine.Append(" dirty"); }
+                if ((attrFlags & global::Types.tAttributeFlags.Dirty) != 0) { ParameterStatusLine.Append(" dirty"); }
                 else { ParameterStatusLine.Append(" uptodate"); }
                 if ((attrFlags & global::Types.tAttributeFlags.AttrValueIsRelevant) != 0) ParameterStatusLine.Append("ValueRel");
                 if ((attrFlags & global::Types.tAttributeFlags.AttrIsRelevant) != 0) ParameterStatusLine.Append("AttrRel");

@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The update flag is cleared only after the new value is stored, so anything that
             // checks the flag will not see it cleared while the old handling is still in place.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are told last, so they read the stored handling with its update flag
             // already cleared. If this ran before the store, they would be told about a stale
             // value.
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Cleared before notifying, for the same reason as in the pipe standard method.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag must be cleared before observers run, so that they see a finished
             // computation.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Clearing comes before notifying here too.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Observers must be told after the flag is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order as the other methods: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -142,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -210,7 +210,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
             }
             // Same order: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_FLAG_UPDATE_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -39,7 +39,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Clear the corrupted mark only after the handling value has been written. If this ran first, a
 // failed cast above would leave the attribute unmarked while it still holds its old handling.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers are told last, so they read both the new handling and the cleared flag. Moving this
 // call earlier would let them see a half-updated attribute.
 me.AttributeInformObservers(attr, idx);
@@ -63,7 +63,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared after the write, for the same reason as in the other handling computations.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Notified after the flag is cleared, so observers see the final state.
 me.AttributeInformObservers(attr, idx);
 }
@@ -83,7 +83,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -103,7 +103,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -123,7 +123,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -144,7 +144,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -164,7 +164,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -185,7 +185,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -205,7 +205,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -225,7 +225,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -245,7 +245,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -265,7 +265,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }
@@ -286,7 +286,7 @@ if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.id
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || 
 	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 // Cleared only once the handling value is set.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.CORRUPTED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 // Observers run last.
 me.AttributeInformObservers(attr, idx);
 }

@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
                 // Both branches assign the handling, so once the condition has been evaluated the
                 // value is always defined. That is why the undefined flag is cleared without a
                 // further check.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are informed last, after the handling and the flag are both updated.
                 // An observer that reads the attribute then sees the new handling together with
                 // the cleared flag. Calling this earlier would expose a state where only part of
@@ -73,7 +73,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 // Cleared on both outcomes, so after this method the attribute never reports an
                 // undefined handling for this idx.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Kept after the flag update for the same reason as in the method above.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -104,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 // Runs only if every cast in the condition succeeded. An exception there skips
                 // both this line and the notification.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers learn of the result only through this call, and it runs on both
                 // outcomes even when the handling did not change.
                 me.AttributeInformObservers(attr, idx);
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 // The flag is cleared even when the handling is NotSupported, because NotSupported
                 // is a defined result.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification follows the flag update so readers see a consistent state.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes after the handling is written.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Informed last, as in every method here.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -194,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Both branches set the handling, so clearing the flag is always correct here.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes after the state is complete.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -224,7 +224,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 // Cleared after the handling assignment so the flag never marks a value that has
                 // just been set.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are informed once per call, after both updates.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -254,7 +254,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification follows the flag update.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -283,7 +283,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Both branches wrote the handling, so the value is defined from here on.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Informed last so observers read a finished update.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -312,7 +312,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification follows the flag update.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -341,7 +341,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Informed after both updates.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -370,7 +370,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification follows the flag update.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -399,7 +399,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
                 // Cleared on both outcomes.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.cAttribF_UndefinedValue);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Informed last, after the handling and the flag are set.
                 me.AttributeInformObservers(attr, idx);
             }

@@ -27,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
 			// The INVALID flag is cleared only after the new handling value is stored. This order
 			// means nothing that checks the flag can see the attribute marked valid while it still
 			// holds the old handling.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Observers are told last, so they read both the new value and the cleared flag.
 			// Moving this call above the two steps before it would hand them stale state.
 			me.AttributeInformObservers(attr, idx); ;
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared after the assignment, for the same reason as in the first channel.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notification comes after the value and the flag are both final.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -53,7 +53,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared only once the new handling is in place.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notified last, so observers see a consistent value and flag.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -65,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Done after the assignment, in the same order as the other methods.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Observers are informed only after the state is complete.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notification is the final step.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// The flag is cleared only after the handling is set.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Observers see the finished state.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -100,7 +100,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared after the assignment.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Informed last.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared once the new handling is stored.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notification follows the value and the flag.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared after the value is written.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Observers are told last.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// The flag is cleared after the assignment.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notified once the state is final.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -146,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared only after the new handling.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notification is the last step.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -157,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// Cleared after the value is set.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Observers read the completed state.
 			me.AttributeInformObservers(attr, idx); ;
 		}
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = ((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2))) || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ? global::Types.eHandling.ReadOnly : global::Types.eHandling.ReadWrite;
 			// The flag is cleared after the handling is assigned.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTEFLAG_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 			// Notifying last keeps the value and the flag consistent for observers.
 			me.AttributeInformObservers(attr, idx); ;
 		}

@@ -215,7 +215,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 
     if (requestRequired) {
       // Requested and Queued are set before the attribute enters the computation queue.
-      AttributeSetFlags(attr, OnOffl, tAttributeFlags.Requested | tAttributeFlags.Queued);
+      AttributeSetFlags(attr, OnOffl, tAttributeFlags.Requested | tAttributeFlags.inComputationQueue);
       m_ComputationQueue.Add(attr, OnOffl);
     }
     else {

@@ -344,7 +344,7 @@ namespace DeviceDriver.AttributeComputation
 			// The not-set flag is cleared before observers are notified, so anyone reading the
 			// attribute during the notification sees it as holding data. This clearing does not
 			// depend on whether any branch above actually assigned a value.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflgDataNotSet);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed on every call, including the paths that left the value
 			// unchanged. Consumers therefore cannot use a notification to tell whether the label
 			// changed.

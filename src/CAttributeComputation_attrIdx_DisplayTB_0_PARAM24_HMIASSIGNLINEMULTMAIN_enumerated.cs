@@ -164,9 +164,9 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)SignalGenMultippedSignalTBEnum.Ch1Ch2BulkDisplayTB, (ushort)SignalGenMultippedSignalTBEnum.Ch1Ch2BulkDisplayTB, tListItemFlags.LIST_ITEM_ENABLE);
 
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)SignalGenMultippedSignalTBEnum.reserved3, (ushort)SignalGenMultippedSignalTBEnum.reserved13, tListItemFlags.LIST_ITEM_ENABLE);
-			// The NO_VALUE flag is cleared only after every item flag is final, so readers never
+			// The Dirty flag is cleared only after every item flag is final, so readers never
 			// see a half-built list as valid.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NO_VALUE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are told last, once the list and the attribute flags agree; calling this
 			// earlier would let them read a partially enabled list.
 			me.AttributeInformObservers(attr, idx);

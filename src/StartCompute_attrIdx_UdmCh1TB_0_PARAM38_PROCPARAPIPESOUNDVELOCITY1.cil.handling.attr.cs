@@ -44,8 +44,8 @@ namespace DeviceDriver.AttributeComputation
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
 			// This runs on both branches. The handling now holds a computed value, so the
-			// emptyValue flag is cleared before anyone is told.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			// Dirty flag is cleared before anyone is told.
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers see the final handling and the cleared flag
 			// together.
 			me.AttributeInformObservers(attr, idx);
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -108,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -192,7 +192,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -220,7 +220,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -248,7 +248,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -276,7 +276,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -304,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -332,7 +332,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -360,7 +360,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -388,7 +388,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.emptyValue);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

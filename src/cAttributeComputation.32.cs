@@ -93,7 +93,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPA
             }
             // This runs on every path, even when the unit did not change. That way the attribute
             // always leaves here uncomputed and observers always hear about the new unit value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attr11__ComputedFlag);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -137,7 +137,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPA
             // false and notify after their own dependent steps.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr,idx,tAttributeFlags.attr11__ComputedFlag);
+                me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr,idx);
             }
         }
@@ -172,7 +172,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPA
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attr11__ComputedFlag);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         static private void StartCompute_attrIdx_UdmCh1TB_0_UNIT4_SYSUNITTEMPERATURE_UNITRELUDMCH1TB_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, Boolean informObserver, ref UInt16 newUnit, ref UInt16 oldUnit)
@@ -201,7 +201,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPA
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr,idx,tAttributeFlags.attr11__ComputedFlag);
+                me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr,idx);
             }
         }
@@ -235,7 +235,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPA
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attr11__ComputedFlag);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         static private void StartCompute_attrIdx_UdmCh1TB_0_UNIT5_SYSUNITCINVISCOSITY_P93_UNITRELUDMCH1TB_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, Boolean informObserver, ref UInt16 newUnit, ref UInt16 oldUnit)
@@ -263,7 +263,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPA
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr,idx,tAttributeFlags.attr11__ComputedFlag);
+                me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr,idx);
             }
         }
@@ -321,7 +321,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmInlTB_0_PARAM17_MEASVARSOUN
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attr11__ComputedFlag);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         static private void StartCompute_attrIdx_UdmCh2TB_0_UNIT1_SYSUNITFLOWSPEED_UNITRELUDMCH2TB_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, Boolean informObserver, ref UInt16 newUnit, ref UInt16 oldUnit)
@@ -351,7 +351,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_UdmInlTB_0_PARAM17_MEASVARSOUN
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr,idx,tAttributeFlags.attr11__ComputedFlag);
+                me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr,idx);
             }
         }

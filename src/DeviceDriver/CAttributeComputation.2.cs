@@ -105,7 +105,7 @@ namespace AttributeComputation
             // The compute-done flag is cleared only after all item flags are set, and before
             // observers are told. Observers therefore read the finished list together with the
             // cleared flag.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.cFlagComputeDone);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Must stay last, so observers never see a partly rebuilt list.
             me.AttributeInformObservers(attr, idx);
           }

@@ -48,7 +48,7 @@ namespace DeviceDriver
                 // Flag 4 is removed on both branches and only after the new handling value is
                 // stored. If any parameter read above throws, this line is not reached and the
                 // flag stays set.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told last, once per computation, even when the handling value did
                 // not change. Because of this order, an observer that reacts to the notice finds
                 // the new value already stored and flag 4 already removed.
@@ -86,7 +86,7 @@ namespace DeviceDriver
                 }
 
                 // Flag 4 is removed only after the value is stored, as for block 2 above.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes last, once, on either branch.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -120,7 +120,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored. It is skipped if a parameter read throws.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told after both the value and the flags are final.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -154,7 +154,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored, on either branch.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes last, so the new value is visible to observers.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -188,7 +188,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored. It stays set if a read above throws.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told once, even when the value is unchanged.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -222,7 +222,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored, on either branch.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes last, after the value and flag updates.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -256,7 +256,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored. It is skipped if a cast above throws.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told once the value and flags are final.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -290,7 +290,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored, on either branch.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes last, so observers see handling 3 or 1 already set.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -324,7 +324,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored. It stays set if a read above throws.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told once per computation.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -359,7 +359,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored, as for the other blocks.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes last, after the value and flag updates.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -393,7 +393,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored, on either branch.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told once the value and flags are final.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -427,7 +427,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored. It is skipped if a read above throws.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Notification comes last, once, on either branch.
                 me.AttributeInformObservers(attr, idx);
             }
@@ -461,7 +461,7 @@ namespace DeviceDriver
                 }
 
                 // Cleared after the value is stored, on either branch.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are told last, so they find the new value and the flag already
                 // removed.
                 me.AttributeInformObservers(attr, idx);

@@ -2027,7 +2027,7 @@ namespace DeviceDriver.DDMethods
 
             // Bit 1 of the attribute flags tells whether the value is already available. When it
             // is clear, the observer waits for REQ_ACTIVE to drop.
-            if((attrflags & (global::Types.tAttributeFlags)1) == 0)
+            if((attrflags & global::Types.tAttributeFlags.Valid) == 0)
             {
                 global::Types.tObserverCallBack Observer4_SyncOf_GetStatusString = new global::Types.tObserverCallBack(
                     context.myCallBackMethod4GetStatusString);
