@@ -22,13 +22,13 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
             // Item 0 is flagged for locking value 2 or 3. The parameter is fetched a second time
             // only when the first comparison fails.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // Channel 2's measurement setting is read only when channel 2 is instantiated (value
             // 1). With any other value, items 1, 3 and 5 stay unflagged at every locking value.
@@ -36,17 +36,17 @@ namespace DeviceDriver.AttributeComputation
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                         ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.Inactive );
     
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                         ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.eListItemFlags_Invisible );
+                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.Inactive );
     
             // Item 4 depends on channel 1's measurement setting, with no instantiation check, and
             // then on locking value 2 or 3. For example, measurement 1 = 0 leaves item 4 unflagged
@@ -54,13 +54,13 @@ namespace DeviceDriver.AttributeComputation
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx) as CAttrValueEnum1 ).value != 0 )
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                     ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.eListItemFlags_Invisible );
+                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.Inactive );
     
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                         ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.eListItemFlags_Invisible );
+                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.Inactive );
     
     
             // Invalid is cleared only after every item flag is set, so the attribute counts as
@@ -81,38 +81,38 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                         ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.Inactive );
     
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                         ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.eListItemFlags_Invisible );
+                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.Inactive );
     
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx) as CAttrValueEnum1 ).value != 0 )
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                     ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.eListItemFlags_Invisible );
+                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.Inactive );
     
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
                     if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                         ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.eListItemFlags_Invisible );
+                        ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.Inactive );
     
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
@@ -127,14 +127,14 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)4, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)4, tListItemFlags.Inactive );
     
             // Same locking test as the service menus: value 2 or 3 flags item 5.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 3 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.Inactive );
     
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
@@ -148,15 +148,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
             // Item 0 is flagged when either channel's measurement setting is nonzero. Channel 2's
             // setting is fetched only when channel 1's is 0.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx) as CAttrValueEnum1 ).value != 0 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
@@ -169,23 +169,23 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx) as CAttrValueEnum1 ).value != 0 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // Everything inside needs channel 2 instantiated (value 1). Without channel 2, items 1
             // and 2 stay unflagged whatever channel 1's setting is.
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
             {
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
-                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
                 // Item 2 needs both settings nonzero. For example, channel 1 = 1 and channel 2 = 0
                 // flags items 0 only; 1 and 1 flags items 0, 1 and 2.
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx) as CAttrValueEnum1 ).value != 0 && 
                     ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
-                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
+                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.Inactive );
             }
     
     
@@ -200,17 +200,17 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // Item 1 needs channel 2 instantiated (value 1) and a nonzero channel 2 measurement
             // setting. The setting is not read otherwise.
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
-                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
@@ -223,13 +223,13 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
             // With channel 2 not instantiated, or with its measurement setting at 0, the list
             // stays fully cleared.
             if( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value == 1)
                 if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value != 0 )
-                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+                    ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
@@ -243,16 +243,16 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
             // The range (0, 1) covers two items; the range (3, 4) below also covers two.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)1, tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.Inactive );
     
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value == 2 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)4, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)4, tListItemFlags.Inactive );
     
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
@@ -266,16 +266,16 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // Any locking value above 0 flags item 1. This is a wider test than the "2 or 3" used
             // by the other menus: value 1 counts here and nowhere else.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as CAttrValueEnum1 ).value > 0 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)3, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)2, (ushort)3, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
@@ -289,9 +289,9 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)2, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)2, tListItemFlags.Inactive );
     
             // Item 3 is flagged when at least one of the three totalizer assignments is nonzero.
             // For example, assignments 0, 0 and 5 flag it, and 0, 0 and 0 leave it clear. Reading
@@ -299,7 +299,7 @@ namespace DeviceDriver.AttributeComputation
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx) as CAttrValueEnum1 ).value != 0 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx) as CAttrValueEnum1 ).value != 0 || 
                 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, idx) as CAttrValueEnum1 ).value != 0 )
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.Inactive );
     
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
@@ -314,13 +314,13 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // A nonzero assignment 1 flags item 1, and 0 leaves it clear.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx) as CAttrValueEnum1 ).value != 0)
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
@@ -330,13 +330,13 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // Same rule as Tot1, driven by assignment 2.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx) as CAttrValueEnum1 ).value != 0)
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );
@@ -346,13 +346,13 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx )
         {
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).ResetItem_Flags( tListItemFlags.Inactive );
     
-            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.eListItemFlags_Invisible );
+            ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.Inactive );
     
             // Same rule as Tot1, driven by assignment 3.
             if( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, idx) as CAttrValueEnum1 ).value != 0)
-                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.eListItemFlags_Invisible );
+                ( me.AttributeGetValue(attr, idx) as CAttrValueListValueBase ).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.Inactive );
     
             me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
             me.AttributeInformObservers( attr, idx );

@@ -15,36 +15,36 @@ namespace DeviceDriver.AttributeComputation
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.Inactive);
 
 	// Item 1 is disabled whenever the channel 1 measurement value is nonzero. Items 0 and 5 are
 	// disabled in every case.
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.Inactive);
 
 	// Item 2 is disabled when the channel 2 measurement value is 1 to 5, or when it is 6 and the
 	// display locking value is 2. The inner check for a nonzero value repeats a condition the
 	// outer test already ensures, because every accepted value is 1 or more.
 	if((((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5) || (((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == ((ushort)((ushort)6)) && ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((ushort)((ushort)2))))
 		if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.disabled);
+			((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.Inactive);
 
 	// This uses the same channel 2 and locking condition as item 2 and applies it to item 4. If
 	// one condition is changed, the other must be kept in step with it.
 	if((((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5) || (((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
 		if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)4), (ushort)4, global::Types.tListItemFlags.disabled);
+			((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)4), (ushort)4, global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)5), (ushort)5, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)5), (ushort)5, global::Types.tListItemFlags.Inactive);
 
 	// Item 6 is disabled only when the instantiation flag of channel 2 equals 1.
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)6), (ushort)6, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)6), (ushort)6, global::Types.tListItemFlags.Inactive);
 
 	// Dirty is cleared before notifying, so observers see the menu together with its new item
 	// flags.
@@ -61,14 +61,14 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU146_BasicFctMenu_Menu_OFFLINE_
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU148_FFParaBlock1_Menu_OFFLINE_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)((ushort)1), global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)((ushort)1), global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.Inactive);
 
 	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
@@ -81,12 +81,12 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU148_FFParaBlock1_Menu_OFFLINE_
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU149_FF_FunctionBlocks_Menu_OFFLINE_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)((ushort)7), global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)((ushort)7), global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)8), (ushort)8, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)8), (ushort)8, global::Types.tListItemFlags.Inactive);
 
 	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
@@ -99,12 +99,12 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU149_FF_FunctionBlocks_Menu_OFF
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU158_FF_PID_Menu_OFFLINE_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)((ushort)5), global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)((ushort)5), global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)6), (ushort)6, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)6), (ushort)6, global::Types.tListItemFlags.Inactive);
 
 	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
@@ -118,18 +118,18 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU158_FF_PID_Menu_OFFLINE_cil_me
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU172_SensorGroupCh1_Menu_OFFLINE_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 2)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.Inactive);
 
 	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
@@ -142,18 +142,18 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU172_SensorGroupCh1_Menu_OFFLIN
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU177_SensorGroupCh2_Menu_OFFLINE_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 1)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)2, global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 2)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)3), (ushort)3, global::Types.tListItemFlags.Inactive);
 
 	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
@@ -166,14 +166,14 @@ static void StartCompute_attrIdx_DTMObjects_0_MENU177_SensorGroupCh2_Menu_OFFLIN
 /// </summary>
 static void StartCompute_attrIdx_DTMObjects_0_MENU183_DTM_LOCK_MENU_cil_menu_items_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)0), (ushort)0, global::Types.tListItemFlags.Inactive);
 
 	if(((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.disabled);
+		((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)1), (ushort)1, global::Types.tListItemFlags.Inactive);
 
-	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)5, global::Types.tListItemFlags.disabled);
+	((DeviceDriver.Types.CAttrValueListValueBase)(object)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)((ushort)2), (ushort)5, global::Types.tListItemFlags.Inactive);
 
 	me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
@@ -189,7 +189,7 @@ static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_R
 	{
 		// Only the set with index 1 is tracked and invalidated. For any other index the method
 		// only clears the Dirty flag.
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			// Dependents are neither compared nor discarded while RefreshMode is 1. The hidden
 			// flag is still cleared below, whatever the mode.
@@ -231,7 +231,7 @@ static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH1_SENSSONICPARAMEASUREMENT1_R
 static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{
@@ -261,7 +261,7 @@ static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH1_SENSSONICPARAMEASUREMENT2_R
 static void StartCompute_attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{
@@ -291,7 +291,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH1_SYSUNITFLOWSPEED_REFRESH_ci
 static void StartCompute_attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{
@@ -319,7 +319,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH2_SYSUNITVOLFLOW_REFRESH_cil_
 static void StartCompute_attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{
@@ -347,7 +347,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH3_SYSUNITNOMINALDIAMETER_REFR
 static void StartCompute_attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{
@@ -376,7 +376,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REF
 static void StartCompute_attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{
@@ -405,7 +405,7 @@ static void StartCompute_attrIdx_UdmInlTB_0_REFRESH5_SYSUNITTEMPERATURE_REFRESH_
 static void StartCompute_attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 {
 	{
-		if(idx == (global::Types.eOnOfflineIdx)1)
+		if(idx == global::Types.eOnOfflineIdx.online)
 		{
 			if(me.m_DeviceInteraction.RefreshMode != 1)
 			{

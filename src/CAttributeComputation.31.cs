@@ -21,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
 
 // Only an online refresh that is not LocalRefresh compares against the device; offline or local
 // refresh only clears the flag below.
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN, idx);
   CAttrValueEnum1 tmpAttrIdx0_DisplayTB_0_REFRESH2_HMIASSIGNLINEMULTMAIN_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -50,7 +50,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_DisplayTB_0_PARAM27_HMIASSIGNLINEADD = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD, idx);
   CAttrValueEnum1 tmpAttrIdx0_DisplayTB_0_REFRESH3_HMIASSIGNLINEADD_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -72,7 +72,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD, idx);
   CAttrValueEnum1 tmpAttrIdx0_DisplayTB_0_REFRESH4_HMIASSIGNLINEMULTADD_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -94,7 +94,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO, idx);
   CAttrValueEnum1 tmpAttrIdx0_DisplayTB_0_REFRESH5_HMIASSIGNLINEINFO_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -116,7 +116,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO, idx);
   CAttrValueEnum1 tmpAttrIdx0_DisplayTB_0_REFRESH6_HMIASSIGNLINEMULTINFO_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -138,7 +138,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_DisplayTB_0_PARAM20_HMITST = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM20_HMITST, idx);
   CAttrValueEnum1 tmpAttrIdx0_DisplayTB_0_REFRESH7_HMITST_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -162,7 +162,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_TotTB_0_PARAM18_TOTRST1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM18_TOTRST1, idx);
   CAttrValueEnum1 tmpAttrIdx0_TotTB_0_REFRESH1_TOTRST1_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -186,7 +186,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_TotTB_0_PARAM24_TOTRST2 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM24_TOTRST2, idx);
   CAttrValueEnum1 tmpAttrIdx0_TotTB_0_REFRESH2_TOTRST2_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -208,7 +208,7 @@ if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRef
                                                                                        , eOnOfflineIdx idx) 
         { 
 
-if ((idx == eOnOfflineIdx.Online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
+if ((idx == eOnOfflineIdx.online) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.LocalRefresh))
 {
   CAttrValueEnum1 tmpItemEnumAttIdx0_TotTB_0_PARAM29_TOTRST3 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM29_TOTRST3, idx);
   CAttrValueEnum1 tmpAttrIdx0_TotTB_0_REFRESH3_TOTRST3_REFRESH = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -249,7 +249,7 @@ ushort oldUnit = 0;
 // rather than converted from an unknown unit.
 if ((newUnit != oldUnit) && (oldUnit != 0))
 {
-  if (idx == eOnOfflineIdx.Offline)
+  if (idx == eOnOfflineIdx.offline)
   {
 
 
@@ -356,7 +356,7 @@ ushort oldUnit = 0;
 // earlier unit.
 if ((newUnit != oldUnit) && (oldUnit != 0))
 {
-  if (idx == eOnOfflineIdx.Offline)
+  if (idx == eOnOfflineIdx.offline)
   {
 
 

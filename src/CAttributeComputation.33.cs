@@ -29,7 +29,7 @@ namespace DeviceDriver.AttributeComputation {
                         && (oldUnit != 0))) {
                 // Online, the value is converted to the new unit; offline, the value is destroyed
                 // instead.
-                if ((idx == eOnOfflineIdx.idxOn)) {
+                if ((idx == eOnOfflineIdx.online)) {
                     // Convert parameter value to new unit (if there is no up/download in progress)
                     if ((me.m_DeviceInteraction.UpDownloadActive == false)) {
                         double val;
@@ -118,7 +118,7 @@ namespace DeviceDriver.AttributeComputation {
             StartCompute_attrIdx_UdmCh2TB_0_UNIT3_SYSUNITNOMINALDIAMETER_UNITRELUDMCH2TB_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             if (((oldUnit != newUnit) 
                         && (oldUnit != 0))) {
-                if ((idx == eOnOfflineIdx.idxOn)) {
+                if ((idx == eOnOfflineIdx.online)) {
                     // Convert parameter value to new unit (if there is no up/download in progress)
                     if ((me.m_DeviceInteraction.UpDownloadActive == false)) {
                         double val;
@@ -234,7 +234,7 @@ namespace DeviceDriver.AttributeComputation {
             StartCompute_attrIdx_UdmCh2TB_0_UNIT4_SYSUNITTEMPERATURE_UNITRELUDMCH2TB_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             if (((oldUnit != newUnit) 
                         && (oldUnit != 0))) {
-                if ((idx == eOnOfflineIdx.idxOn)) {
+                if ((idx == eOnOfflineIdx.online)) {
                     // Convert parameter value to new unit (if there is no up/download in progress)
                     if ((me.m_DeviceInteraction.UpDownloadActive == false)) {
                         double val;
@@ -303,7 +303,7 @@ namespace DeviceDriver.AttributeComputation {
             StartCompute_attrIdx_UdmCh2TB_0_UNIT5_SYSUNITCINVISCOSITY_P93_UNITRELUDMCH2TB_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             if (((oldUnit != newUnit) 
                         && (oldUnit != 0))) {
-                if ((idx == eOnOfflineIdx.idxOn)) {
+                if ((idx == eOnOfflineIdx.online)) {
                     // Convert parameter value to new unit (if there is no up/download in progress)
                     if ((me.m_DeviceInteraction.UpDownloadActive == false)) {
                         double val;

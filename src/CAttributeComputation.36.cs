@@ -27,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 double value;
-                if (idx == eOnOfflineIdx.ONLINE)
+                if (idx == eOnOfflineIdx.online)
                 {
                     // While an upload or download is active, the online values are left untouched.
                     // The unit attribute has already been overwritten by _cond, so a later run
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 double value;
-                if (idx == eOnOfflineIdx.ONLINE)
+                if (idx == eOnOfflineIdx.online)
                 {
                     // During an upload or download none of the thirteen values are rewritten,
                     // although the unit attribute has already changed.
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 double value;
-                if (idx == eOnOfflineIdx.ONLINE)
+                if (idx == eOnOfflineIdx.online)
                 {
                     // Online values are left as they are while an upload or download is active.
                     if (!me.m_DeviceInteraction.UpDownloadActive)

@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
 				// left untouched and only the new unit is recorded.
 				if(oldUnit != 0)
 				{
-				if(idx == eOnOfflineIdx.ON_LINE)
+				if(idx == eOnOfflineIdx.online)
 				{
 					// While an up/download is active nothing is converted, but the unit attribute
 					// has already been changed to newUnit.
@@ -181,7 +181,7 @@ namespace DeviceDriver.AttributeComputation
 				// Without a previous unit nothing is converted or discarded.
 				if(oldUnit != 0)
 				{
-				if(idx == eOnOfflineIdx.ON_LINE)
+				if(idx == eOnOfflineIdx.online)
 				{
 					// During an up/download the values are not rescaled, though the unit attribute
 					// has already changed.
@@ -273,7 +273,7 @@ namespace DeviceDriver.AttributeComputation
 				// A previous code of 0 gives no source unit, so only the new unit is recorded.
 				if(oldUnit != 0)
 				{
-				if(idx == eOnOfflineIdx.ON_LINE)
+				if(idx == eOnOfflineIdx.online)
 				{
 					// Skipped while an up/download is active, although the unit is already
 					// updated.

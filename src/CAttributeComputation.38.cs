@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
 			// Nothing is converted or discarded when both ids are equal or when oldUnit is 0.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{
-				if (idx == eOnOfflineIdx.OnlineData)
+				if (idx == eOnOfflineIdx.online)
 				{
 					// During an upload or download no values are converted, and only the unit
 					// attribute changes.
@@ -171,7 +171,7 @@ namespace DeviceDriver.AttributeComputation
 			StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);	
 			if (oldUnit != newUnit && oldUnit != 0)
 			{
-				if (idx == eOnOfflineIdx.OnlineData)
+				if (idx == eOnOfflineIdx.online)
 				{
 					// Upload or download in progress leaves every dependent value unconverted.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -309,7 +309,7 @@ namespace DeviceDriver.AttributeComputation
 			StartCompute_attrIdx___analog_input_block_5_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);	
 			if (oldUnit != newUnit && oldUnit != 0)
 			{
-				if (idx == eOnOfflineIdx.OnlineData)
+				if (idx == eOnOfflineIdx.online)
 				{
 					// Upload or download in progress skips conversion.
 					if (!me.m_DeviceInteraction.UpDownloadActive)

@@ -45,7 +45,7 @@ public partial class CAttributeComputation:
 		// second call with the same index finds old == new and writes nothing.
 		if(oldUnit != newUnit && oldUnit != 0)
 		{
-		if( idx == eOnOfflineIdx.ONLINE )
+		if( idx == eOnOfflineIdx.online )
 		{
 		// During an upload or download nothing is converted or written, but the unit attribute has
 		// already been updated above, so that unit change is not converted later.
@@ -245,7 +245,7 @@ public partial class CAttributeComputation:
 		// or the unit is unchanged.
 		if(oldUnit != newUnit && oldUnit != 0)
 		{
-		if( idx == eOnOfflineIdx.ONLINE )
+		if( idx == eOnOfflineIdx.online )
 		{
 		if( !me.m_DeviceInteraction.UpDownloadActive )
 		{
@@ -348,7 +348,7 @@ public partial class CAttributeComputation:
 		// stored one.
 		if(oldUnit != newUnit && oldUnit != 0)
 		{
-		if( idx == eOnOfflineIdx.ONLINE )
+		if( idx == eOnOfflineIdx.online )
 		{
 		// The unit attribute is already updated at this point even when the transfer flag
 		// suppresses the writes.

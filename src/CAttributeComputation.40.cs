@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
             // flag is still cleared and observers are still notified below.
             if ((oldUnit != newUnit) && oldUnit != 0)
             {
-                if (idx == eOnOfflineIdx.eOffline)
+                if (idx == eOnOfflineIdx.offline)
                 {
                     // Offline values are not rescaled while UpDownloadActive is set. The unit
                     // attribute has already been updated regardless.
@@ -174,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
             // No dependent value is touched when the units match or when oldUnit is 0.
             if ((oldUnit != newUnit) && oldUnit != 0)
             {
-                if (idx == eOnOfflineIdx.eOffline)
+                if (idx == eOnOfflineIdx.offline)
                 {
                     // Offline rescaling is suppressed while UpDownloadActive is set.
                     if (!me.m_DeviceInteraction.UpDownloadActive)

@@ -28,7 +28,7 @@ namespace DeviceDriver.AttributeComputation
 				// When the units differ but idx is offline, or an upload or download is active,
 				// nothing is converted or discarded. Only the flag reset and the notification at
 				// the end run.
-				if (idx == global::Types.eOnOfflineIdx.emOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					if (!me.m_DeviceInteraction.UpDownloadActive)
 					{
@@ -206,7 +206,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// Offline, or during an upload or download, a differing unit converts nothing and
 				// discards nothing.
-				if (idx == global::Types.eOnOfflineIdx.emOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					if (!me.m_DeviceInteraction.UpDownloadActive)
 					{

@@ -82,7 +82,7 @@ namespace DeviceDriver.AttributeComputation
 					if (oldUnit != (ushort)0 )// UNIT value valid
 					{
 						//we need to do this only if in offline mode
-						if (idx == eOnOfflineIdx.eOffline) 
+						if (idx == eOnOfflineIdx.offline) 
 						{
 							//convert floats and singles
 							if(!me.m_DeviceInteraction.UpDownloadActive)
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
 					if (oldUnit != (ushort)0 )// UNIT value valid
 					{
 						//we need to do this only if in offline mode
-						if (idx == eOnOfflineIdx.eOffline) 
+						if (idx == eOnOfflineIdx.offline) 
 						{
 							//convert floats and singles
 							if(!me.m_DeviceInteraction.UpDownloadActive)
@@ -263,26 +263,26 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx) 
 		{//Relation for primary base attribute "attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_enumerated"
-				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.eListItemInvisible);	
+				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 							// Each test reads the parameter again. All eight tests here, and those
 							// in the ACTUAL and NORMAL methods, read the same parameter, so the
 							// three mode lists are masked from the same bits.
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000001) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_a_u_t_o__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_a_u_t_o__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000002) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_m_a_n__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_m_a_n__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000004) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_O_u_t__Of__Service__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_O_u_t__Of__Service__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000008) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_l_o__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_l_o__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000010) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_a_u_t_o__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_a_u_t_o__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000020) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_m_a_n__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_m_a_n__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000040) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_O_u_t__Of__Service__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_O_u_t__Of__Service__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000080) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_l_o__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_l_o__rw				
 				// The invalid flag is cleared only after the visibility flags are final, so
 				// observers informed on the next line see the complete set.
 				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -294,23 +294,23 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx) 
 		{//Relation for primary base attribute "attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated"
-				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.eListItemInvisible);	
+				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000001) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_a_u_t_o__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_a_u_t_o__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000002) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_m_a_n__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_m_a_n__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000004) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_O_u_t__Of__Service__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_O_u_t__Of__Service__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000008) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_l_o__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_l_o__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000010) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_a_u_t_o__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_a_u_t_o__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000020) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_m_a_n__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_m_a_n__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000040) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_O_u_t__Of__Service__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_O_u_t__Of__Service__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000080) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_l_o__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_l_o__rw				
 				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated".
@@ -320,23 +320,23 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx) 
 		{//Relation for primary base attribute "attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated"
-				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.eListItemInvisible);	
+				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000001) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_a_u_t_o__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_a_u_t_o__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000002) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_m_a_n__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_m_a_n__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000004) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_O_u_t__Of__Service__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_O_u_t__Of__Service__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000008) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_l_o__ro				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_l_o__ro				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000010) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_a_u_t_o__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_a_u_t_o__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000020) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_m_a_n__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_m_a_n__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000040) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_O_u_t__Of__Service__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_O_u_t__Of__Service__rw				
 							if ( (((CAttrValueBitEnum1)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value&0x00000080) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_l_o__rw				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_l_o__rw				
 				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated".
@@ -348,21 +348,21 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx) 
 		{//Relation for primary base attribute "attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated"
-				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.eListItemInvisible);	
+				((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000001) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_R_e_p_o_r_t_s				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_R_e_p_o_r_t_s				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000002) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_F_a_u_l_t__State				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_F_a_u_l_t__State				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000004) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_S_o_f_t__L_i_m__t_s				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_S_o_f_t__L_i_m__t_s				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000008) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_R__e_c_o_m_m_e_n_d__A_c_t_i_o_n_s				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_R__e_c_o_m_m_e_n_d__A_c_t_i_o_n_s				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000010) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_T_i_m_e___S_t_a_m_p				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_T_i_m_e___S_t_a_m_p				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000020) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_S_o_f_t_W_r_i_t_e_L_o_c_k				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_S_o_f_t_W_r_i_t_e_L_o_c_k				
 							if ( (((CAttrValueBitEnum2)(object)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES,idx)).value&0x00000040) != 0 ) //bit-flag
-								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.eListItemInvisible); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_H_a_r_d__W_r_i_t_e__L_o_c_k				
+								((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ITEMAVAILABLE); // attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_H_a_r_d__W_r_i_t_e__L_o_c_k				
 				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 		} //StartCompute-function for Enum "attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated".

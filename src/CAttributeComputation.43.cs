@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 
 using DeviceDriver;
-using DeviceDriver.Define;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Helper;
 using DeviceDriver.Interface;
@@ -27,28 +26,28 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM5_MODE_BLK1_TARGET attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, tListItemFlags.ITEMAVAILABLE);	
 			// Bit value 2^n maps to list item n. For example, a mask of 5 (1 + 4) flags items 0
 			// and 2 only.
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, tListItemFlags.ITEMAVAILABLE);	
 			// 128 is the highest bit read, so only items 0 to 7 can be flagged and any higher mask
 			// bits are ignored.
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
@@ -66,24 +65,24 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM5_MODE_BLK2_ACTUAL attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
@@ -97,24 +96,24 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh1TB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM5_MODE_BLK4_NORMAL attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
@@ -130,18 +129,18 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM62_SENSSONICPARAMEASUREMENT1 attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)5, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)5, tListItemFlags.ITEMAVAILABLE);	
 			// Items 0 to 5 are always flagged. The else binds to this inline check, so item 7 is
 			// considered only when the inline value is not 1. Item 7 then needs the channel 2
 			// instantiate value to equal 1 and the channel 1 locking value to equal 2. Items 6 and
 			// 7 are therefore never flagged together.
 			if (((DeviceDriver.Types.CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1, idx)).value == 1)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, tListItemFlags.ITEMAVAILABLE);	
 			else if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
@@ -158,39 +157,39 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM63_SENSSONICPARASENSORTYPE1 attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)8, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)8, tListItemFlags.ITEMAVAILABLE);	
 			// Measurement 2 enables a single sensor type. It is mutually exclusive with the other
 			// measurement tests, apart from the locking-based items 13 and 14.
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 2)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)9, (ushort)9, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)9, (ushort)9, tListItemFlags.ITEMAVAILABLE);	
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 3)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)10, (ushort)11, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)10, (ushort)11, tListItemFlags.ITEMAVAILABLE);	
 			// The parameter is read twice here, once for each compared value. Both reads use the
 			// same index, so 4 and 5 share item 12.
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 4 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 5)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)12, (ushort)12, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)12, (ushort)12, tListItemFlags.ITEMAVAILABLE);	
 			// Items 13 and 14 depend only on the locking state, whatever the measurement value is.
 			// So even a measurement outside 0 to 6 can leave one of them flagged.
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)13, (ushort)13, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)13, (ushort)13, tListItemFlags.ITEMAVAILABLE);	
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)14, (ushort)14, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)14, (ushort)14, tListItemFlags.ITEMAVAILABLE);	
 			// Measurement 1 is tested here and again below for items 17 to 19. Together with items
 			// 0 to 8 from the first test, these make up its full set, so they must be changed
 			// together.
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)15, (ushort)15, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)15, (ushort)15, tListItemFlags.ITEMAVAILABLE);	
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)16, (ushort)16, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)16, (ushort)16, tListItemFlags.ITEMAVAILABLE);	
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)17, (ushort)19, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)17, (ushort)19, tListItemFlags.ITEMAVAILABLE);	
 			// Value 0 is tested last, but order among these tests does not matter. After the
 			// reset, each test only adds flags.
 			if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)20, (ushort)20, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)20, (ushort)20, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
@@ -206,24 +205,24 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM5_MODE_BLK1_TARGET attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform
@@ -237,24 +236,24 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// reset the PARAM5_MODE_BLK2_ACTUAL attribute
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);	
 			// recalculate it
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)0, (ushort)0, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)1, (ushort)1, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)2, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)4, (ushort)4, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)5, (ushort)5, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)6, (ushort)6, tListItemFlags.ITEMAVAILABLE);	
 			if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, DeviceDriver.Define.EDevAttrDefine.ITEMNOTVALID);	
+			((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7, (ushort)7, tListItemFlags.ITEMAVAILABLE);	
 			// remove the editionByAnotherBmiClient Flag
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// inform

@@ -16,10 +16,10 @@ namespace DeviceDriver.AttributeComputation
 			CAttrValueListValueBase main = (CAttrValueListValueBase)me.AttributeGetValue (attr, idx);
 			// Clears the SELECTED flag from every item first, so options that an earlier
 			// configuration enabled do not stay on after a channel or totalizer setting changes.
-			main.ResetItem_Flags (global::Types.tListItemFlags.ITEM_FLAG_SELECTED);
+			main.ResetItem_Flags (global::Types.tListItemFlags.ITEMAVAILABLE);
 
 			//Set the by default selected Item
-			main.SetItem_Flags (0, 0, global::Types.tListItemFlags.ITEM_FLAG_SELECTED);
+			main.SetItem_Flags (0, 0, global::Types.tListItemFlags.ITEMAVAILABLE);
 
 			//Fill the options of the content of the DisplayTB_0_PARAM21_HMIASSIGNLINE parameters, by getting the values of the different parameters
 
@@ -31,12 +31,12 @@ namespace DeviceDriver.AttributeComputation
 				// Item 1 is enabled when channel 1's measurement value is in the range 1 to 5. A
 				// value of 6 enables it only when the locking state is 2. A value of 0, or any
 				// value above 6, leaves it off.
-				main.SetItem_Flags (1, 1, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (1, 1, tListItemFlags.ITEMAVAILABLE);
 			}
 			else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				main.SetItem_Flags(1, 1, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags(1, 1, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			// HMIASSIGNLINE Changing value for sens sonic 2
@@ -49,12 +49,12 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value >= 1 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5)
 				{
-					main.SetItem_Flags(2, 2, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(2, 2, tListItemFlags.ITEMAVAILABLE);
 				}
 				else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				{
-					main.SetItem_Flags(2, 2, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(2, 2, tListItemFlags.ITEMAVAILABLE);
 				}
 
 				// Item 3 needs a nonzero measurement on both channels. Any nonzero value counts
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0) 
 				{
-					main.SetItem_Flags(3, 3, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(3, 3, tListItemFlags.ITEMAVAILABLE);
 				}
 			}
 
@@ -71,12 +71,12 @@ namespace DeviceDriver.AttributeComputation
 			// 6 together with locking state 2.
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5)
 			{
-				main.SetItem_Flags (4, 4, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (4, 4, tListItemFlags.ITEMAVAILABLE);
 			}
 			else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				main.SetItem_Flags(4, 4, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags(4, 4, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			// Items 5, 8 and 13 repeat the test for item 2, and items 6, 9 and 14 repeat the test
@@ -87,30 +87,30 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5)
 				{
-					main.SetItem_Flags (5, 5, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags (5, 5, tListItemFlags.ITEMAVAILABLE);
 				}
 				else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				{
-					main.SetItem_Flags(5, 5, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(5, 5, tListItemFlags.ITEMAVAILABLE);
 				}
 
 				if (
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0) 
 				{
-					main.SetItem_Flags(6, 6, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(6, 6, tListItemFlags.ITEMAVAILABLE);
 				}
 			}
 
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5)
 			{
-				main.SetItem_Flags (7, 7, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (7, 7, tListItemFlags.ITEMAVAILABLE);
 			}
 			else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				main.SetItem_Flags(7, 7, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags(7, 7, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -119,19 +119,19 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5)
 				{
-					main.SetItem_Flags (8, 8, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags (8, 8, tListItemFlags.ITEMAVAILABLE);
 				}
 				else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				{
-					main.SetItem_Flags(8, 8, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(8, 8, tListItemFlags.ITEMAVAILABLE);
 				}
 
 				if (
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0) 
 				{
-					main.SetItem_Flags(9, 9, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(9, 9, tListItemFlags.ITEMAVAILABLE);
 				}
 			}
 
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
 			// value of 6 counts even when the locking state is not 2.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0)
 			{
-				main.SetItem_Flags (10, 10, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (10, 10, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -148,18 +148,18 @@ namespace DeviceDriver.AttributeComputation
 				// provided channel 2 is instantiated.
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)
 				{
-					main.SetItem_Flags (11, 11, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags (11, 11, tListItemFlags.ITEMAVAILABLE);
 				}
 			}
 
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5)
 			{
-				main.SetItem_Flags (12, 12, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (12, 12, tListItemFlags.ITEMAVAILABLE);
 			}
 			else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				main.SetItem_Flags(12, 12, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags(12, 12, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -168,19 +168,19 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5)
 				{
-					main.SetItem_Flags (13, 13, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags (13, 13, tListItemFlags.ITEMAVAILABLE);
 				}
 				else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				{
-					main.SetItem_Flags(13, 13, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(13, 13, tListItemFlags.ITEMAVAILABLE);
 				}
 
 				if (
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0 && 
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0) 
 				{
-					main.SetItem_Flags(14, 14, tListItemFlags.ITEM_FLAG_SELECTED);
+					main.SetItem_Flags(14, 14, tListItemFlags.ITEMAVAILABLE);
 				}
 			}
 
@@ -188,23 +188,23 @@ namespace DeviceDriver.AttributeComputation
 			// assignment of 0 hides its item.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx)).value != 0)
 			{
-				main.SetItem_Flags (15, 15, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (15, 15, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx)).value != 0)
 			{
-				main.SetItem_Flags (16, 16, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (16, 16, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, idx)).value != 0)
 			{
-				main.SetItem_Flags (17, 17, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (17, 17, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			// Item 18 depends only on the locking state being 2, not on either channel.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				main.SetItem_Flags (18, 18, tListItemFlags.ITEM_FLAG_SELECTED);
+				main.SetItem_Flags (18, 18, tListItemFlags.ITEMAVAILABLE);
 			}
 
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -218,7 +218,7 @@ namespace DeviceDriver.AttributeComputation
 					// with a value of 1 to 6 and locking state 2 gives the same result.
 					if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 					{
-						main.SetItem_Flags(19, 19, tListItemFlags.ITEM_FLAG_SELECTED);
+						main.SetItem_Flags(19, 19, tListItemFlags.ITEMAVAILABLE);
 					}
 				}
 				else if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
@@ -226,13 +226,13 @@ namespace DeviceDriver.AttributeComputation
 				{
 					if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 					{
-						main.SetItem_Flags(19, 19, tListItemFlags.ITEM_FLAG_SELECTED);
+						main.SetItem_Flags(19, 19, tListItemFlags.ITEMAVAILABLE);
 					}
 				}
 			}
 
 			//Fill the options for the SLocalPhyC (SL1 ou SL2) for each instantiate phys channel.
-			main.SetItem_Flags (20, 30, tListItemFlags.ITEM_FLAG_SELECTED);
+			main.SetItem_Flags (20, 30, tListItemFlags.ITEMAVAILABLE);
 
 			// Clearing the pending-compute flag must happen before observers are notified.
 			// Observers then read a list whose computation is complete and do not start it again.

@@ -31,8 +31,8 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_enumerated(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         { // INLINE 
         { // INLINE 
-            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).ResetItem_Flags((Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
-            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)0, (UInt16)0, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).ResetItem_Flags(global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
+            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)0, (UInt16)0, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             // C# binds && tighter than ||, so this reads as "channel 1 measurement is in 1..5, or
             // it is 6 and the locking state is 2". A measurement of 6 therefore offers the entry
             // only when locking is 2, while 1..5 offers it in any locking state. For example,
@@ -45,7 +45,7 @@ namespace DeviceDriver.AttributeComputation
                 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)1, (UInt16)1, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)1, (UInt16)1, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             // Channel 2 parameters are read only while the second channel is instantiated (value
@@ -62,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)2, (UInt16)2, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)2, (UInt16)2, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
 
                 // The combined entry needs both channels to have a nonzero measurement. This test
@@ -72,7 +72,7 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)3, (UInt16)3, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)3, (UInt16)3, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
                 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)4, (UInt16)4, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)4, (UInt16)4, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, (eOnOfflineIdx)idx)).value == (Int32)1)
@@ -97,14 +97,14 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)5, (UInt16)5, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)5, (UInt16)5, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
 
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)6, (UInt16)6, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)6, (UInt16)6, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
                 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)7, (UInt16)7, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)7, (UInt16)7, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, (eOnOfflineIdx)idx)).value == (Int32)1)
@@ -125,14 +125,14 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)8, (UInt16)8, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)8, (UInt16)8, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
 
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)9, (UInt16)9, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)9, (UInt16)9, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -142,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)10, (UInt16)10, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)10, (UInt16)10, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             // Entry 11 is the channel 2 counterpart of entry 10. It is offered only when the
@@ -152,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)11, (UInt16)11, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)11, (UInt16)11, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
                 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)12, (UInt16)12, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)12, (UInt16)12, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, (eOnOfflineIdx)idx)).value == (Int32)1)
@@ -173,14 +173,14 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)13, (UInt16)13, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)13, (UInt16)13, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
 
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)14, (UInt16)14, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)14, (UInt16)14, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -190,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
                 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)15, (UInt16)15, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)15, (UInt16)15, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, (eOnOfflineIdx)idx)).value == (Int32)1)
@@ -201,14 +201,14 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)16, (UInt16)16, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)16, (UInt16)16, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
 
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)17, (UInt16)17, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)17, (UInt16)17, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)18, (UInt16)18, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)18, (UInt16)18, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, (eOnOfflineIdx)idx)).value == (Int32)1) // INLINE 
@@ -224,7 +224,7 @@ namespace DeviceDriver.AttributeComputation
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)19, (UInt16)19, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)19, (UInt16)19, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -234,22 +234,22 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, (eOnOfflineIdx)idx)).value != (Int32)0
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)20, (UInt16)20, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)20, (UInt16)20, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, (eOnOfflineIdx)idx)).value != (Int32)0
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)21, (UInt16)21, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)21, (UInt16)21, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_TotTB_0_PARAM27_TOTASSIGN3, (eOnOfflineIdx)idx)).value != (Int32)0
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)22, (UInt16)22, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)22, (UInt16)22, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
-            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)23, (UInt16)23, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)23, (UInt16)23, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
 
             // Entries 24 to 26 follow the channel 1 / channel 2 / combined pattern again. They
             // come after the always-offered entry 23, which keeps the list positions unchanged.
@@ -259,7 +259,7 @@ namespace DeviceDriver.AttributeComputation
                 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)24, (UInt16)24, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)24, (UInt16)24, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, (eOnOfflineIdx)idx)).value == (Int32)1)
@@ -270,14 +270,14 @@ namespace DeviceDriver.AttributeComputation
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)25, (UInt16)25, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)25, (UInt16)25, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
 
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, (eOnOfflineIdx)idx)).value != (Int32)0
                     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, (eOnOfflineIdx)idx)).value != (Int32)0
                 ) // INLINE 
                 { // INLINE 
-                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)26, (UInt16)26, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                    ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)26, (UInt16)26, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                 } // INLINE 
             } // INLINE 
 
@@ -286,7 +286,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
             ) // INLINE 
             { // INLINE 
-                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)27, (UInt16)27, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)27, (UInt16)27, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             } // INLINE 
 
             // Entry 28 requires an instantiated second channel, a channel 2 measurement in 1..5 or
@@ -304,12 +304,12 @@ namespace DeviceDriver.AttributeComputation
                     if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == (Int32)2
                     ) // INLINE 
                     { // INLINE 
-                        ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)28, (UInt16)28, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+                        ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)28, (UInt16)28, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
                     } // INLINE 
                 } // INLINE 
             } // INLINE 
 
-            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)29, (UInt16)40, (Types.tListItemFlags)Types.eItemSelFlags.eItemSel_Enumerated); // INLINE 
+            ((CAttrValueListValueBase)me.AttributeGetValue((eAttributeIdx)attr, (eOnOfflineIdx)idx)).SetItem_Flags((UInt16)29, (UInt16)40, global::Types.tListItemFlags.ITEMAVAILABLE); // INLINE 
             // Clearing the quick-compute flag marks this attribute's list as computed for this
             // idx. It comes after all item flags are set, so the flag is never cleared while the
             // list is only partly built.

@@ -1,6 +1,5 @@
 using Attribute;
 using Types;
-using static global::Types.tListItemFlags;
 using DeviceDriver.Types;
 using DeviceDriver.Device;
 using DeviceDriver.DeviceInteraction;
@@ -31,9 +30,9 @@ private static void StartCompute_attrIdx_TotTB_0_PARAM15_TOTASSIGN1_enumerated(C
 			eAttributeIdx attr, eOnOfflineIdx idx)
 {
 // remove old filter
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(FILTER1);
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);
 // TotTB_0_PARAM15_TOTASSIGN1_enum_1
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,FILTER1);  // filter value: 0
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.ITEMAVAILABLE);  // filter value: 0
 
 // TotTB_0_PARAM15_TOTASSIGN1_enum_2
 if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,idx)).value >= 1 
@@ -41,7 +40,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,FILTER1);  // filter value: 1
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.ITEMAVAILABLE);  // filter value: 1
 
 // TotTB_0_PARAM15_TOTASSIGN1_enum_3
 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate,idx)).value == 1)
@@ -54,7 +53,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,FILTER1);  // filter value: 2
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.ITEMAVAILABLE);  // filter value: 2
 
 
 // TotTB_0_PARAM15_TOTASSIGN1_enum_4
@@ -68,7 +67,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,5,FILTER1);  // filter value: 3
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,5,tListItemFlags.ITEMAVAILABLE);  // filter value: 3
 }
 
 // The filter has been rebuilt from scratch above, so the computed flag is cleared before observers
@@ -86,9 +85,9 @@ private static void StartCompute_attrIdx_TotTB_0_PARAM21_TOTASSIGN2_enumerated(C
 			eAttributeIdx attr, eOnOfflineIdx idx)
 {
 // remove old filter
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(FILTER1);
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);
 // TotTB_0_PARAM21_TOTASSIGN2_enum_1
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,FILTER1);  // filter value: 0
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.ITEMAVAILABLE);  // filter value: 0
 
 // TotTB_0_PARAM21_TOTASSIGN2_enum_2
 if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,idx)).value >= 1 
@@ -96,7 +95,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,FILTER1);  // filter value: 1
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.ITEMAVAILABLE);  // filter value: 1
 
 // TotTB_0_PARAM21_TOTASSIGN2_enum_3
 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate,idx)).value == 1)
@@ -110,7 +109,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,FILTER1);  // filter value: 2
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.ITEMAVAILABLE);  // filter value: 2
 
 
 // TotTB_0_PARAM21_TOTASSIGN2_enum_4
@@ -124,7 +123,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,5,FILTER1);  // filter value: 3
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,5,tListItemFlags.ITEMAVAILABLE);  // filter value: 3
 }
 
 // Clearing the computation flag only after all entries are filtered keeps observers from reacting
@@ -143,9 +142,9 @@ private static void StartCompute_attrIdx_TotTB_0_PARAM27_TOTASSIGN3_enumerated(C
 			eAttributeIdx attr, eOnOfflineIdx idx)
 {
 // remove old filter
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(FILTER1);
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);
 // TotTB_0_PARAM27_TOTASSIGN3_enum_1
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,FILTER1);  // filter value: 0
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.ITEMAVAILABLE);  // filter value: 0
 
 // TotTB_0_PARAM27_TOTASSIGN3_enum_2
 if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,idx)).value >= 1 
@@ -153,7 +152,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,FILTER1);  // filter value: 1
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.ITEMAVAILABLE);  // filter value: 1
 
 // TotTB_0_PARAM27_TOTASSIGN3_enum_3
 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate,idx)).value == 1)
@@ -166,7 +165,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,FILTER1);  // filter value: 2
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.ITEMAVAILABLE);  // filter value: 2
 
 
 // TotTB_0_PARAM27_TOTASSIGN3_enum_4
@@ -180,7 +179,7 @@ if ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.i
    ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2,idx)).value == 6 
     && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 )
 )
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,5,FILTER1);  // filter value: 3
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,5,tListItemFlags.ITEMAVAILABLE);  // filter value: 3
 }
 
 // As in the other totalizer methods, entry 0 is always enabled, so the list is never empty;
@@ -199,38 +198,38 @@ private static void StartCompute_attrIdx___analog_input_block_0_PARAM5_MODE_BLK1
 			eAttributeIdx attr, eOnOfflineIdx idx)
 {
 // remove old filter
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(FILTER1);
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum1
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 1) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,FILTER1);  // filter value: 0 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.ITEMAVAILABLE);  // filter value: 0 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum2
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 2) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,FILTER1);  // filter value: 1 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.ITEMAVAILABLE);  // filter value: 1 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum3
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 4) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,FILTER1);  // filter value: 2 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.ITEMAVAILABLE);  // filter value: 2 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum4
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 8) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,FILTER1);  // filter value: 3 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,tListItemFlags.ITEMAVAILABLE);  // filter value: 3 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum5
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 16) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,FILTER1);  // filter value: 4 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,tListItemFlags.ITEMAVAILABLE);  // filter value: 4 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum6
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 32) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,FILTER1);  // filter value: 5 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,tListItemFlags.ITEMAVAILABLE);  // filter value: 5 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum7
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 64) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,FILTER1);  // filter value: 6 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,tListItemFlags.ITEMAVAILABLE);  // filter value: 6 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum8
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 128) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,FILTER1);  // filter value: 7 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,tListItemFlags.ITEMAVAILABLE);  // filter value: 7 
 
 // Each bit of the permitted mask enables exactly one list entry: bit value 2 to the power n
 // enables entry n, for n from 0 to 7. For example a permitted value of 9 (8 + 1) leaves only
@@ -249,38 +248,38 @@ private static void StartCompute_attrIdx___analog_input_block_0_PARAM5_MODE_BLK2
 			eAttributeIdx attr, eOnOfflineIdx idx)
 {
 // remove old filter
-((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(FILTER1);
+((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.ITEMAVAILABLE);
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum1
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 1) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,FILTER1);  // filter value: 0 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.ITEMAVAILABLE);  // filter value: 0 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum2
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 2) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,FILTER1);  // filter value: 1 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.ITEMAVAILABLE);  // filter value: 1 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum3
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 4) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,FILTER1);  // filter value: 2 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.ITEMAVAILABLE);  // filter value: 2 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum4
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 8) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,FILTER1);  // filter value: 3 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,tListItemFlags.ITEMAVAILABLE);  // filter value: 3 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum5
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 16) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,FILTER1);  // filter value: 4 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,tListItemFlags.ITEMAVAILABLE);  // filter value: 4 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum6
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 32) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,FILTER1);  // filter value: 5 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,tListItemFlags.ITEMAVAILABLE);  // filter value: 5 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum7
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 64) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,FILTER1);  // filter value: 6 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,tListItemFlags.ITEMAVAILABLE);  // filter value: 6 
 
 // ___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enum8
 if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 128) != 0)
-  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,FILTER1);  // filter value: 7 
+  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,tListItemFlags.ITEMAVAILABLE);  // filter value: 7 
 
 // The actual-mode list is filtered by the same permitted mask as the target list, so both lists
 // always offer the same entries for the same permitted value; the step comments still carry the

@@ -5278,7 +5278,7 @@ namespace DeviceDriver.AttributeComputation
             // leaves the required counters unchanged.
             global::Types.tParamFlags flagsAdded = (oldParamFlags ^ flagsRemoved);
 
-            Boolean Offl = (OnOffl == global::Types.eOnOfflineIdx.OFFLINE);
+            Boolean Offl = (OnOffl == global::Types.eOnOfflineIdx.offline);
             Boolean OfflAvailable = ((oldParamFlags & global::Types.tParamFlags.pfOfflParSelectFlag) == 0);
             
             Boolean isInc;
@@ -5483,7 +5483,7 @@ namespace DeviceDriver.AttributeComputation
                 ParameterStatusLine.Append(context);
                 ParameterStatusLine.Append(":\t Attribute: ");
                 ParameterStatusLine.Append(Convert.ToString(attr));
-                ParameterStatusLine.Append("("); ParameterStatusLine.Append((OnOffl == global::Types.eOnOfflineIdx.ONLINE) ? "Onl" : "Offl"); ParameterStatusLine.Append("): ");
+                ParameterStatusLine.Append("("); ParameterStatusLine.Append((OnOffl == global::Types.eOnOfflineIdx.online) ? "Onl" : "Offl"); ParameterStatusLine.Append("): ");
                 ParameterStatusLine.Append("AttributeFlags: {");
                 if ((attrFlags & global::Types.tAttributeFlags.Observed) != 0) { ParameterStatusLine.Append("observed :"); ParameterStatusLine.Append(AttributeCountObserver(attr, OnOffl).ToString()); }
                 else { ParameterStatusLine.Append("not_observed"); }

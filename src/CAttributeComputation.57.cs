@@ -70,7 +70,7 @@ Init(CComputeThread CompThread)
 
     m_ComputeThread = CompThread;
 
-    for(eOnOfflineIdx i = eOnOfflineIdx.eOffline; i < eOnOfflineIdx.numDatasetNotOverlapping; i++)
+    for(eOnOfflineIdx i = eOnOfflineIdx.offline; i < eOnOfflineIdx.numDatasetNotOverlapping; i++)
     {
         // create ah array, initialize all elements to noAttribute
         AttributeComputeListQueue[(int)i] = new eAttributeIdx[(int)eAttributeIdx.numAttributes];
@@ -174,7 +174,7 @@ uint
 CheckQueueLength()
 {
     uint Length = 0;
-    for(eOnOfflineIdx Idx = eOnOfflineIdx.eOffline; Idx < eOnOfflineIdx.numDatasetNotOverlapping;
+    for(eOnOfflineIdx Idx = eOnOfflineIdx.offline; Idx < eOnOfflineIdx.numDatasetNotOverlapping;
         Idx++)
     {
         for(int attr = 0; attr < (int)eAttributeIdx.numAttributes; attr++)
@@ -343,7 +343,7 @@ CComputeThread
                     {
                         // Attributes queued for an earlier data set are computed before those of
                         // later ones.
-                        for(eOnOfflineIdx idx = eOnOfflineIdx.eOffline; idx < eOnOfflineIdx.numDatasetNotOverlapping; idx++)
+                        for(eOnOfflineIdx idx = eOnOfflineIdx.offline; idx < eOnOfflineIdx.numDatasetNotOverlapping; idx++)
                         {
                             eAttributeIdx attr = m_ComputationQueue.DestructiveGetFirst(idx);
 

@@ -108,7 +108,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
 
         // An online request first switches the module online and then waits for the consumer; an
         // offline one runs at once.
-        if ( idx == eOnOfflineIdx.eOnline )
+        if ( idx == eOnOfflineIdx.online )
         {
             m_SDKModule.RequestOnlineState(true);   // set to online
 
@@ -145,7 +145,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
         if(isDebugEnabled) log.Debug("request lock(m_StartStopObserveQueue)");
 
         // Unlike StartObserve, stopping does not request the online state.
-        if ( idx == eOnOfflineIdx.eOnline )
+        if ( idx == eOnOfflineIdx.online )
         {
             lock (m_StartStopObserveQueue.SyncRoot)
             {
@@ -223,7 +223,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
     void
     SetValue(eAttributeIdx paramvalue_attr, eOnOfflineIdx idx, object value, tSetValueCallBack callback)
     {
-        if(idx == eOnOfflineIdx.eOnline)
+        if(idx == eOnOfflineIdx.online)
         {
             m_SDKModule.RequestOnlineState(true);   // set to online
 
@@ -278,7 +278,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
     CopyDataset(eOnOfflineIdx frDataset, eOnOfflineIdx toDataset, tMethodExecCallBack callback)
     {
         // Queued for any target data set; only an online target switches the module online.
-        if( toDataset==eOnOfflineIdx.eOnline)
+        if( toDataset==eOnOfflineIdx.online)
             m_SDKModule.RequestOnlineState(true);   // set to online
 
         lock (m_CopyDatasetQueue.SyncRoot)
@@ -317,7 +317,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
     {
         // Queued for any data set; the two items are read back in this order by
         // Consume_RefreshDataset.
-        if( dataset==eOnOfflineIdx.eOnline)
+        if( dataset==eOnOfflineIdx.online)
             m_SDKModule.RequestOnlineState(true);   // set to online
 
         lock (m_RefreshDatasetQueue.SyncRoot)
@@ -355,7 +355,7 @@ CDelayedAttributeComputation : IAttributeComputationProdCons_ForDeviceDriver
                             bool allowGUILock,
                             tMethodExecCallBack callback)
     {
-        if(idx == eOnOfflineIdx.eOnline)
+        if(idx == eOnOfflineIdx.online)
         {
             m_SDKModule.RequestOnlineState(true);   // set to online
 

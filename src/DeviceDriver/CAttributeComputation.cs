@@ -38,11 +38,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Flag 4 is removed on both branches and only after the new handling value is
@@ -78,11 +78,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Flag 4 is removed only after the value is stored, as for block 2 above.
@@ -112,11 +112,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored. It is skipped if a parameter read throws.
@@ -146,11 +146,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored, on either branch.
@@ -180,11 +180,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored. It stays set if a read above throws.
@@ -214,11 +214,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored, on either branch.
@@ -248,11 +248,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored. It is skipped if a cast above throws.
@@ -282,11 +282,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored, on either branch.
@@ -316,11 +316,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored. It stays set if a read above throws.
@@ -351,11 +351,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored, as for the other blocks.
@@ -385,11 +385,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored, on either branch.
@@ -419,11 +419,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored. It is skipped if a read above throws.
@@ -453,11 +453,11 @@ namespace DeviceDriver
                    )
                 
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)3;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
                 }
                 else
                 {
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (eHandling)1;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
                 }
 
                 // Cleared after the value is stored, on either branch.

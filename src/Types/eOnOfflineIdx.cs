@@ -6,11 +6,6 @@ namespace Types
     /// are array indices: loops run from offline up to numDatasetNotOverlapping, and per data set
     /// arrays have numDatasetNotOverlapping entries.
     /// </summary>
-    /// <remarks>
-    /// The files spell the two indices in many ways. Each spelling is an alias of offline or online
-    /// here, so every spelling names the same value. Because of the aliases, ToString() may print
-    /// any of the names of a value.
-    /// </remarks>
     public enum eOnOfflineIdx
     {
         /// <summary>
@@ -26,21 +21,5 @@ namespace Types
         /// data set arrays. It is not a data set itself.
         /// </summary>
         numDatasetNotOverlapping = 2,
-
-        // Other spellings of offline.
-        Offline = offline,
-        OFFLINE = offline,
-        eOffline = offline,
-        cOffline = offline,
-
-        // Other spellings of online.
-        Online = online,
-        ONLINE = online,
-        eOnline = online,
-        cOnline = online,
-        emOnline = online,
-        idxOn = online,
-        ON_LINE = online,
-        OnlineData = online,
     }
 }

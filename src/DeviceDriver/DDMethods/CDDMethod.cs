@@ -422,7 +422,7 @@ namespace DeviceDriver.DDMethods
                     attrflags = (global::Types.tAttributeFlags)0;
                     paramflags = (global::Types.tParamFlags)0;
                     Attr = 0;
-                    Status = (global::Types.eOnOfflineIdx)0;
+                    Status = global::Types.eOnOfflineIdx.offline;
                 }
                 return waitsuccessful;
             }
@@ -2421,7 +2421,7 @@ namespace DeviceDriver.DDMethods
         {
             eBIRC resultValue = eBIRC.BLTIN_SUCCESS;
 
-            if(context.m_OnOffl == global::Types.eOnOfflineIdx.Online)
+            if(context.m_OnOffl == global::Types.eOnOfflineIdx.online)
             {
                 int wordIdx;
 
@@ -2564,7 +2564,7 @@ namespace DeviceDriver.DDMethods
             context.m_LastAccessedMemberId = member_id;
             context.m_AttributeComputation.DeviceInteraction.SetValue(param2Send, context.m_OnOffl, value2Send, null);
 
-            if(context.m_OnOffl == global::Types.eOnOfflineIdx.Online)
+            if(context.m_OnOffl == global::Types.eOnOfflineIdx.online)
             {
                 int loopcount = 0;
                 // Polls every 100 ms with no upper bound; it ends only when the device reports one
