@@ -1,6 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// Values of __DDC_addons parameters that CAttributeComputation.13.cs names in the lock rule.
+	/// Values of __DDC_addons parameters that CAttributeComputation.Handling.DisplayTB_PARAM21-PARAM33.cs names in the lock rule.
 	/// </summary>
 	internal static class DDC_addons {
 		/// <summary>

@@ -1,6 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// Values of DTMObjects_0 parameters that CAttributeComputation.13.cs names in the lock rule.
+	/// Values of DTMObjects_0 parameters that CAttributeComputation.Handling.DisplayTB_PARAM21-PARAM33.cs names in the lock rule.
 	/// </summary>
 	internal static class DTMObjects_0 {
 		/// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// Values of DisplayTB_0 parameters that CAttributeComputation.13.cs names in the lock rule.
+	/// Values of DisplayTB_0 parameters that CAttributeComputation.Handling.DisplayTB_PARAM21-PARAM33.cs names in the lock rule.
 	/// </summary>
 	internal static class DisplayTB_0 {
 		/// <summary>

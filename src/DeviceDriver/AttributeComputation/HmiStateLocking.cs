@@ -1,6 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// The value of HMISTATELOCKING that CAttributeComputation.11.cs names in the lock rule; it
+	/// The value of HMISTATELOCKING that CAttributeComputation.Handling.UdmInlTB_PARAM76-UdmSrvTB_PARAM22.cs names in the lock rule; it
 	/// writes the other locking state, 1, as a literal.
 	/// </summary>
 	internal enum HmiStateLocking : byte {

@@ -2,7 +2,7 @@ using System;
 
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// The bit that CAttributeComputation.11.cs tests in the actual block mode in the lock rule.
+	/// The bit that CAttributeComputation.Handling.UdmInlTB_PARAM76-UdmSrvTB_PARAM22.cs tests in the actual block mode in the lock rule.
 	/// The other handling files write it as 128 or 0x80.
 	/// </summary>
 	[Flags]

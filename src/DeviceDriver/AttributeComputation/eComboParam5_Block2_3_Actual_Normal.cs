@@ -10,6 +10,6 @@ namespace DeviceDriver.AttributeComputation {
 		Param5_Block2_3_4_04CAS = 4,
 		Param5_Block2_3_4_05AutoCAS = 5,
 		Param5_Block2_3_4_06ManCAS = 6,
-		Param5_Block2_3_4_07AutoManСAS = 7, // the C is a Cyrillic capital ES (U+0421), as 45.cs spells it
+		Param5_Block2_3_4_07AutoManCAS = 7,
 	}
 }

@@ -1,6 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// The one-byte enumeration values that CAttributeComputation.3.cs compares in the lock rule,
+	/// The one-byte enumeration values that CAttributeComputation.Handling.UdmCh1TB_PARAM22-PARAM36.cs compares in the lock rule,
 	/// under that file's names. The other handling files write the same values as literals.
 	/// </summary>
 	/// <remarks>

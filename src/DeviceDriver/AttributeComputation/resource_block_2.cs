@@ -1,6 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
 	/// <summary>
-	/// Values of resource_block_2 parameters that CAttributeComputation.13.cs names in the lock
+	/// Values of resource_block_2 parameters that CAttributeComputation.Handling.DisplayTB_PARAM21-PARAM33.cs names in the lock
 	/// rule.
 	/// </summary>
 	internal static class resource_block_2 {

@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
 
             // 128 is the highest bit tested here and enables item 07.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ITEMAVAILABLE);
+                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             // The flag is cleared and observers are informed only after all eight bits are
             // applied, so no observer sees a half-built mode list.
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_06ManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_06ManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ITEMAVAILABLE);
+                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -228,7 +228,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_06ManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_06ManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ITEMAVAILABLE);
+                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -267,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_06ManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_06ManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManСAS, global::Types.tListItemFlags.ITEMAVAILABLE);
+                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, (ushort)eComboParam5_Block2_3_Actual_Normal.Param5_Block2_3_4_07AutoManCAS, global::Types.tListItemFlags.ITEMAVAILABLE);
 
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
